@@ -1,0 +1,53 @@
+using Autodesk.Revit.Proxy.DB.IFC;
+using System;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+namespace Autodesk.Revit
+{
+	internal class IFCOpeningDataWeakHandle : IDisposable
+	{
+		private unsafe IFCOpeningDataWeakPointer* m_weakPtr;
+
+		internal unsafe IFCOpeningData* getValidPtr()
+		{
+			Module1.validateManagedInstance((void*)m_weakPtr);
+			IFCOpeningData* ptr = (IFCOpeningData*)Module1.psy((ProxyLink*)m_weakPtr);
+			Module1.validateNativeInstance((void*)ptr);
+			return ptr;
+		}
+
+		private unsafe void deleteWeakPointer()
+		{
+			try
+			{
+				if (this.m_weakPtr != null)
+				{
+					Module1.lor(this.m_weakPtr, 1u);
+				}
+			}
+			finally
+			{
+				this.m_weakPtr = (IFCOpeningDataWeakPointer*)null;
+			}
+		}
+
+		[HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		{
+			if (A_0)
+			{
+				deleteWeakPointer();
+			}
+			else
+			{
+				deleteWeakPointer();
+			}
+		}
+
+		public void Dispose()
+		{
+			Dispose(A_0: true);
+			GC.SuppressFinalize(this);
+		}
+	}
+}

@@ -1,0 +1,3 @@
+namespace Autodesk.Revit.Proxy.DB.IFC
+{ 
+}

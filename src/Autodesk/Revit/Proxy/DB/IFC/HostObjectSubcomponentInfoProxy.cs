@@ -1,0 +1,88 @@
+using Autodesk.Revit;
+using System;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+namespace Autodesk.Revit.Proxy.DB.IFC
+{
+	internal class HostObjectSubcomponentInfoProxy : IDisposable
+	{
+		protected unsafe HostObjectSubcomponentInfo* m_pOwnedObject;
+
+		protected readonly HostObjectSubcomponentWeakHandle m_wpRefObject;
+
+		internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			HostObjectSubcomponentInfo* ptr = (HostObjectSubcomponentInfo*)(void*)this.m_pOwnedObject;
+			if (ptr != null)
+			{
+				if (disposing)
+				{
+					HostObjectSubcomponentInfo* ptr2 = ptr;
+					Module1.prt(ptr2);
+					Module1.delete((void*)ptr2, 176uL);
+				}
+				else if (Module1.qfm() != null)
+				{
+					Module1.mfd(Module1.prq(Module1.qfm()), ptr = this.m_pOwnedObject);
+				}
+				else if (Module1.qfl())
+				{
+					HostObjectSubcomponentInfo* ptr3 = (ptr = (HostObjectSubcomponentInfo*)(void*)this.m_pOwnedObject);
+					HostObjectSubcomponentInfo* gcObject = ptr3;
+					if (gcObject != null)
+					{
+						Module1.prt(gcObject);
+						Module1.delete((void*)gcObject, 176uL);
+					}
+				}
+				this.m_pOwnedObject = (HostObjectSubcomponentInfo*)null;
+			}
+		}
+
+		protected unsafe HostObjectSubcomponentInfo* getNativeObject()
+		{
+			HostObjectSubcomponentInfo* ptr = (HostObjectSubcomponentInfo*)(void*)this.m_pOwnedObject;
+			HostObjectSubcomponentInfo* result;
+			if (ptr != null)
+			{
+				result = ptr;
+			}
+			else
+			{
+				result = m_wpRefObject.getValidPtr();
+			}
+			return result;
+		}
+
+		internal unsafe HostObjectSubcomponentInfo* getNativeObjectAsHostObjectSubcomponentInfo()
+		{
+			return getNativeObject();
+		}
+
+		[HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		{
+			if (A_0)
+			{
+				try
+				{
+					ReleaseUnmanagedResources(true);
+				}
+				finally
+				{
+					((IDisposable)m_wpRefObject).Dispose();
+				}
+			}
+			else
+			{
+				ReleaseUnmanagedResources(false);
+			}
+		}
+
+		public void Dispose()
+		{
+			Dispose(A_0: true);
+			GC.SuppressFinalize(this);
+		}
+	}
+}

@@ -1,0 +1,88 @@
+using Autodesk.Revit;
+using System;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+namespace Autodesk.Revit.Proxy.DB.IFC
+{
+	internal class IFCFileProxy : IDisposable
+	{
+		protected unsafe IFCFileOwner* m_pOwnedObject;
+
+		protected readonly IFCFileWeakHandle m_wpRefObject;
+
+		internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			IFCFileOwner* ptr = (IFCFileOwner*)(void*)this.m_pOwnedObject;
+			if (ptr != null)
+			{
+				if (disposing)
+				{
+					IFCFileOwner* ptr2 = ptr;
+					Module1.qfu(ptr2);
+					Module1.delete((void*)ptr2, 72uL);
+				}
+				else if (Module1.qfm() != null)
+				{
+					Module1.mjq(Module1.prq(Module1.qfm()), ptr = this.m_pOwnedObject);
+				}
+				else if (Module1.qfl())
+				{
+					IFCFileOwner* ptr3 = (ptr = (IFCFileOwner*)(void*)this.m_pOwnedObject);
+					IFCFileOwner* gcObject = ptr3;
+					if (gcObject != null)
+					{
+						Module1.qfu(gcObject);
+						Module1.delete((void*)gcObject, 72uL);
+					}
+				}
+				this.m_pOwnedObject = (IFCFileOwner*)null;
+			}
+		}
+
+		protected unsafe IFCFileOwner* getNativeObject()
+		{
+			IFCFileOwner* ptr = (IFCFileOwner*)(void*)this.m_pOwnedObject;
+			IFCFileOwner* result;
+			if (ptr != null)
+			{
+				result = ptr;
+			}
+			else
+			{
+				result = m_wpRefObject.getValidPtr();
+			}
+			return result;
+		}
+
+		internal unsafe IFCFileOwner* getNativeObjectAsIFCFileOwner()
+		{
+			return getNativeObject();
+		}
+
+		[HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		{
+			if (A_0)
+			{
+				try
+				{
+					ReleaseUnmanagedResources(true);
+				}
+				finally
+				{
+					((IDisposable)m_wpRefObject).Dispose();
+				}
+			}
+			else
+			{
+				ReleaseUnmanagedResources(false);
+			}
+		}
+
+		public void Dispose()
+		{
+			Dispose(A_0: true);
+			GC.SuppressFinalize(this);
+		}
+	}
+}

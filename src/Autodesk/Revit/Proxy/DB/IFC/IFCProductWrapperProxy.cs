@@ -1,0 +1,88 @@
+using Autodesk.Revit;
+using System;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+namespace Autodesk.Revit.Proxy.DB.IFC
+{
+	internal class IFCProductWrapperProxy : IDisposable
+	{
+		protected unsafe IFCAPIProductWrapper* m_pOwnedObject;
+
+		protected readonly IFCProductWrapperWeakHandle m_wpRefObject;
+
+		internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			IFCAPIProductWrapper* ptr = (IFCAPIProductWrapper*)(void*)this.m_pOwnedObject;
+			if (ptr != null)
+			{
+				if (disposing)
+				{
+					IFCAPIProductWrapper* ptr2 = ptr;
+					Module1.pra(ptr2);
+					Module1.delete((void*)ptr2, 80uL);
+				}
+				else if (Module1.qfm() != null)
+				{
+					Module1.meh(Module1.prq(Module1.qfm()), ptr = this.m_pOwnedObject);
+				}
+				else if (Module1.qfl())
+				{
+					IFCAPIProductWrapper* ptr3 = (ptr = (IFCAPIProductWrapper*)(void*)this.m_pOwnedObject);
+					IFCAPIProductWrapper* gcObject = ptr3;
+					if (gcObject != null)
+					{
+						Module1.pra(gcObject);
+						Module1.delete((void*)gcObject, 80uL);
+					}
+				}
+				this.m_pOwnedObject = (IFCAPIProductWrapper*)null;
+			}
+		}
+
+		protected unsafe IFCAPIProductWrapper* getNativeObject()
+		{
+			IFCAPIProductWrapper* ptr = (IFCAPIProductWrapper*)(void*)this.m_pOwnedObject;
+			IFCAPIProductWrapper* result;
+			if (ptr != null)
+			{
+				result = ptr;
+			}
+			else
+			{
+				result = m_wpRefObject.getValidPtr();
+			}
+			return result;
+		}
+
+		internal unsafe IFCAPIProductWrapper* getNativeObjectAsIFCAPIProductWrapper()
+		{
+			return getNativeObject();
+		}
+
+		[HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		{
+			if (A_0)
+			{
+				try
+				{
+					ReleaseUnmanagedResources(true);
+				}
+				finally
+				{
+					((IDisposable)m_wpRefObject).Dispose();
+				}
+			}
+			else
+			{
+				ReleaseUnmanagedResources(false);
+			}
+		}
+
+		public void Dispose()
+		{
+			Dispose(A_0: true);
+			GC.SuppressFinalize(this);
+		}
+	}
+}

@@ -1,0 +1,88 @@
+using Autodesk.Revit;
+using System;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+namespace Autodesk.Revit.Proxy.DB.IFC
+{
+	internal class IFCTransformSetterProxy : IDisposable
+	{
+		protected unsafe IFCAPITmpTrfSetter* m_pOwnedObject;
+
+		protected readonly IFCTransformSetterWeakHandle m_wpRefObject;
+
+		internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			IFCAPITmpTrfSetter* ptr = (IFCAPITmpTrfSetter*)(void*)this.m_pOwnedObject;
+			if (ptr != null)
+			{
+				if (disposing)
+				{
+					IFCAPITmpTrfSetter* ptr2 = ptr;
+					Module1.qfd(ptr2);
+					Module1.delete((void*)ptr2, 32uL);
+				}
+				else if (Module1.qfm() != null)
+				{
+					Module1.mea(Module1.prq(Module1.qfm()), ptr = this.m_pOwnedObject);
+				}
+				else if (Module1.qfl())
+				{
+					IFCAPITmpTrfSetter* ptr3 = (ptr = (IFCAPITmpTrfSetter*)(void*)this.m_pOwnedObject);
+					IFCAPITmpTrfSetter* gcObject = ptr3;
+					if (gcObject != null)
+					{
+						Module1.qfd(gcObject);
+						Module1.delete((void*)gcObject, 32uL);
+					}
+				}
+				this.m_pOwnedObject = (IFCAPITmpTrfSetter*)null;
+			}
+		}
+
+		protected unsafe IFCAPITmpTrfSetter* getNativeObject()
+		{
+			IFCAPITmpTrfSetter* ptr = (IFCAPITmpTrfSetter*)(void*)this.m_pOwnedObject;
+			IFCAPITmpTrfSetter* result;
+			if (ptr != null)
+			{
+				result = ptr;
+			}
+			else
+			{
+				result = m_wpRefObject.getValidPtr();
+			}
+			return result;
+		}
+
+		internal unsafe IFCAPITmpTrfSetter* getNativeObjectAsIFCAPITmpTrfSetter()
+		{
+			return getNativeObject();
+		}
+
+		[HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		{
+			if (A_0)
+			{
+				try
+				{
+					ReleaseUnmanagedResources(true);
+				}
+				finally
+				{
+					((IDisposable)m_wpRefObject).Dispose();
+				}
+			}
+			else
+			{
+				ReleaseUnmanagedResources(false);
+			}
+		}
+
+		public void Dispose()
+		{
+			Dispose(A_0: true);
+			GC.SuppressFinalize(this);
+		}
+	}
+}

@@ -1,0 +1,88 @@
+using Autodesk.Revit;
+using System;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+namespace Autodesk.Revit.Proxy.DB.IFC
+{
+	internal class RoofComponentsProxy : IDisposable
+	{
+		protected unsafe RoofComponents* m_pOwnedObject;
+
+		protected readonly RoofComponentsWeakHandle m_wpRefObject;
+
+		internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			RoofComponents* ptr = (RoofComponents*)(void*)this.m_pOwnedObject;
+			if (ptr != null)
+			{
+				if (disposing)
+				{
+					RoofComponents* ptr2 = ptr;
+					Module1.pru(ptr2);
+					Module1.delete((void*)ptr2, 64uL);
+				}
+				else if (Module1.qfm() != null)
+				{
+					Module1.mfh(Module1.prq(Module1.qfm()), ptr = this.m_pOwnedObject);
+				}
+				else if (Module1.qfl())
+				{
+					RoofComponents* ptr3 = (ptr = (RoofComponents*)(void*)this.m_pOwnedObject);
+					RoofComponents* gcObject = ptr3;
+					if (gcObject != null)
+					{
+						Module1.pru(gcObject);
+						Module1.delete((void*)gcObject, 64uL);
+					}
+				}
+				this.m_pOwnedObject = (RoofComponents*)null;
+			}
+		}
+
+		protected unsafe RoofComponents* getNativeObject()
+		{
+			RoofComponents* ptr = (RoofComponents*)(void*)this.m_pOwnedObject;
+			RoofComponents* result;
+			if (ptr != null)
+			{
+				result = ptr;
+			}
+			else
+			{
+				result = m_wpRefObject.getValidPtr();
+			}
+			return result;
+		}
+
+		internal unsafe RoofComponents* getNativeObjectAsRoofComponents()
+		{
+			return getNativeObject();
+		}
+
+		[HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		{
+			if (A_0)
+			{
+				try
+				{
+					ReleaseUnmanagedResources(true);
+				}
+				finally
+				{
+					((IDisposable)m_wpRefObject).Dispose();
+				}
+			}
+			else
+			{
+				ReleaseUnmanagedResources(false);
+			}
+		}
+
+		public void Dispose()
+		{
+			Dispose(A_0: true);
+			GC.SuppressFinalize(this);
+		}
+	}
+}

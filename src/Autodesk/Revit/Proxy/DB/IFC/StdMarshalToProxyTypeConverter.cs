@@ -1,0 +1,2 @@
+namespace Autodesk.Revit.Proxy.DB.IFC { 
+ }

@@ -20,30 +20,22 @@ unsafe internal partial class Module1
 {
 	/// <summary>
 	/// Resolves a link pointer to the referenceable object it stands for, and the two
-	/// Convert*Handle helpers route through it. SuppressUnmanagedCodeSecurity skips the per-call
-	/// unmanaged-code permission stack walk. SetLastError makes the marshaller keep the native
-	/// error code for Marshal.GetLastWin32Error, and Cdecl has the caller clean the stack.
+	/// Convert*Handle helpers route through it. The host serves it and the two functions below.
 	/// </summary>
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
-	[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Unmanaged)]
-	extern internal static ReferenceableClass* ProxyLinkToReferenceable(ProxyLink* link);
+	static internal partial ReferenceableClass* ProxyLinkToReferenceable(ProxyLink* link);
 	/// <summary>
 	/// Returns the text's UTF-16 character data. MarshalStringFromNative reads it as
 	/// null-terminated, so the buffer must stay alive and terminated until that copy has been made.
 	/// </summary>
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
-	[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Unmanaged)]
-	extern internal static char* GetStringChars(AString* text);
+	static internal partial char* GetStringChars(AString* text);
 	/// <summary>
 	/// The single release point for native memory in this class. Every Release*Buffer helper
 	/// forwards only its pointer here.
 	/// </summary>
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
-	[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Unmanaged)]
-	extern internal static void FreeNativeMemory(void* memory);
+	static internal partial void FreeNativeMemory(void* memory);
 
 	/// <summary>
 	/// Both handle converters relabel the typed link as a generic ProxyLink, resolve it natively,
@@ -383,7 +375,7 @@ unsafe internal partial class Module1
 	/// Reads the native enum as an int and casts it to the proxy enum. A value with no named proxy
 	/// member still converts, because C# enum casts do not validate.
 	/// </summary>
-	static internal void MarshalIfcExtrusionAxesFromNative(IFCDirectionsToTry.Enum* nativeObj, ref IFCExtrusionAxesProxy managedObj) { managedObj = (IFCExtrusionAxesProxy)*((int*)nativeObj); }
+	static internal void MarshalIfcExtrusionAxesFromNative(IFCDirectionsToTry.Enum* nativeObj, ref IFCExtrusionAxesProxy managedObj) { managedObj = (IFCExtrusionAxesProxy)(*((int*)nativeObj)); }
 	/// <summary>
 	/// Reverse of the read above: the proxy's integer value is written unchanged into the native
 	/// enum slot.

@@ -26,6 +26,26 @@ namespace Autodesk.Revit.Proxy.DB.IFC
   /// IExporterIFC interface
   /// ***************************************************************
   internal class IExporterIFCNativeWrapper : IExternalServerNativeWrapper, IExporterIFCBase {
+      internal unsafe IExporterIFCNativeWrapper(void* nativeServer) : base(nativeServer)
+      {
+      }
+
+      /// <summary>
+      /// Converts the arguments to native and calls ExportIFC, the first slot of the native
+      /// server's function table, with the server itself first.
+      /// </summary>
+      public unsafe void ExportIFC(DocumentProxy document, ExporterIFCProxy exporter, ViewProxy filterView)
+      {
+        global::ADocument* pDocument = null;
+        global::ExporterIFC* pExporter = null;
+        global::DBView* pFilterView = null;
+        Module1.ConvertDocumentToNative(document, &pDocument, new ManagedProxyToNativeParameter("document", ManagedProxyToNativeOption.Default));
+        Module1.ConvertExporterIfcToNative(exporter, &pExporter, new ManagedProxyToNativeParameter("exporter", ManagedProxyToNativeOption.Default));
+        Module1.ConvertDBViewToNative(filterView, &pFilterView, new ManagedProxyToNativeParameter("filterView", ManagedProxyToNativeOption.AcceptNullsForOptional));
+        void* server = getNativeServer();
+        (**(delegate*<void*, global::ADocument*, global::ExporterIFC*, global::DBView*, void>**)server)(server, pDocument, pExporter, pFilterView);
+      }
+
       [HandleProcessCorruptedStateExceptions]
       protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
       {

@@ -23,6 +23,22 @@ namespace Autodesk.Revit.Proxy.DB.IFC
   /// IIFCImporterServer interface
   /// ***************************************************************
   internal class IIFCImporterServerNativeWrapper : IExternalServerNativeWrapper, IIFCImporterServerBase {
+      internal unsafe IIFCImporterServerNativeWrapper(void* nativeServer) : base(nativeServer)
+      {
+      }
+
+      /// <summary>
+      /// Converts the importer to native and calls ImportIFC, the first slot of the native
+      /// server's function table, with the server itself first.
+      /// </summary>
+      public unsafe void ImportIFC(ImporterIFCProxy importer)
+      {
+        global::ImporterIFC* pImporter = null;
+        Module1.WriteImporterIfcToNative(importer, &pImporter, new ManagedProxyToNativeParameter("importer", ManagedProxyToNativeOption.Default));
+        void* server = getNativeServer();
+        (**(delegate*<void*, global::ImporterIFC*, void>**)server)(server, pImporter);
+      }
+
       [HandleProcessCorruptedStateExceptions]
       protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
       {

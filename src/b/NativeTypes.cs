@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace b
+{
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct LanguageSupport
+    {
+    }
+}

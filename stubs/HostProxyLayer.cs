@@ -81,6 +81,11 @@ internal abstract unsafe class IExternalServerNativeWrapper : IDisposable
         m_pNativeServer = nativeServer;
     }
 
+    ~IExternalServerNativeWrapper()
+    {
+        Dispose(false);
+    }
+
     internal void* getNativeServer() => m_pNativeServer;
 
     protected virtual void Dispose(bool A_0)

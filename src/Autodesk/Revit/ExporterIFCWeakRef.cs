@@ -12,6 +12,15 @@ namespace Autodesk.Revit
   {
       private unsafe NativeExporterIFCWeak* m_weakPtr;
 
+      /// <summary>
+      /// Makes the link slot through the host, holding the exporter's address; a null exporter
+      /// gives a slot that links nothing.
+      /// </summary>
+      internal unsafe ExporterIFCWeakRef(ExporterIFC* @object)
+      {
+        m_weakPtr = (NativeExporterIFCWeak*)Module1.CreateLinkSlot(@object);
+      }
+
       private void ReleaseManagedResources()
       {
         deleteWeakPointer();
@@ -20,6 +29,16 @@ namespace Autodesk.Revit
       private void DestroyOnFinalizerThread()
       {
         deleteWeakPointer();
+      }
+
+      internal unsafe ExporterIFC* getValidPtr()
+      {
+        // The link is checked before GetLinkedObject reads through it, and the resolved pointer is
+        // checked again before it is handed out.
+        Module1.validateManagedInstance(m_weakPtr);
+        ExporterIFC* ptr = (ExporterIFC*)Module1.GetLinkedObject((ProxyLink*)m_weakPtr);
+        Module1.validateNativeInstance(ptr);
+        return ptr;
       }
 
       private unsafe void deleteWeakPointer()
@@ -59,6 +78,15 @@ namespace Autodesk.Revit
       {
         this.Dispose(true);
         GC.SuppressFinalize(this);
+      }
+
+      /// <summary>
+      /// Finalization path: an undisposed link still has its slot destroyed, through
+      /// Dispose(false).
+      /// </summary>
+      ~ExporterIFCWeakRef()
+      {
+        this.Dispose(false);
       }
   }
 }

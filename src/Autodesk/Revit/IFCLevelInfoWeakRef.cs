@@ -13,6 +13,15 @@ namespace Autodesk.Revit
   {
       private unsafe IfcLevelInfoLink* m_weakPtr;
 
+      /// <summary>
+      /// Makes the link slot through the host, holding the level info's address; a null level info
+      /// gives a slot that links nothing.
+      /// </summary>
+      internal unsafe IFCLevelInfoWeakRef(IFCLevelInfo* @object)
+      {
+        m_weakPtr = (IfcLevelInfoLink*)Module1.CreateLinkSlot(@object);
+      }
+
       private void ReleaseManagedResources()
       {
         deleteWeakPointer();
@@ -69,6 +78,15 @@ namespace Autodesk.Revit
       {
         this.Dispose(true);
         GC.SuppressFinalize(this);
+      }
+
+      /// <summary>
+      /// Finalization path: an undisposed link still has its slot destroyed, through
+      /// Dispose(false).
+      /// </summary>
+      ~IFCLevelInfoWeakRef()
+      {
+        this.Dispose(false);
       }
   }
 }

@@ -8,6 +8,15 @@ namespace Autodesk.Revit
 	{
 		private unsafe IFCOpeningDataWeakPointer* m_weakPtr;
 
+		/// <summary>
+		/// Makes the link slot through the host over the opening data; a null object gives a slot
+		/// that links nothing.
+		/// </summary>
+		internal unsafe IFCOpeningDataWeakHandle(IFCOpeningData* @object)
+		{
+			this.m_weakPtr = (IFCOpeningDataWeakPointer*)Module1.CreateLinkSlot((void*)@object);
+		}
+
 		internal unsafe IFCOpeningData* getValidPtr()
 		{
 			Module1.validateManagedInstance((void*)m_weakPtr);
@@ -48,6 +57,15 @@ namespace Autodesk.Revit
 		{
 			Dispose(A_0: true);
 			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// Finalization path: an undisposed handle still has its slot destroyed, through
+		/// Dispose(false).
+		/// </summary>
+		~IFCOpeningDataWeakHandle()
+		{
+			Dispose(A_0: false);
 		}
 	}
 }

@@ -8,6 +8,15 @@ namespace Autodesk.Revit
 	{
 		private unsafe IFCProductWrapperWeakPointer* m_weakPtr;
 
+		/// <summary>
+		/// Makes the link slot through the host over the product wrapper; a null object gives a
+		/// slot that links nothing.
+		/// </summary>
+		internal unsafe IFCProductWrapperWeakHandle(IFCAPIProductWrapper* @object)
+		{
+			this.m_weakPtr = (IFCProductWrapperWeakPointer*)Module1.CreateLinkSlot((void*)@object);
+		}
+
 		internal unsafe IFCAPIProductWrapper* getValidPtr()
 		{
 			Module1.validateManagedInstance((void*)m_weakPtr);
@@ -48,6 +57,15 @@ namespace Autodesk.Revit
 		{
 			Dispose(A_0: true);
 			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// Finalization path: an undisposed handle still has its slot destroyed, through
+		/// Dispose(false).
+		/// </summary>
+		~IFCProductWrapperWeakHandle()
+		{
+			Dispose(A_0: false);
 		}
 	}
 }

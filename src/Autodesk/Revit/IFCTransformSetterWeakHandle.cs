@@ -8,6 +8,15 @@ namespace Autodesk.Revit
 	{
 		private unsafe IFCTransformSetterWeakPointer* m_weakPtr;
 
+		/// <summary>
+		/// Makes the link slot through the host over the transform setter; a null object gives a
+		/// slot that links nothing.
+		/// </summary>
+		internal unsafe IFCTransformSetterWeakHandle(IFCAPITmpTrfSetter* @object)
+		{
+			this.m_weakPtr = (IFCTransformSetterWeakPointer*)Module1.CreateLinkSlot((void*)@object);
+		}
+
 		internal unsafe IFCAPITmpTrfSetter* getValidPtr()
 		{
 			Module1.validateManagedInstance((void*)m_weakPtr);
@@ -48,6 +57,15 @@ namespace Autodesk.Revit
 		{
 			Dispose(A_0: true);
 			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// Finalization path: an undisposed handle still has its slot destroyed, through
+		/// Dispose(false).
+		/// </summary>
+		~IFCTransformSetterWeakHandle()
+		{
+			Dispose(A_0: false);
 		}
 	}
 }

@@ -12,6 +12,15 @@ namespace Autodesk.Revit
   {
       private unsafe NativeImporterIFCWeak* m_weakPtr;
 
+      /// <summary>
+      /// Makes the link slot through the host, holding the importer's address; a null importer
+      /// gives a slot that links nothing.
+      /// </summary>
+      internal unsafe ImporterIFCWeakRef(ImporterIFC* @object)
+      {
+        m_weakPtr = (NativeImporterIFCWeak*)Module1.CreateLinkSlot(@object);
+      }
+
       private void ReleaseManagedResources()
       {
         deleteWeakPointer();
@@ -20,6 +29,16 @@ namespace Autodesk.Revit
       private void DestroyOnFinalizerThread()
       {
         deleteWeakPointer();
+      }
+
+      internal unsafe ImporterIFC* getValidPtr()
+      {
+        // The link is checked before GetLinkedObject reads through it, and the resolved pointer is
+        // checked again before it is handed out.
+        Module1.validateManagedInstance(m_weakPtr);
+        ImporterIFC* ptr = (ImporterIFC*)Module1.GetLinkedObject((ProxyLink*)m_weakPtr);
+        Module1.validateNativeInstance(ptr);
+        return ptr;
       }
 
       private unsafe void deleteWeakPointer()
@@ -60,6 +79,15 @@ namespace Autodesk.Revit
       {
         this.Dispose(true);
         GC.SuppressFinalize(this);
+      }
+
+      /// <summary>
+      /// Finalization path: an undisposed link still has its slot destroyed, through
+      /// Dispose(false).
+      /// </summary>
+      ~ImporterIFCWeakRef()
+      {
+        this.Dispose(false);
       }
   }
 }

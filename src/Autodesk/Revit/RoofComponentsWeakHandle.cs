@@ -8,6 +8,15 @@ namespace Autodesk.Revit
 	{
 		private unsafe RoofComponentsLink* m_weakPtr;
 
+		/// <summary>
+		/// Makes the link slot through the host over the roof components; a null object gives a
+		/// slot that links nothing.
+		/// </summary>
+		internal unsafe RoofComponentsWeakHandle(RoofComponents* @object)
+		{
+			this.m_weakPtr = (RoofComponentsLink*)Module1.CreateLinkSlot((void*)@object);
+		}
+
 		internal unsafe RoofComponents* getValidPtr()
 		{
 			Module1.validateManagedInstance((void*)m_weakPtr);
@@ -48,6 +57,15 @@ namespace Autodesk.Revit
 		{
 			Dispose(A_0: true);
 			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// Finalization path: an undisposed handle still has its slot destroyed, through
+		/// Dispose(false).
+		/// </summary>
+		~RoofComponentsWeakHandle()
+		{
+			Dispose(A_0: false);
 		}
 	}
 }

@@ -32,10 +32,33 @@ namespace Autodesk.Revit.Proxy.DB.IFC
       /// </summary>
       protected unsafe global::IFCLevelInfo* m_pOwnedObject;
 
+      /// <summary>
+      /// Owned: the level info goes into m_pOwnedObject and the weak link is made over null. Not
+      /// owned: the weak link links the level info and release frees nothing. The pointer comes
+      /// typed or as void*; a null one throws an argument-null proxy exception before any link slot
+      /// is made.
+      /// </summary>
+      internal unsafe IFCLevelInfoProxy(void* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+      {
+        if(@object==null)
+        throw new ArgumentNullExceptionProxy( new FunctionIdProxy( "APIExporterIFC1Proxy.cs",44,"IFCLevelInfoProxy::IFCLevelInfoProxy"),"object");
+        m_pOwnedObject = owned ? (global::IFCLevelInfo*)@object : null;
+        m_wpRefObject = new global::Autodesk.Revit.IFCLevelInfoWeakRef( owned ? null : (global::IFCLevelInfo*)@object );
+      }
+
       public void Dispose()
       {
         this.Dispose(true);
         GC.SuppressFinalize(this);
+      }
+
+      /// <summary>
+      /// Runs Dispose(false) for a proxy that was never disposed; that path leaves the weak link
+      /// to its own finalizer.
+      /// </summary>
+      ~IFCLevelInfoProxy()
+      {
+        this.Dispose(false);
       }
 
       private void ReleaseManagedResources()
@@ -145,6 +168,14 @@ namespace Autodesk.Revit.Proxy.DB.IFC
       {
         this.Dispose(true);
         GC.SuppressFinalize(this);
+      }
+
+      /// <summary>
+      /// Runs Dispose(false) for a proxy that was never disposed.
+      /// </summary>
+      ~IFCConnectedWallDataProxy()
+      {
+        this.Dispose(false);
       }
 
       private void ReleaseManagedResources()

@@ -24,6 +24,41 @@ internal unsafe partial class IFCDataProxy : System.IDisposable
         ReleaseUnmanagedResources(false);
     }
 
+    /// <summary>
+    /// Disposing destroys and deletes the select here; finalizing hands it to the application's
+    /// disposal manager, or frees it directly when there is no application and disposal is
+    /// required.
+    /// </summary>
+    unsafe internal virtual void ReleaseUnmanagedResources(System.Boolean disposing)
+    {
+        global::EDMSelect * localObject = m_pOwnedObject;
+        if (localObject != null)
+        {
+            if (disposing)
+            {
+                global::Module1.DestroyEDMSelect(localObject);
+                global::Module1.delete(localObject, 8);
+            }
+            else if (global::Module1.GetRevitApplication() != null)
+            {
+                global::RevitApplication * application = global::Module1.GetRevitApplication();
+                localObject = m_pOwnedObject;
+                global::Module1.ScheduleEDMSelectRelease(global::Module1.GetDisposalManager(application),localObject);
+            }
+            else if (global::Module1.DisposalRequired())
+            {
+                localObject = m_pOwnedObject;
+                global::EDMSelect * ptr2 = localObject;
+                if (ptr2 != null)
+                {
+                    global::Module1.DestroyEDMSelect(ptr2);
+                    global::Module1.delete(ptr2, 8);
+                }
+            }
+            m_pOwnedObject = null;
+        }
+    }
+
     protected unsafe global::EDMSelect * getNativeObject()
     {
         return m_pOwnedObject;
@@ -44,6 +79,14 @@ internal unsafe partial class IFCDataProxy : System.IDisposable
     {
         Dispose(true);
         System.GC.SuppressFinalize(this);
+    }
+
+    /// <summary>
+    /// Runs Dispose(false) for a proxy that was never disposed.
+    /// </summary>
+    ~IFCDataProxy()
+    {
+        Dispose(false);
     }
 }
 
@@ -121,6 +164,14 @@ internal unsafe class IFCAggregateIteratorProxy : System.IDisposable
         Dispose(true);
         System.GC.SuppressFinalize(this);
     }
+
+    /// <summary>
+    /// Runs Dispose(false) for a proxy that was never disposed.
+    /// </summary>
+    ~IFCAggregateIteratorProxy()
+    {
+        Dispose(false);
+    }
 }
 
 internal unsafe class IFCAggregateProxy : System.IDisposable
@@ -187,6 +238,14 @@ internal unsafe class IFCAggregateProxy : System.IDisposable
         Dispose(true);
         System.GC.SuppressFinalize(this);
     }
+
+    /// <summary>
+    /// Runs Dispose(false) for a proxy that was never disposed.
+    /// </summary>
+    ~IFCAggregateProxy()
+    {
+        Dispose(false);
+    }
 }
 
 internal unsafe class IFCAnyHandleProxy : System.IDisposable
@@ -252,6 +311,14 @@ internal unsafe class IFCAnyHandleProxy : System.IDisposable
     {
         Dispose(true);
         System.GC.SuppressFinalize(this);
+    }
+
+    /// <summary>
+    /// Runs Dispose(false) for a proxy that was never disposed.
+    /// </summary>
+    ~IFCAnyHandleProxy()
+    {
+        Dispose(false);
     }
 }
 
@@ -329,6 +396,14 @@ internal unsafe class IFCFileModelOptionsProxy : System.IDisposable
         Dispose(true);
         System.GC.SuppressFinalize(this);
     }
+
+    /// <summary>
+    /// Runs Dispose(false) for a proxy that was never disposed.
+    /// </summary>
+    ~IFCFileModelOptionsProxy()
+    {
+        Dispose(false);
+    }
 }
 
 internal unsafe class IFCFileWriteOptionsProxy : System.IDisposable
@@ -405,6 +480,14 @@ internal unsafe class IFCFileWriteOptionsProxy : System.IDisposable
         Dispose(true);
         System.GC.SuppressFinalize(this);
     }
+
+    /// <summary>
+    /// Runs Dispose(false) for a proxy that was never disposed.
+    /// </summary>
+    ~IFCFileWriteOptionsProxy()
+    {
+        Dispose(false);
+    }
 }
 
 internal unsafe class IFCFileReadOptionsProxy : System.IDisposable
@@ -480,6 +563,14 @@ internal unsafe class IFCFileReadOptionsProxy : System.IDisposable
     {
         Dispose(true);
         System.GC.SuppressFinalize(this);
+    }
+
+    /// <summary>
+    /// Runs Dispose(false) for a proxy that was never disposed.
+    /// </summary>
+    ~IFCFileReadOptionsProxy()
+    {
+        Dispose(false);
     }
 }
 

@@ -75,6 +75,14 @@ internal unsafe class IFCExtrusionDataProxy : System.IDisposable
         Dispose(true);
         System.GC.SuppressFinalize(this);
     }
+
+    /// <summary>
+    /// Runs Dispose(false) for a proxy that was never disposed.
+    /// </summary>
+    ~IFCExtrusionDataProxy()
+    {
+        Dispose(false);
+    }
 }
 
 internal unsafe class IFCExtrusionCalculatorOptionsProxy : System.IDisposable
@@ -140,6 +148,14 @@ internal unsafe class IFCExtrusionCalculatorOptionsProxy : System.IDisposable
     {
         Dispose(true);
         System.GC.SuppressFinalize(this);
+    }
+
+    /// <summary>
+    /// Runs Dispose(false) for a proxy that was never disposed.
+    /// </summary>
+    ~IFCExtrusionCalculatorOptionsProxy()
+    {
+        Dispose(false);
     }
 }
 

@@ -31,11 +31,35 @@ namespace Autodesk.Revit.Proxy.DB.IFC
       /// </summary>
       protected unsafe global::ExporterIFC* m_pOwnedObject;
 
+      /// <summary>
+      /// Owned: the exporter goes into m_pOwnedObject and the weak reference is made over null. Not
+      /// owned: the weak reference links the exporter and release frees nothing. The pointer comes
+      /// typed or as void*; a null one throws an argument-null proxy exception before any link slot
+      /// is made.
+      /// </summary>
+      internal unsafe ExporterIFCProxy(void* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+      {
+        if(@object==null)
+        throw new ArgumentNullExceptionProxy( new FunctionIdProxy( "ExporterIFCProxy.cs",43,"ExporterIFCProxy::ExporterIFCProxy"),"object");
+        m_pOwnedObject = owned ? (global::ExporterIFC*)@object : null;
+        m_wpRefObject = new global::Autodesk.Revit.ExporterIFCWeakRef( owned ? null : (global::ExporterIFC*)@object );
+      }
+
       public void Dispose()
       {
         this.Dispose( true );
         GC.SuppressFinalize( this );
       }
+
+      /// <summary>
+      /// Runs Dispose(false) for a proxy that was never disposed; that path leaves the weak link
+      /// to its own finalizer.
+      /// </summary>
+      ~ExporterIFCProxy()
+      {
+        this.Dispose( false );
+      }
+
       private void ReleaseManagedResources()
       {
         ReleaseUnmanagedResources( true );

@@ -39,6 +39,14 @@ namespace Autodesk.Revit.Proxy.DB.IFC
         GC.SuppressFinalize(this);
       }
 
+      /// <summary>
+      /// Runs Dispose(false) for a proxy that was never disposed.
+      /// </summary>
+      ~IFCExtrusionCreationDataProxy()
+      {
+        this.Dispose(false);
+      }
+
       private void ReleaseManagedResources()
       {
         ReleaseUnmanagedResources(true);

@@ -29,10 +29,33 @@ namespace Autodesk.Revit.Proxy.DB.IFC
       /// </summary>
       protected unsafe global::IFCOpeningData* m_pOwnedObject;
 
+      /// <summary>
+      /// Owned: the opening data goes into m_pOwnedObject and the weak handle is made over null.
+      /// Not owned: the weak handle links the opening data and release frees nothing. The pointer
+      /// comes typed or as void*; a null one throws an argument-null proxy exception before any
+      /// link slot is made.
+      /// </summary>
+      internal unsafe IFCOpeningDataProxy(void* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+      {
+        if(@object==null)
+        throw new ArgumentNullExceptionProxy( new FunctionIdProxy( "IFCOpeningDataProxy.cs",41,"IFCOpeningDataProxy::IFCOpeningDataProxy"),"object");
+        m_pOwnedObject = owned ? (global::IFCOpeningData*)@object : null;
+        m_wpRefObject = new global::Autodesk.Revit.IFCOpeningDataWeakHandle( owned ? null : (global::IFCOpeningData*)@object );
+      }
+
       public void Dispose()
       {
         this.Dispose(true);
         GC.SuppressFinalize(this);
+      }
+
+      /// <summary>
+      /// Runs Dispose(false) for a proxy that was never disposed; that path leaves the weak link
+      /// to its own finalizer.
+      /// </summary>
+      ~IFCOpeningDataProxy()
+      {
+        this.Dispose(false);
       }
 
       private void ReleaseManagedResources()

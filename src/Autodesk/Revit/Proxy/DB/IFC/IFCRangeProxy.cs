@@ -66,5 +66,13 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 			Dispose(A_0: true);
 			GC.SuppressFinalize(this);
 		}
+
+		/// <summary>
+		/// Runs Dispose(false) for a proxy that was never disposed.
+		/// </summary>
+		~IFCRangeProxy()
+		{
+			Dispose(A_0: false);
+		}
 	}
 }

@@ -74,5 +74,13 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 			Dispose(A_0: true);
 			GC.SuppressFinalize(this);
 		}
+
+		/// <summary>
+		/// Runs Dispose(false) for a proxy that was never disposed.
+		/// </summary>
+		~IFCTransactionProxy()
+		{
+			Dispose(A_0: false);
+		}
 	}
 }

@@ -28,10 +28,33 @@ namespace Autodesk.Revit.Proxy.DB.IFC
       /// </summary>
       protected unsafe global::ImporterIFC* m_pOwnedObject;
 
+      /// <summary>
+      /// Owned: the importer goes into m_pOwnedObject and the weak reference is made over null. Not
+      /// owned: the weak reference links the importer and release frees nothing. The pointer comes
+      /// typed or as void*; a null one throws an argument-null proxy exception before any link slot
+      /// is made.
+      /// </summary>
+      internal unsafe ImporterIFCProxy(void* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+      {
+        if(@object==null)
+        throw new ArgumentNullExceptionProxy( new FunctionIdProxy( "ImporterIFCProxy.cs",40,"ImporterIFCProxy::ImporterIFCProxy"),"object");
+        m_pOwnedObject = owned ? (global::ImporterIFC*)@object : null;
+        m_wpRefObject = new global::Autodesk.Revit.ImporterIFCWeakRef( owned ? null : (global::ImporterIFC*)@object );
+      }
+
       public void Dispose()
       {
         this.Dispose(true);
         GC.SuppressFinalize(this);
+      }
+
+      /// <summary>
+      /// Runs Dispose(false) for a proxy that was never disposed; that path leaves the weak link
+      /// to its own finalizer.
+      /// </summary>
+      ~ImporterIFCProxy()
+      {
+        this.Dispose(false);
       }
 
       private void ReleaseManagedResources()

@@ -1,4 +1,5 @@
 using Autodesk.Revit;
+using Autodesk.Revit.Proxy.Exceptions;
 using System;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
@@ -9,6 +10,22 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 		protected unsafe RoofComponents* m_pOwnedObject;
 
 		protected readonly RoofComponentsWeakHandle m_wpRefObject;
+
+		/// <summary>
+		/// Owned: the roof components go into m_pOwnedObject and the weak handle is made over
+		/// null. Not owned: the weak handle links the roof components and release frees nothing.
+		/// The pointer comes typed or as void*; a null one throws an argument-null proxy exception
+		/// before any link slot is made.
+		/// </summary>
+		internal unsafe RoofComponentsProxy(void* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+		{
+			if (@object == null)
+			{
+				throw new ArgumentNullExceptionProxy(new FunctionIdProxy("RoofComponentsProxy.cs", 24, "RoofComponentsProxy::RoofComponentsProxy"), "object");
+			}
+			this.m_pOwnedObject = owned ? (RoofComponents*)@object : null;
+			this.m_wpRefObject = new RoofComponentsWeakHandle(owned ? null : (RoofComponents*)@object);
+		}
 
 		internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
@@ -83,6 +100,15 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 		{
 			Dispose(A_0: true);
 			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// Runs Dispose(false) for a proxy that was never disposed; that path leaves the weak link
+		/// to its own finalizer.
+		/// </summary>
+		~RoofComponentsProxy()
+		{
+			Dispose(A_0: false);
 		}
 	}
 }

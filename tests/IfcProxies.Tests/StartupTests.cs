@@ -1,0 +1,88 @@
+using System;
+using Autodesk.Revit.Proxy.DB.IFC;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace IfcProxies.Tests
+{
+    public unsafe class StartupTests
+    {
+        private static int s_order;
+        private static int s_first;
+        private static int s_second;
+
+        private static void First() => s_first = ++s_order;
+
+        private static void Second() => s_second = ++s_order;
+
+        private static void Fail() => throw new InvalidOperationException("initializer failed");
+
+        [Fact]
+        public void LoadingTheModuleStartsItOnceAndRegistersBothBridgeCreators()
+        {
+            Assert.Equal(1, Module1.InitializationCount);
+            Assert.True(Module1.dww);
+            Assert.IsType<IExporterIFCBridgeCreator>(MapOfBridgeCreators.find(typeof(IExporterIFCBase)));
+            Assert.IsType<IIFCImporterServerBridgeCreator>(MapOfBridgeCreators.find(typeof(IIFCImporterServerBase)));
+        }
+
+        [Fact]
+        public void ExitHandlersRunNewestFirstAtExitAndOnlyOnce()
+        {
+            s_order = s_first = s_second = 0;
+            Module1._atexit_m(&First);
+            Module1._atexit_m(&Second);
+            Module1.RunExitLists();
+            Assert.Equal(2, s_first);
+            Assert.Equal(1, s_second);
+            Module1.RunExitLists();
+            Assert.Equal(2, s_order);
+            Module1.MarkInitialized();
+        }
+
+        [Fact]
+        public void TheExitListGrowsPastItsFirstThirtyTwoEntries()
+        {
+            s_order = 0;
+            for (int i = 0; i < 40; i++)
+            {
+                Module1._atexit_m(&First);
+            }
+            Module1.RunExitLists();
+            Assert.Equal(40, s_order);
+            Module1.MarkInitialized();
+        }
+
+        [Fact]
+        public void AStartUpFailureSurfacesAsModuleLoadExceptionWithItsCause()
+        {
+            delegate*<void>[] initializers = Module1.GlobalInitializers;
+            Module1.GlobalInitializers = new delegate*<void>[] { &Fail };
+            b.LanguageSupport languageSupport;
+            Module1.AllocHandle((NativeHandleBlock*)&languageSupport);
+            try
+            {
+                b.ModuleLoadException exception = null;
+                try
+                {
+                    Module1.RunGuardedStartup(&languageSupport);
+                }
+                catch (b.ModuleLoadException caught)
+                {
+                    exception = caught;
+                }
+                Assert.NotNull(exception);
+                Assert.Equal("The C++ module failed to load.\n", exception.Message);
+                Assert.Equal("initializer failed", exception.InnerException.Message);
+                Assert.Equal(1, Module1.InitializationCount);
+            }
+            finally
+            {
+                Module1.FreeHandle((NativeHandleBlock*)&languageSupport);
+                Module1.GlobalInitializers = initializers;
+                Module1.MarkInitialized();
+            }
+        }
+    }
+}

@@ -6,13 +6,16 @@
 using System;
 using System.Collections.Generic;
 
-/// <summary>How a converter treats a null proxy; every option but Default writes a native null.</summary>
+/// <summary>
+/// How a converter treats a null proxy. Default refuses it; the other three are one option under
+/// the names the converters use, which write a native null.
+/// </summary>
 internal enum ManagedProxyToNativeOption
 {
     Default,
     NoThrow,
-    AllowNull,
-    AcceptNullsForOptional,
+    AllowNull = NoThrow,
+    AcceptNullsForOptional = NoThrow,
 }
 
 /// <summary>The argument a converter is working for: its name and the null option.</summary>

@@ -23,7 +23,7 @@ namespace ATL
     }
 
     [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    [StructLayout(LayoutKind.Sequential, Size = 40)]
     internal struct CComCriticalSection
     {
     }

@@ -1,0 +1,311 @@
+/*
+ * Stand-in for the C and C++ runtime, the ATL/MFC helpers and the Windows functions the module was
+ * built against (operator new and delete, memmove, the Afx exception throwers, RaiseException,
+ * critical sections, BSTR and VARIANT, exception_ptr, the standard allocators and tree glue).
+ * Native memory comes from NativeMemory and is recorded through Host.
+ */
+using System;
+using System.Runtime.InteropServices;
+using System.Threading;
+
+/// <summary>
+/// What RaiseException throws: the exception code (also the HResult) and the flags it was raised
+/// with.
+/// </summary>
+internal class RaisedSehException : SEHException
+{
+    internal RaisedSehException(uint code, uint flags)
+        : base("Native exception 0x" + code.ToString("X8") + " raised with flags 0x" + flags.ToString("X"))
+    {
+        Code = code;
+        Flags = flags;
+        HResult = (int)code;
+    }
+
+    internal uint Code { get; }
+
+    internal uint Flags { get; }
+}
+
+internal unsafe partial class Module1
+{
+    // ---- Memory ----
+
+    /// <summary>
+    /// operator new: zeroed memory (at least one byte), recorded as a live block of size bytes.
+    /// </summary>
+    internal static void* @new(ulong size)
+    {
+        void* block = NativeMemory.AllocZeroed((nuint)Math.Max(size, 1ul));
+        Host.RecordAllocation(block, size);
+        return block;
+    }
+
+    /// <summary>
+    /// operator delete: null is ignored; anything else must be a live block, which is unrecorded
+    /// and freed.
+    /// </summary>
+    internal static void delete(void* memory)
+    {
+        if (memory != null)
+        {
+            Host.RecordFree(memory);
+            NativeMemory.Free(memory);
+        }
+    }
+
+    /// <summary>
+    /// Sized operator delete: the block is freed with the size recorded when it was made.
+    /// </summary>
+    internal static void delete(void* memory, ulong size) => delete(memory);
+
+    /// <summary>
+    /// Overlapping ranges are handled; destination is returned.
+    /// </summary>
+    internal static void* memmove(void* destination, void* source, ulong count)
+    {
+        NativeMemory.Copy(source, destination, (nuint)count);
+        return destination;
+    }
+
+    /// <summary>
+    /// Allocates count elements of size bytes each; the flag is not used.
+    /// </summary>
+    internal static void* knv(ulong count, ulong size, bool flag) => @new(count * size);
+
+    /// <summary>
+    /// Frees what knv allocated; count and size are not needed.
+    /// </summary>
+    internal static void knw(void* memory, ulong count, ulong size) => delete(memory);
+
+    /// <summary>
+    /// Allocates count objects of size bytes each; the hint is not used.
+    /// </summary>
+    internal static void* qgl(uint count, ulong size, void* hint) => @new(count * size);
+
+    /// <summary>
+    /// Destroys count elements of size bytes from the last to the first, as the runtime's vector
+    /// destructor does.
+    /// </summary>
+    internal static void __ehvec_dtor(void* ptr, ulong size, ulong count, delegate*<void*, void> destructor)
+    {
+        for (ulong index = count; index > 0ul; index--)
+        {
+            destructor((byte*)ptr + (index - 1ul) * size);
+        }
+    }
+
+    // ---- Class-specific operator delete (what a deleting destructor calls when bit 4 of its
+    // flags is clear): a plain free ----
+
+    internal static void pqn(Plane* obj) => delete(obj);
+    internal static void pqk(CurveLoop* obj) => delete(obj);
+    internal static void prl(IndexPlusPick* obj) => delete(obj);
+    internal static void pri(PickPlusIndex* obj) => delete(obj);
+    internal static void pqx(ElementIdPlusIndex* obj) => delete(obj);
+    internal static void pqu(IndexPlusElementId* obj) => delete(obj);
+
+    // ---- Destructors of the standard pairs, forwarded to the pair destructors ----
+
+    internal static void prn(IndexPlusPick* pair) => IndexPlusPickDestructor(pair);
+    internal static void prk(PickPlusIndex* pair) => PickPlusIndexDestructor(pair);
+    internal static void pqz(ElementIdPlusIndex* pair) => ElementIdPlusIndexDestructor(pair);
+    internal static void pqw(IndexPlusElementId* pair) => IndexPlusElementIdDestructor(pair);
+
+    // ---- ATL/MFC ----
+
+    private static IntPtr s_stringManager;
+
+    /// <summary>
+    /// The process's one string manager, a native object made on first use.
+    /// </summary>
+    internal static ATL.IAtlStringMgr* AfxGetStringManager()
+    {
+        if (s_stringManager == IntPtr.Zero)
+        {
+            IntPtr manager = (IntPtr)NativeMemory.AllocZeroed(8);
+            if (Interlocked.CompareExchange(ref s_stringManager, manager, IntPtr.Zero) != IntPtr.Zero)
+            {
+                NativeMemory.Free((void*)manager);
+            }
+        }
+        return (ATL.IAtlStringMgr*)s_stringManager;
+    }
+
+    internal static void AfxThrowMemoryException() => throw new OutOfMemoryException();
+
+    internal static void AfxThrowOleException(int hr) => throw new COMException("OLE exception 0x" + hr.ToString("X8"), hr);
+
+    /// <summary>
+    /// Resets the holder to hold nothing.
+    /// </summary>
+    internal static void kpv(ATL.ImHolder* holder) => *(void**)holder = null;
+
+    // ---- Windows ----
+
+    [ThreadStatic]
+    private static uint s_lastError;
+
+    internal static uint GetLastError() => s_lastError;
+
+    /// <summary>
+    /// Raises a native exception: throws RaisedSehException with the code and flags.
+    /// </summary>
+    internal static void RaiseException(uint code, uint flags, uint argumentCount, ulong* arguments) => throw new RaisedSehException(code, flags);
+
+    /// <summary>
+    /// InitializeCriticalSectionEx: the section's first 8 bytes get a handle to a managed lock
+    /// object, so that entering it really excludes other threads (and nests on one thread). A null
+    /// section fails with ERROR_INVALID_PARAMETER (87) as the last error and returns 0.
+    /// </summary>
+    internal static int poj(_RTL_CRITICAL_SECTION* section, uint spinCount, uint flags)
+    {
+        if (section == null)
+        {
+            s_lastError = 87u;
+            return 0;
+        }
+        *(IntPtr*)section = GCHandle.ToIntPtr(GCHandle.Alloc(new object()));
+        return 1;
+    }
+
+    private static object SectionLock(_RTL_CRITICAL_SECTION* section) => GCHandle.FromIntPtr(*(IntPtr*)section).Target;
+
+    internal static void EnterCriticalSection(_RTL_CRITICAL_SECTION* section) => Monitor.Enter(SectionLock(section));
+
+    internal static void LeaveCriticalSection(_RTL_CRITICAL_SECTION* section) => Monitor.Exit(SectionLock(section));
+
+    /// <summary>
+    /// Frees the section's lock handle and clears it.
+    /// </summary>
+    internal static void DeleteCriticalSection(_RTL_CRITICAL_SECTION* section)
+    {
+        GCHandle.FromIntPtr(*(IntPtr*)section).Free();
+        *(IntPtr*)section = IntPtr.Zero;
+    }
+
+    /// <summary>
+    /// A BSTR is the char pointer just after a 4-byte byte-length prefix, followed by a null
+    /// character. The text is copied from source when it is given; otherwise it is zeroed.
+    /// </summary>
+    internal static char* SysAllocStringByteLen(sbyte* source, uint length)
+    {
+        byte* block = (byte*)@new(4ul + length + 2ul);
+        *(uint*)block = length;
+        if (source != null)
+        {
+            NativeMemory.Copy(source, block + 4, length);
+        }
+        return (char*)(block + 4);
+    }
+
+    internal static uint SysStringByteLen(char* bstr) => bstr == null ? 0u : *(uint*)((byte*)bstr - 4);
+
+    /// <summary>
+    /// Copies the whole 24-byte VARIANT and reports success.
+    /// </summary>
+    internal static int VariantCopy(tagVARIANT* destination, tagVARIANT* source)
+    {
+        *destination = *source;
+        return 0;
+    }
+
+    // ---- exception_ptr: 16 bytes, copied and cleared as a whole ----
+
+    internal static void __ExceptionPtrCopy(void* destination, void* source) => *(Std.exception_ptr*)destination = *(Std.exception_ptr*)source;
+    internal static void __ExceptionPtrDestroy(void* exception) => *(Std.exception_ptr*)exception = default;
+
+    // ---- Standard tree glue (Module1.7.cs) ----
+    // A tree is 16 bytes: the head node pointer, then the size. A node holds left, parent and right
+    // pointers, a colour byte at 24 (red 0, black 1), an is-nil byte at 25, and the value at 32.
+    // The head node's three pointers point at itself and it is black and nil. Every tree here has
+    // a value of at most 8 bytes, a node of 40, except the two whose value is a 56-byte pair.
+
+    private const ulong TreeNodeSize = 40ul;
+    private const ulong PairTreeNodeSize = 88ul;
+
+    private static void* BuyTreeHead(ulong nodeSize)
+    {
+        byte* head = (byte*)@new(nodeSize);
+        ((void**)head)[0] = head;
+        ((void**)head)[1] = head;
+        ((void**)head)[2] = head;
+        head[24] = 1;
+        head[25] = 1;
+        return head;
+    }
+
+    /// <summary>
+    /// A red, non-nil node whose three pointers point at the tree's head; the caller fills the value.
+    /// </summary>
+    private static byte* BuyTreeNode(void* tree)
+    {
+        byte* node = (byte*)@new(TreeNodeSize);
+        void* head = *(void**)tree;
+        ((void**)node)[0] = head;
+        ((void**)node)[1] = head;
+        ((void**)node)[2] = head;
+        return node;
+    }
+
+    private static void* AllocateTreeNodes(uint count, ulong nodeSize) => @new(count * nodeSize);
+
+    /// <summary>
+    /// The allocators' max_size: how many nodes a 32-bit count can address.
+    /// </summary>
+    private static uint MaxNodes() => (uint)(uint.MaxValue / TreeNodeSize);
+
+    internal static void* opi(Std.Block16_15* tree) => BuyTreeHead(PairTreeNodeSize);
+    internal static void* opj(Std.Block16_16* tree) => BuyTreeHead(PairTreeNodeSize);
+    internal static void* opk(Std.Block16_08* tree) => BuyTreeHead(TreeNodeSize);
+    internal static void* opl(Std.Block16_142* tree) => BuyTreeHead(TreeNodeSize);
+    internal static void* opm(Std.Block16_07* tree) => BuyTreeHead(TreeNodeSize);
+    internal static void* pbl(Std.Block16_192* tree) => BuyTreeHead(TreeNodeSize);
+    internal static void* pbm(Std.Block16_182* tree) => BuyTreeHead(TreeNodeSize);
+    internal static void* pbn(Std.Block16_20* tree) => BuyTreeHead(TreeNodeSize);
+    internal static void* pbo(Std.Block16_112* tree) => BuyTreeHead(TreeNodeSize);
+    internal static void* pbp(Std.Block16_06* tree) => BuyTreeHead(TreeNodeSize);
+    internal static void* ovr(Std.NodeBase* tree) => BuyTreeHead(TreeNodeSize);
+
+    internal static Std.BdeBase* ops(BpvAlloc* allocator, uint count, void* hint) => (Std.BdeBase*)AllocateTreeNodes(count, PairTreeNodeSize);
+    internal static Std.BdkBase* opt(BpwAlloc* allocator, uint count, void* hint) => (Std.BdkBase*)AllocateTreeNodes(count, PairTreeNodeSize);
+    internal static Std.BduBase* opu(BqaAlloc* allocator, uint count, void* hint) => (Std.BduBase*)AllocateTreeNodes(count, TreeNodeSize);
+    internal static Std.NodeBox* opv(BqbAlloc* allocator, uint count, void* hint) => (Std.NodeBox*)AllocateTreeNodes(count, TreeNodeSize);
+    internal static Std.FloatNodeBox* opw(BqkAlloc* allocator, uint count, void* hint) => (Std.FloatNodeBox*)AllocateTreeNodes(count, TreeNodeSize);
+    internal static Std.NodeHandle* ova(CwkAlloc* allocator, uint count, void* hint) => (Std.NodeHandle*)AllocateTreeNodes(count, TreeNodeSize);
+    internal static Std.CiiNode* pba(CihAlloc* allocator, uint count, void* hint) => (Std.CiiNode*)AllocateTreeNodes(count, TreeNodeSize);
+    internal static Std.CloNode* pbv(ClnAlloc* allocator, uint count, void* hint) => (Std.CloNode*)AllocateTreeNodes(count, TreeNodeSize);
+    internal static Std.BoolNodeBlock* pbw(ClpAlloc* allocator, uint count, void* hint) => (Std.BoolNodeBlock*)AllocateTreeNodes(count, TreeNodeSize);
+    internal static Std.BdrNode* pbx(BpzAlloc* allocator, uint count, void* hint) => (Std.BdrNode*)AllocateTreeNodes(count, TreeNodeSize);
+    internal static Std.BwlNode* pby(CmnAlloc* allocator, uint count, void* hint) => (Std.BwlNode*)AllocateTreeNodes(count, TreeNodeSize);
+    internal static Std.CigNode* pbz(CmxAlloc* allocator, uint count, void* hint) => (Std.CigNode*)AllocateTreeNodes(count, TreeNodeSize);
+
+    internal static uint paa(ClnAlloc* allocator) => MaxNodes();
+    internal static uint pac(ClpAlloc* allocator) => MaxNodes();
+    internal static uint pag(BpzAlloc* allocator) => MaxNodes();
+    internal static uint pak(CmnAlloc* allocator) => MaxNodes();
+    internal static uint pam(CmxAlloc* allocator) => MaxNodes();
+    internal static uint pev(CwkAlloc* allocator) => MaxNodes();
+
+    internal static Std.BoolNodeBlock* pde(Std.Block16_182* tree, bool* value) { byte* node = BuyTreeNode(tree); *(bool*)(node + 32) = *value; return (Std.BoolNodeBlock*)node; }
+    internal static Std.BdrNode* pdf(Std.Block16_20* tree, int* value) { byte* node = BuyTreeNode(tree); *(int*)(node + 32) = *value; return (Std.BdrNode*)node; }
+    internal static Std.CloNode* pdg(Std.Block16_192* tree, double* value) { byte* node = BuyTreeNode(tree); *(double*)(node + 32) = *value; return (Std.CloNode*)node; }
+    internal static Std.BwlNode* pdh(Std.Block16_112* tree, IFCAnyHandle* value) { byte* node = BuyTreeNode(tree); *(void**)(node + 32) = *(void**)value; return (Std.BwlNode*)node; }
+    internal static Std.CigNode* pdi(Std.Block16_06* tree, AString* value) { byte* node = BuyTreeNode(tree); kii((AString*)(node + 32), value); return (Std.CigNode*)node; }
+
+    // ---- Iterator and handle bases: constructed (or released) holding no node ----
+
+    internal static void ooa(Std.CrzNode* iterator) => *(void**)iterator = null;
+    internal static void ony(Std.CrxNode* iterator) => *(void**)iterator = null;
+    internal static void onz(Std.CryNode* iterator) => *(void**)iterator = null;
+    internal static void oob(Std.CsaNode* iterator) => *(void**)iterator = null;
+    internal static void ooc(Std.BwhBase* iterator) => *(void**)iterator = null;
+    internal static void pay(Std.CrwNode* iterator) => *(void**)iterator = null;
+    internal static void ouh(Std.ArrayHandle* iterator) => *(void**)iterator = null;
+    internal static void oui(Std.ArrayHandle* iterator) => *(void**)iterator = null;
+    internal static void lpx(Std.Block8_010Base* iterator) => *(void**)iterator = null;
+    internal static void lqm(Std.Block8_011Base* iterator) => *(void**)iterator = null;
+    internal static void lro(Std.Block8_004Base* iterator) => *(void**)iterator = null;
+    internal static void lsc(Std.Block8_009Base* iterator) => *(void**)iterator = null;
+    internal static void lrn(Std.ReleasableBlock* block) => *(void**)block = null;
+}

@@ -152,6 +152,48 @@ internal static unsafe class Host
     }
 
     /// <summary>
+    /// The arguments of the last call that reached a native server made by NewExporterServer or
+    /// NewImporterServer, the server first.
+    /// </summary>
+    internal static IntPtr[] LastServerCall;
+
+    /// <summary>
+    /// A native exporter server: its first pointer is its function table, whose one slot is
+    /// ExportIFC; the call is recorded in LastServerCall.
+    /// </summary>
+    internal static void* NewExporterServer()
+    {
+        return NewServer((delegate*<void>)(delegate*<void*, ADocument*, ExporterIFC*, DBView*, void>)&ExportIFC);
+    }
+
+    /// <summary>
+    /// A native importer server shaped like NewExporterServer's, whose one slot is ImportIFC.
+    /// </summary>
+    internal static void* NewImporterServer()
+    {
+        return NewServer((delegate*<void>)(delegate*<void*, ImporterIFC*, void>)&ImportIFC);
+    }
+
+    private static void* NewServer(delegate*<void> function)
+    {
+        void** table = (void**)Module1.@new(8ul);
+        table[0] = function;
+        void** server = (void**)Module1.@new(8ul);
+        server[0] = table;
+        return server;
+    }
+
+    private static void ExportIFC(void* server, ADocument* document, ExporterIFC* exporter, DBView* filterView)
+    {
+        LastServerCall = new[] { (IntPtr)server, (IntPtr)document, (IntPtr)exporter, (IntPtr)filterView };
+    }
+
+    private static void ImportIFC(void* server, ImporterIFC* importer)
+    {
+        LastServerCall = new[] { (IntPtr)server, (IntPtr)importer };
+    }
+
+    /// <summary>
     /// Records a new block; an address destroyed before its earlier block was freed starts clean.
     /// </summary>
     internal static void RecordAllocation(void* block, ulong size)

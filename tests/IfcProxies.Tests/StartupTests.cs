@@ -28,6 +28,30 @@ namespace IfcProxies.Tests
         }
 
         [Fact]
+        public void TheServerWrappersForwardToTheNativeServerAndDisposeThroughTheirBase()
+        {
+            ADocument* document = (ADocument*)Host.NewObject(8);
+            ExporterIFC* exporter = (ExporterIFC*)Host.NewObject(456);
+            void* exporterServer = Host.NewExporterServer();
+            IExporterIFCNativeWrapper exporterWrapper = new IExporterIFCNativeWrapper(exporterServer);
+            ExporterIFCProxy exporterProxy = null;
+            Module1.MarshalExporterIfcToManaged(exporter, ref exporterProxy);
+            exporterWrapper.ExportIFC(new Autodesk.Revit.Proxy.DB.DocumentProxy(document), exporterProxy, null);
+            Assert.Equal(new[] { (IntPtr)exporterServer, (IntPtr)document, (IntPtr)exporter, IntPtr.Zero }, Host.LastServerCall);
+            exporterWrapper.Dispose();
+            Assert.True(exporterWrapper.getNativeServer() == null);
+
+            ImporterIFC* importer = (ImporterIFC*)Host.NewObject(392);
+            void* importerServer = Host.NewImporterServer();
+            IIFCImporterServerNativeWrapper importerWrapper = new IIFCImporterServerNativeWrapper(importerServer);
+            ImporterIFCProxy importerProxy = null;
+            Module1.MarshalImporterIfcToManaged(importer, ref importerProxy);
+            importerWrapper.ImportIFC(importerProxy);
+            Assert.Equal(new[] { (IntPtr)importerServer, (IntPtr)importer }, Host.LastServerCall);
+            Assert.Throws<Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy>(() => importerWrapper.ImportIFC(null));
+        }
+
+        [Fact]
         public void ExitHandlersRunNewestFirstAtExitAndOnlyOnce()
         {
             s_order = s_first = s_second = 0;

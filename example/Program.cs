@@ -43,6 +43,7 @@ namespace IfcProxies.Example
             Console.WriteLine("bridge creator for IExporterIFCBase: " + MapOfBridgeCreators.find(typeof(IExporterIFCBase))?.GetType().Name);
             Console.WriteLine("bridge creator for IIFCImporterServerBase: " + MapOfBridgeCreators.find(typeof(IIFCImporterServerBase))?.GetType().Name);
             ShowServers();
+            Module1._atexit_m(&SayGoodbye);
 
             // Jobs 3 and 4: owned and borrowed proxies.
             ShowOwnedProxies();
@@ -57,6 +58,8 @@ namespace IfcProxies.Example
             ShowRuntimeHelpers();
             return 0;
         }
+
+        private static void SayGoodbye() => Console.WriteLine("exit handler registered with _atexit_m ran at process exit");
 
         private static void ShowServers()
         {

@@ -56,22 +56,36 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
+    /// The start of every collection-to-native converter: a null collection follows
+    /// NullCollectionToNative and gives null; otherwise the container in the handle slot, made
+    /// first by make when the slot is null.
+    /// </summary>
+    private static void* ContainerToFill(object managedObj, void* nativeObj, ManagedProxyToNativeParameter convParam, delegate*<void*> make, string function, int line, string file)
+    {
+        if (managedObj == null)
+        {
+            NullCollectionToNative(nativeObj, convParam, function, line, file);
+            return null;
+        }
+        if (*(void**)nativeObj == null)
+        {
+            *(void**)nativeObj = make();
+        }
+        return *(void**)nativeObj;
+    }
+
+    /// <summary>
     /// Appends each element of managedObj, written by write into a new slot of elementSize bytes,
     /// to the vector in the handle slot; an empty vector is made first when the slot is null.
     /// </summary>
     private static void ListToNative<T>(IList<T> managedObj, void* nativeObj, ManagedProxyToNativeParameter convParam, ulong elementSize, NativeSlotWriter<T> write,
         [CallerMemberName] string function = null, [CallerLineNumber] int line = 0, [CallerFilePath] string file = null)
     {
-        if (managedObj == null)
+        void* vector = ContainerToFill(managedObj, nativeObj, convParam, &StdVectorNew, function, line, file);
+        if (vector == null)
         {
-            NullCollectionToNative(nativeObj, convParam, function, line, file);
             return;
         }
-        if (*(void**)nativeObj == null)
-        {
-            *(void**)nativeObj = StdVectorNew();
-        }
-        void* vector = *(void**)nativeObj;
         foreach (T item in managedObj)
         {
             write(item, StdVectorAppend(vector, elementSize));
@@ -106,16 +120,11 @@ internal unsafe partial class Module1
     private static void SetToNative<T>(ISet<T> managedObj, void* nativeObj, ManagedProxyToNativeParameter convParam, StdKeyOrder order, NativeSlotWriter<T> write, NativeSlotRelease release,
         [CallerMemberName] string function = null, [CallerLineNumber] int line = 0, [CallerFilePath] string file = null)
     {
-        if (managedObj == null)
+        void* tree = ContainerToFill(managedObj, nativeObj, convParam, &StdTreeNew, function, line, file);
+        if (tree == null)
         {
-            NullCollectionToNative(nativeObj, convParam, function, line, file);
             return;
         }
-        if (*(void**)nativeObj == null)
-        {
-            *(void**)nativeObj = StdTreeNew();
-        }
-        void* tree = *(void**)nativeObj;
         foreach (T item in managedObj)
         {
             long key = 0L;
@@ -154,16 +163,11 @@ internal unsafe partial class Module1
     private static void MapToNative<TKey, TValue>(IDictionary<TKey, TValue> managedObj, void* nativeObj, ManagedProxyToNativeParameter convParam, StdKeyOrder order, NativeSlotWriter<TKey> writeKey, ulong mappedSize, NativeSlotWriter<TValue> writeValue,
         [CallerMemberName] string function = null, [CallerLineNumber] int line = 0, [CallerFilePath] string file = null)
     {
-        if (managedObj == null)
+        void* tree = ContainerToFill(managedObj, nativeObj, convParam, &StdTreeNew, function, line, file);
+        if (tree == null)
         {
-            NullCollectionToNative(nativeObj, convParam, function, line, file);
             return;
         }
-        if (*(void**)nativeObj == null)
-        {
-            *(void**)nativeObj = StdTreeNew();
-        }
-        void* tree = *(void**)nativeObj;
         foreach (KeyValuePair<TKey, TValue> pair in managedObj)
         {
             long key = 0L;
@@ -579,7 +583,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Same as AllocateBlocks, for the node-array allocator; the hint is not used.
     /// </summary>
-    internal static void* NativeAllocate(uint count, ulong size, long hint) => @new(count * size);
+    internal static void* NativeAllocate(uint count, ulong size, long hint) => AllocateBlocks(count, size, null);
 
     /// <summary>
     /// An allocator's deallocate: frees memory from AllocateBlocks or NativeAllocate. Every

@@ -32,9 +32,7 @@ internal unsafe partial class Module1
     /// </summary>
     private static void* CopyNativeValue(void* source, ulong size)
     {
-        void* copy = @new(size);
-        Buffer.MemoryCopy(source, copy, (long)size, (long)size);
-        return copy;
+        return memmove(@new(size), source, size);
     }
 
     // ---- Values to native ----

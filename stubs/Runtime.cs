@@ -81,7 +81,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Allocates count objects of size bytes each; the hint is not used.
     /// </summary>
-    internal static void* qgl(uint count, ulong size, void* hint) => @new(count * size);
+    internal static void* qgl(uint count, ulong size, void* hint) => AllocateBlocks(count, size, hint);
 
     /// <summary>
     /// Destroys count elements of size bytes from the last to the first, as the runtime's vector
@@ -224,7 +224,10 @@ internal unsafe partial class Module1
     private const ulong TreeNodeSize = 40ul;
     private const ulong PairTreeNodeSize = 88ul;
 
-    private static void* BuyTreeHead(ulong nodeSize)
+    /// <summary>
+    /// A tree's head node of nodeSize bytes: black, nil, its three pointers at itself.
+    /// </summary>
+    internal static void* BuyTreeHead(ulong nodeSize)
     {
         byte* head = (byte*)@new(nodeSize);
         ((void**)head)[0] = head;
@@ -248,8 +251,6 @@ internal unsafe partial class Module1
         return node;
     }
 
-    private static void* AllocateTreeNodes(uint count, ulong nodeSize) => @new(count * nodeSize);
-
     /// <summary>
     /// The allocators' max_size: how many nodes a 32-bit count can address.
     /// </summary>
@@ -267,18 +268,18 @@ internal unsafe partial class Module1
     internal static void* pbp(Std.Block16_06* tree) => BuyTreeHead(TreeNodeSize);
     internal static void* ovr(Std.NodeBase* tree) => BuyTreeHead(TreeNodeSize);
 
-    internal static Std.BdeBase* ops(BpvAlloc* allocator, uint count, void* hint) => (Std.BdeBase*)AllocateTreeNodes(count, PairTreeNodeSize);
-    internal static Std.BdkBase* opt(BpwAlloc* allocator, uint count, void* hint) => (Std.BdkBase*)AllocateTreeNodes(count, PairTreeNodeSize);
-    internal static Std.BduBase* opu(BqaAlloc* allocator, uint count, void* hint) => (Std.BduBase*)AllocateTreeNodes(count, TreeNodeSize);
-    internal static Std.NodeBox* opv(BqbAlloc* allocator, uint count, void* hint) => (Std.NodeBox*)AllocateTreeNodes(count, TreeNodeSize);
-    internal static Std.FloatNodeBox* opw(BqkAlloc* allocator, uint count, void* hint) => (Std.FloatNodeBox*)AllocateTreeNodes(count, TreeNodeSize);
-    internal static Std.NodeHandle* ova(CwkAlloc* allocator, uint count, void* hint) => (Std.NodeHandle*)AllocateTreeNodes(count, TreeNodeSize);
-    internal static Std.CiiNode* pba(CihAlloc* allocator, uint count, void* hint) => (Std.CiiNode*)AllocateTreeNodes(count, TreeNodeSize);
-    internal static Std.CloNode* pbv(ClnAlloc* allocator, uint count, void* hint) => (Std.CloNode*)AllocateTreeNodes(count, TreeNodeSize);
-    internal static Std.BoolNodeBlock* pbw(ClpAlloc* allocator, uint count, void* hint) => (Std.BoolNodeBlock*)AllocateTreeNodes(count, TreeNodeSize);
-    internal static Std.BdrNode* pbx(BpzAlloc* allocator, uint count, void* hint) => (Std.BdrNode*)AllocateTreeNodes(count, TreeNodeSize);
-    internal static Std.BwlNode* pby(CmnAlloc* allocator, uint count, void* hint) => (Std.BwlNode*)AllocateTreeNodes(count, TreeNodeSize);
-    internal static Std.CigNode* pbz(CmxAlloc* allocator, uint count, void* hint) => (Std.CigNode*)AllocateTreeNodes(count, TreeNodeSize);
+    internal static Std.BdeBase* ops(BpvAlloc* allocator, uint count, void* hint) => (Std.BdeBase*)AllocateBlocks(count, PairTreeNodeSize, hint);
+    internal static Std.BdkBase* opt(BpwAlloc* allocator, uint count, void* hint) => (Std.BdkBase*)AllocateBlocks(count, PairTreeNodeSize, hint);
+    internal static Std.BduBase* opu(BqaAlloc* allocator, uint count, void* hint) => (Std.BduBase*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.NodeBox* opv(BqbAlloc* allocator, uint count, void* hint) => (Std.NodeBox*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.FloatNodeBox* opw(BqkAlloc* allocator, uint count, void* hint) => (Std.FloatNodeBox*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.NodeHandle* ova(CwkAlloc* allocator, uint count, void* hint) => (Std.NodeHandle*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.CiiNode* pba(CihAlloc* allocator, uint count, void* hint) => (Std.CiiNode*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.CloNode* pbv(ClnAlloc* allocator, uint count, void* hint) => (Std.CloNode*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.BoolNodeBlock* pbw(ClpAlloc* allocator, uint count, void* hint) => (Std.BoolNodeBlock*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.BdrNode* pbx(BpzAlloc* allocator, uint count, void* hint) => (Std.BdrNode*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.BwlNode* pby(CmnAlloc* allocator, uint count, void* hint) => (Std.BwlNode*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.CigNode* pbz(CmxAlloc* allocator, uint count, void* hint) => (Std.CigNode*)AllocateBlocks(count, TreeNodeSize, hint);
 
     internal static uint paa(ClnAlloc* allocator) => MaxNodes();
     internal static uint pac(ClpAlloc* allocator) => MaxNodes();

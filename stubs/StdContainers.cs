@@ -98,14 +98,8 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void* StdTreeNew()
     {
-        StdTreeNode* head = (StdTreeNode*)@new(StdTreeKeyOffset);
-        head->Left = head;
-        head->Parent = head;
-        head->Right = head;
-        head->Color = 1;
-        head->IsNil = 1;
         void** tree = (void**)@new(16ul);
-        tree[0] = head;
+        tree[0] = BuyTreeHead(StdTreeKeyOffset);
         return tree;
     }
 

@@ -250,7 +250,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void StringListToNative(ref IList<string> managedObj, AexHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
     {
-        ListToNative(managedObj, nativeObj, convParam, 8ul, (value, slot) => StringToNative(value, (AString*)slot, convParam));
+        ListToNative(managedObj, nativeObj, convParam, 8ul, (value, slot) => ConvertStringToNative(value, (AString*)slot, convParam));
     }
 
     /// <summary>
@@ -317,7 +317,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void StringSetToNative(ref ISet<string> managedObj, NativeCore.NativeStringSetRef* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_set tag)
     {
-        SetToNative(managedObj, nativeObj, convParam, StdKeyOrder.AString, (value, slot) => StringToNative(value, (AString*)slot, convParam), slot => AString.NativeStringDestroy((AString*)slot));
+        SetToNative(managedObj, nativeObj, convParam, StdKeyOrder.AString, (value, slot) => ConvertStringToNative(value, (AString*)slot, convParam), slot => AString.NativeStringDestroy((AString*)slot));
     }
 
     /// <summary>
@@ -347,7 +347,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void AnyHandleMapToNative(ref IDictionary<IFCAnyHandleProxy, ElementIdProxy> managedObj, NativeCore.NativeAnyHandleMapRef* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_map tag)
     {
-        MapToNative(managedObj, nativeObj, convParam, StdKeyOrder.UInt64, (key, slot) => AnyHandleToSlot(key, slot, convParam), 4ul, (value, slot) => ElementIdToNative(value, (ElementId*)slot, convParam));
+        MapToNative(managedObj, nativeObj, convParam, StdKeyOrder.UInt64, (key, slot) => AnyHandleToSlot(key, slot, convParam), 4ul, (value, slot) => ConvertElementIdToNative(value, (ElementId*)slot, convParam));
     }
 
     /// <summary>
@@ -571,107 +571,5 @@ internal unsafe partial class Module1
         IFCExtrusionDataProxy value = null;
         ExtrusionDataFromNative((IFCExtrusionData*)slot, ref value);
         return value;
-    }
-
-    // ---- Native container glue ----
-
-    /// <summary>
-    /// An allocator's allocate: count objects of size bytes, zeroed; the hint is not used.
-    /// </summary>
-    internal static void* AllocateBlocks(uint count, ulong size, void* hint) => @new(count * size);
-
-    /// <summary>
-    /// Same as AllocateBlocks, for the node-array allocator; the hint is not used.
-    /// </summary>
-    internal static void* NativeAllocate(uint count, ulong size, long hint) => AllocateBlocks(count, size, null);
-
-    /// <summary>
-    /// An allocator's deallocate: frees memory from AllocateBlocks or NativeAllocate. Every
-    /// Free*Nodes and DestroyStd*Node below does the same for its node type.
-    /// </summary>
-    internal static void NativeFree(void* memory) => delete(memory);
-
-    internal static void FreeByteStringNodes(void* nodes) => NativeFree(nodes);
-    internal static void FreeIterNodes(void* nodes) => NativeFree(nodes);
-    internal static void FreeBoolNodes(void* nodes) => NativeFree(nodes);
-    internal static void FreeByteStringPairNodes(void* nodes) => NativeFree(nodes);
-    internal static void FreeFloatNodes(void* nodes) => NativeFree(nodes);
-    internal static void FreeFloatAltNodes(void* nodes) => NativeFree(nodes);
-    internal static void FreeIntNodes(void* nodes) => NativeFree(nodes);
-    internal static void FreeIntAltNodes(void* nodes) => NativeFree(nodes);
-    internal static void FreeIntBaseNodes(void* nodes) => NativeFree(nodes);
-    internal static void FreeLongNodes(void* nodes) => NativeFree(nodes);
-    internal static void FreeLongPoolNodes(void* nodes) => NativeFree(nodes);
-    internal static void FreeNodesHf(void* nodes) => NativeFree(nodes);
-    internal static void FreeNodesGq(void* nodes) => NativeFree(nodes);
-    internal static void FreeCharNodes(void* nodes) => NativeFree(nodes);
-
-    internal static void DestroyStdBycNode(void* node) => NativeFree(node);
-    internal static void DestroyStdBxkNode(void* node) => NativeFree(node);
-    internal static void DestroyStdBxhNode(void* node) => NativeFree(node);
-    internal static void DestroyStdBvtNode(void* node) => NativeFree(node);
-    internal static void DestroyStdZqNode(void* node) => NativeFree(node);
-    internal static void DestroyStdZrNode(void* node) => NativeFree(node);
-    internal static void DestroyStdAwuNode(void* node) => NativeFree(node);
-    internal static void DestroyStdZsNode(void* node) => NativeFree(node);
-    internal static void DestroyStdZtNode(void* node) => NativeFree(node);
-    internal static void DestroyStdBzlNode(void* node) => NativeFree(node);
-    internal static void DestroyStdBwaNode(void* node) => NativeFree(node);
-    internal static void DestroyStdBxnNode(void* node) => NativeFree(node);
-    internal static void DestroyStdBwbNode(void* node) => NativeFree(node);
-    internal static void DestroyStdZuNode(void* node) => NativeFree(node);
-
-    /// <summary>
-    /// Constructs a 16-byte key/value pair in node storage: the key copied from *keyval, the value
-    /// null. The owning table h is not needed.
-    /// </summary>
-    internal static void ConstructKeyValueNode(Std.BseNode* h, Std.Block16_18* node, ARuntimeClass** keyval)
-    {
-        *(ARuntimeClass**)node = *keyval;
-        ((long*)node)[1] = 0L;
-    }
-
-    /// <summary>
-    /// A 16-byte iterator is two words (its container and its position); two are equal when both
-    /// words match.
-    /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool AreEqualButIterators(NativeCore.RawBlock16_31* left, NativeCore.RawBlock16_03* right) => ((long*)left)[0] == ((long*)right)[0] && ((long*)left)[1] == ((long*)right)[1];
-
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool AreEqualBuwIterators(NativeCore.RawBlock16_41* left, NativeCore.RawBlock16_07* right) => ((long*)left)[0] == ((long*)right)[0] && ((long*)left)[1] == ((long*)right)[1];
-
-    /// <summary>
-    /// The pointer stored at address: for a vector, its first element (begin()).
-    /// </summary>
-    internal static long ReadFirstPointer(long address) => *(long*)address;
-
-    /// <summary>
-    /// An allocator's destroy of a pair in place runs the pair's destructor; DestroyIndexPlusPickValue,
-    /// DestroyPickPlusIndexValue and DestroyIndexPlusElementIdValue do the same.
-    /// </summary>
-    internal static void DestroyElementIdPlusIndexValue(ElementIdPlusIndex* pair) => ElementIdPlusIndexDestructor(pair);
-    internal static void DestroyIndexPlusElementIdValue(IndexPlusElementId* pair) => IndexPlusElementIdDestructor(pair);
-    internal static void DestroyIndexPlusPickValue(IndexPlusPick* pair) => IndexPlusPickDestructor(pair);
-    internal static void DestroyPickPlusIndexValue(PickPlusIndex* pair) => PickPlusIndexDestructor(pair);
-
-    /// <summary>
-    /// The pair destructors: both members of each pair (an index with an element id or a pick) are
-    /// plain values, so there is nothing to release; the storage belongs to the caller.
-    /// </summary>
-    internal static void ElementIdPlusIndexDestructor(ElementIdPlusIndex* pair)
-    {
-    }
-
-    internal static void IndexPlusElementIdDestructor(IndexPlusElementId* pair)
-    {
-    }
-
-    internal static void IndexPlusPickDestructor(IndexPlusPick* pair)
-    {
-    }
-
-    internal static void PickPlusIndexDestructor(PickPlusIndex* pair)
-    {
     }
 }

@@ -229,9 +229,9 @@ unsafe internal partial class Module1
 	/// The set tag fills an ICollection rather than an IList, unlike the arr-tagged list helpers.
 	/// </summary>
 	static internal void MarshalIfcAnyHandleCollectionFromNative(NativeCore.NativeAnyHandleSetRef* nativeObj, ref ICollection<IFCAnyHandleProxy> managedObj) { _api_proxytype_tag_set h; MarshalAnyHandleSetToManaged(nativeObj, ref managedObj, h); }
-	static internal void MarshalIfcAnyHandleFromNative(IFCAnyHandle* nativeObj, ref IFCAnyHandleProxy managedObj) { AnyHandleToManaged(nativeObj, ref managedObj); }
+	static internal void MarshalIfcAnyHandleFromNative(IFCAnyHandle* nativeObj, ref IFCAnyHandleProxy managedObj) { ConvertAnyHandleFromNative(nativeObj, ref managedObj); }
 	static internal void MarshalIfcAnyHandleToNative(ref IFCAnyHandleProxy managedObj, IFCAnyHandle** nativeObj, ManagedProxyToNativeParameter convParam) { AnyHandleToNative(managedObj, nativeObj, convParam); }
-	static internal void MarshalIfcExtrusionCreationDataFromNative(IFCExportBodyParams* nativeObj, ref IFCExtrusionCreationDataProxy managedObj) { ExtrusionCreationDataToManaged(nativeObj, ref managedObj); }
+	static internal void MarshalIfcExtrusionCreationDataFromNative(IFCExportBodyParams* nativeObj, ref IFCExtrusionCreationDataProxy managedObj) { ConvertExtrusionCreationDataFromNative(nativeObj, ref managedObj); }
 	static internal void MarshalIfcLevelInfoToNative(ref IFCLevelInfoProxy managedObj, IFCLevelInfo** nativeObj, ManagedProxyToNativeParameter convParam) { LevelInfoToNative(managedObj, nativeObj, convParam); }
 	/// <summary>
 	/// Reads only the first 32-bit int at the native id and builds a new proxy from it. For
@@ -251,17 +251,17 @@ unsafe internal partial class Module1
 	static internal void MarshalDoubleListFromNative(HandleNativeValue* nativeObj, ref IList<double> managedObj) { _api_proxytype_tag_arr h; MarshalDoubleToManaged(nativeObj, ref managedObj, h); }
 	static internal void MarshalCurveLoopListFromNative(AdnHandle* nativeObj, ref IList<CurveLoopProxy> managedObj) { _api_proxytype_tag_arr h; MarshalCurveLoopListToManaged(nativeObj, ref managedObj, h); }
 	static internal void MarshalCurveNestedListFromNative(AdoHandle* nativeObj, ref IList<IList<CurveProxy>> managedObj) { _api_proxytype_tag_arr h; MarshalCurveNestedListToManaged(nativeObj, ref managedObj, h); }
-	static internal void MarshalFaceFromNative(GFace* nativeObj, ref FaceProxy managedObj) { FaceToManaged(nativeObj, ref managedObj); }
+	static internal void MarshalFaceFromNative(GFace* nativeObj, ref FaceProxy managedObj) { ReadFaceFromNative(nativeObj, ref managedObj); }
 	/// <summary>
 	/// Unlike most from-native helpers, this checks the handle's first eight bytes and sets the
 	/// proxy to null when they are zero, instead of wrapping an empty handle. It applies the same
 	/// test as IsNullAbc.
 	/// </summary>
-	static internal void MarshalPlaneFromNative(NativeBlock049* nativeObj, ref PlaneProxy managedObj) { if (*(long*)nativeObj == 0) managedObj = null; else PlaneToManaged(nativeObj, ref managedObj); }
+	static internal void MarshalPlaneFromNative(NativeBlock049* nativeObj, ref PlaneProxy managedObj) { if (*(long*)nativeObj == 0) managedObj = null; else ReadPlaneFromNative(nativeObj, ref managedObj); }
 	/// <summary>
 	/// Same null-first rule as the plane, using the layout IsNullAar tests.
 	/// </summary>
-	static internal void MarshalCurveLoopFromNative(NativeCurveLoopHandle* nativeObj, ref CurveLoopProxy managedObj) { if (*(long*)nativeObj == 0) managedObj = null; else ConvertCurveLoopToManaged(nativeObj, ref managedObj); }
+	static internal void MarshalCurveLoopFromNative(NativeCurveLoopHandle* nativeObj, ref CurveLoopProxy managedObj) { if (*(long*)nativeObj == 0) managedObj = null; else ReadCurveLoopFromNative(nativeObj, ref managedObj); }
 	static internal void MarshalXyzListFromNative(AdpHandle* nativeObj, ref IList<XYZProxy> managedObj) { _api_proxytype_tag_arr h; MarshalXyzListToManaged(nativeObj, ref managedObj, h); }
 	static internal void MarshalFaceListFromNative(AdqHandle* nativeObj, ref IList<FaceProxy> managedObj) { _api_proxytype_tag_arr h; MarshalFaceListToManaged(nativeObj, ref managedObj, h); }
 	static internal void MarshalIfcExtrusionDataTableFromNative(AdtHandle* nativeObj, ref IList<IFCExtrusionDataProxy> managedObj) { _api_proxytype_tag_arr h; MarshalExtrusionDataTableToManaged(nativeObj, ref managedObj, h); }
@@ -314,8 +314,8 @@ unsafe internal partial class Module1
 	/// Follows the plane's null rule, using the layout IsNullAaq tests. A zero first slot yields a
 	/// null curve rather than a wrapper.
 	/// </summary>
-	static internal void MarshalCurveFromNative(CurveHandle* nativeObj, ref CurveProxy managedObj) { if (*(long*)nativeObj == 0) managedObj = null; else CurveToManaged(nativeObj, ref managedObj); }
-	static internal void MarshalGeometryElementFromNative(GRep* nativeObj, ref GeometryElementProxy managedObj) { GeometryElementToManaged(nativeObj, ref managedObj); }
+	static internal void MarshalCurveFromNative(CurveHandle* nativeObj, ref CurveProxy managedObj) { if (*(long*)nativeObj == 0) managedObj = null; else CurveFromNative(nativeObj, ref managedObj); }
+	static internal void MarshalGeometryElementFromNative(GRep* nativeObj, ref GeometryElementProxy managedObj) { GeometryElementFromNative(nativeObj, ref managedObj); }
 	static internal void MarshalCurveToNative(ref CurveProxy managedObj, GCurve** nativeObj, ManagedProxyToNativeParameter convParam) { CurveToNative(managedObj, nativeObj, convParam); }
 	static internal void MarshalIfcOpeningDataListFromNative(AdyHandle* nativeObj, ref IList<IFCOpeningDataProxy> managedObj) { _api_proxytype_tag_ownerarr h; UnwrapIfcOpeningData(nativeObj, ref managedObj, h); }
 	/// <summary>

@@ -108,7 +108,7 @@ internal partial class Module1
 
     internal unsafe static void MarshalDataProxyToNative(ref Autodesk.Revit.Proxy.DB.IFC.IFCDataProxy managedObj, EDMSelect** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        DataToNative(managedObj, nativeObj, convParam);
+        ConvertEdmSelectToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void MarshalDataPrimitiveTypeToManaged(IFCDataPrimitiveType.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.IFC.IFCDataPrimitiveTypeProxy managedObj)
@@ -162,7 +162,7 @@ internal partial class Module1
 
     internal unsafe static void MarshalEdmSelectToManaged(EDMSelect* nativeObj, ref Autodesk.Revit.Proxy.DB.IFC.IFCDataProxy managedObj)
     {
-        ReadIfcDataFromNative(nativeObj, ref managedObj);
+        IfcDataFromNative(nativeObj, ref managedObj);
     }
 
     internal unsafe static void MarshalAggregatePointerToManaged(IFCAggregate* nativeObj, ref Autodesk.Revit.Proxy.DB.IFC.IFCAggregateProxy managedObj)
@@ -282,7 +282,7 @@ internal partial class Module1
 
     internal unsafe static void MarshalExtrusionCalculatorOptionsToNative(ref Autodesk.Revit.Proxy.DB.IFC.IFCExtrusionCalculatorOptionsProxy managedObj, CanExportExtrusionInfo** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        ExtrusionCalculatorOptionsToNative(managedObj, nativeObj, convParam);
+        ConvertExtrusionInfoToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void MarshalFaceListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.FaceProxy> managedObj, AdqHandle* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -618,7 +618,7 @@ internal partial class Module1
 
     internal unsafe static void MarshalExporterIfcToNativeRef(ref Autodesk.Revit.Proxy.DB.IFC.ExporterIFCProxy managedObj, ExporterIFC** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag)
     {
-        ExporterIfcToNative(managedObj, nativeObj, convParam);
+        ConvertExporterIfcToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void MarshalExtrusionCreationDataToNative(ref Autodesk.Revit.Proxy.DB.IFC.IFCExtrusionCreationDataProxy managedObj, IFCExportBodyParams** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag)
@@ -662,7 +662,7 @@ internal partial class Module1
 
     internal unsafe static void MarshalAnyHandleToManaged(IFCAnyHandle* nativeObj, ref Autodesk.Revit.Proxy.DB.IFC.IFCAnyHandleProxy managedObj, _api_proxytype_tag_refclass tag)
     {
-        ReadAnyHandleFromNative(nativeObj, ref managedObj);
+        ConvertAnyHandleFromNative(nativeObj, ref managedObj);
     }
 
     internal unsafe static void MarshalAnyHandleToNative(ref Autodesk.Revit.Proxy.DB.IFC.IFCAnyHandleProxy managedObj, IFCAnyHandle** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag)
@@ -672,7 +672,7 @@ internal partial class Module1
 
     internal unsafe static void MarshalExtrusionCreationDataToManaged(IFCExportBodyParams* nativeObj, ref Autodesk.Revit.Proxy.DB.IFC.IFCExtrusionCreationDataProxy managedObj, _api_proxytype_tag_refclass tag)
     {
-        ReadExtrusionCreationDataFromNative(nativeObj, ref managedObj);
+        ConvertExtrusionCreationDataFromNative(nativeObj, ref managedObj);
     }
 
     internal unsafe static void MarshalLevelInfoToNative(ref Autodesk.Revit.Proxy.DB.IFC.IFCLevelInfoProxy managedObj, IFCLevelInfo** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag)
@@ -722,7 +722,7 @@ internal partial class Module1
 
     internal unsafe static void MarshalElementToNative(ref Autodesk.Revit.Proxy.DB.ElementProxy managedObj, Element** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag)
     {
-        ElementToNative(managedObj, nativeObj, convParam);
+        ConvertElementToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void MarshalRoofBaseToNative(ref Autodesk.Revit.Proxy.DB.RoofBaseProxy managedObj, RoofBase** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag)
@@ -751,12 +751,12 @@ internal partial class Module1
 
     internal unsafe static void MarshalFamilyToNative(ref Autodesk.Revit.Proxy.DB.FamilyProxy managedObj, Family** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag)
     {
-        FamilyToNative(managedObj, nativeObj, convParam);
+        ConvertFamilyToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void MarshalDocumentToNative(ref Autodesk.Revit.Proxy.DB.DocumentProxy managedObj, ADocument** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag)
     {
-        DocumentToNative(managedObj, nativeObj, convParam);
+        ConvertDocumentToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void MarshalWallToNative(ref Autodesk.Revit.Proxy.DB.WallProxy managedObj, VWall** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag)
@@ -766,7 +766,7 @@ internal partial class Module1
 
     internal unsafe static void MarshalFamilyInstanceToNative(ref Autodesk.Revit.Proxy.DB.FamilyInstanceProxy managedObj, FamilyInstance** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag)
     {
-        FamilyInstanceToNative(managedObj, nativeObj, convParam);
+        ConvertFamilyInstanceToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void MarshalAStringToManaged(AString* nativeObj, ref string managedObj, _api_proxytype_tag_astring tag)
@@ -786,6 +786,6 @@ internal partial class Module1
 
     internal unsafe static void MarshalElementTypeToNative(ref Autodesk.Revit.Proxy.DB.ElementTypeProxy managedObj, ElementType** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag)
     {
-        ElementTypeToNative(managedObj, nativeObj, convParam);
+        ConvertElementTypeToNative(managedObj, nativeObj, convParam);
     }
 }

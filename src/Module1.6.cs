@@ -17,7 +17,7 @@ internal partial class Module1
 
     internal unsafe static void ToNativeCurveLoop(ref Autodesk.Revit.Proxy.DB.CurveLoopProxy managedObj, CurveLoop** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass param4)
     {
-        CurveLoopToNative(managedObj, nativeObj, convParam);
+        ConvertCurveLoopToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void ToNativeXyz(Autodesk.Revit.Proxy.DB.XYZProxy managedObj, XYZ* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_xyz param4)
@@ -37,7 +37,7 @@ internal partial class Module1
 
     internal unsafe static void ToNativeFamilySymbol(ref Autodesk.Revit.Proxy.DB.FamilySymbolProxy managedObj, FamilySymbol** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass param4)
     {
-        FamilySymbolToNative(managedObj, nativeObj, convParam);
+        ConvertFamilySymbolToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void ToNativeSolid(ref Autodesk.Revit.Proxy.DB.SolidProxy managedObj, Geometry** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass param4)
@@ -69,7 +69,7 @@ internal partial class Module1
 
     internal unsafe static void ToNativeElementId(Autodesk.Revit.Proxy.DB.ElementIdProxy managedObj, ElementId* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_elementid param4)
     {
-        ElementIdToNative(managedObj, nativeObj, convParam);
+        ConvertElementIdToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void ToNativeGeometryElement(ref Autodesk.Revit.Proxy.DB.GeometryElementProxy managedObj, GRep** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass param4)
@@ -104,12 +104,12 @@ internal partial class Module1
 
     internal unsafe static void ToNativeCurveElement(ref Autodesk.Revit.Proxy.DB.CurveElementProxy managedObj, CurveElem** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass param4)
     {
-        CurveElementToNative(managedObj, nativeObj, convParam);
+        ConvertCurveElemToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void ToNativeString(string managedObj, AString* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_astring param4)
     {
-        StringToNative(managedObj, nativeObj, convParam);
+        ConvertStringToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void WrapIfcGeometryInfoHandle(NativeGeometryInfoHandle* nativeObj, ref Autodesk.Revit.Proxy.DB.IFC.IFCGeometryInfoProxy managedObj, _api_proxytype_tag_owner param2)
@@ -240,7 +240,7 @@ internal partial class Module1
 
     internal unsafe static void ToNativeIfcData(ref Autodesk.Revit.Proxy.DB.IFC.IFCDataProxy managedObj, EDMSelect** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass param4)
     {
-        IfcDataToNative(managedObj, nativeObj, convParam);
+        ConvertEdmSelectToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void FromNativeIfcDataPrimitiveType(IFCDataPrimitiveType.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.IFC.IFCDataPrimitiveTypeProxy managedObj, _api_proxytype_tag_enum param2)
@@ -392,7 +392,7 @@ internal partial class Module1
 
     internal unsafe static void ToNativeIfcExtrusionCalculatorOptions(ref Autodesk.Revit.Proxy.DB.IFC.IFCExtrusionCalculatorOptionsProxy managedObj, CanExportExtrusionInfo** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass param4)
     {
-        ExtrusionCalculatorOptionsToNative(managedObj, nativeObj, convParam);
+        ConvertExtrusionInfoToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static bool* PassThroughBoolPointer(bool* _Arg)

@@ -101,7 +101,7 @@ internal unsafe partial class Module1
 
     /// <summary>
     /// Undoes a start-up that failed after it was counted: the count drops and the exit handlers
-    /// registered so far run. A failure here is nested in the first one.
+    /// registered so far run. A failure here leaves as ModuleLoadException with the Nested message.
     /// </summary>
     internal static void CleanupLanguageSupport(b.LanguageSupport* h, Exception exception)
     {
@@ -214,5 +214,16 @@ internal unsafe partial class Module1
     internal static void kmi()
     {
         dww = false;
+    }
+
+    /// <summary>
+    /// The weak links' start: makes an 8-byte link slot and links it to target through the host's
+    /// ptd, so the slot holds target's address until target is destroyed.
+    /// </summary>
+    internal static ProxyLink* CreateLinkSlot(void* target)
+    {
+        ProxyLink* slot = (ProxyLink*)@new(8ul);
+        ptd(slot, (ReferenceableClass*)target);
+        return slot;
     }
 }

@@ -51,14 +51,6 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same as ConvertElementIdToNative.
-    /// </summary>
-    internal static void ElementIdToNative(ElementIdProxy managedObj, ElementId* nativeObj, ManagedProxyToNativeParameter convParam)
-    {
-        ConvertElementIdToNative(managedObj, nativeObj, convParam);
-    }
-
-    /// <summary>
     /// Writes the point by value: X, Y and Z as three doubles at offsets 0, 8 and 16. A null proxy
     /// follows NullValueToNative.
     /// </summary>
@@ -114,112 +106,6 @@ internal unsafe partial class Module1
         InitString(nativeObj, managedObj);
     }
 
-    /// <summary>
-    /// Same as ConvertStringToNative.
-    /// </summary>
-    internal static void StringToNative(string managedObj, AString* nativeObj, ManagedProxyToNativeParameter convParam)
-    {
-        ConvertStringToNative(managedObj, nativeObj, convParam);
-    }
-
-    // ---- Proxies to native: the same conversions under the names their callers use ----
-
-    /// <summary>
-    /// Same as ConvertDocumentToNative.
-    /// </summary>
-    internal static void DocumentToNative(DocumentProxy managedObj, ADocument** nativeObj, ManagedProxyToNativeParameter convParam)
-    {
-        ConvertDocumentToNative(managedObj, nativeObj, convParam);
-    }
-
-    /// <summary>
-    /// Same as ConvertElementToNative.
-    /// </summary>
-    internal static void ElementToNative(ElementProxy managedObj, Element** nativeObj, ManagedProxyToNativeParameter convParam)
-    {
-        ConvertElementToNative(managedObj, nativeObj, convParam);
-    }
-
-    /// <summary>
-    /// Same as ConvertElementTypeToNative.
-    /// </summary>
-    internal static void ElementTypeToNative(ElementTypeProxy managedObj, ElementType** nativeObj, ManagedProxyToNativeParameter convParam)
-    {
-        ConvertElementTypeToNative(managedObj, nativeObj, convParam);
-    }
-
-    /// <summary>
-    /// Same as ConvertFamilyToNative.
-    /// </summary>
-    internal static void FamilyToNative(FamilyProxy managedObj, Family** nativeObj, ManagedProxyToNativeParameter convParam)
-    {
-        ConvertFamilyToNative(managedObj, nativeObj, convParam);
-    }
-
-    /// <summary>
-    /// Same as ConvertFamilySymbolToNative.
-    /// </summary>
-    internal static void FamilySymbolToNative(FamilySymbolProxy managedObj, FamilySymbol** nativeObj, ManagedProxyToNativeParameter convParam)
-    {
-        ConvertFamilySymbolToNative(managedObj, nativeObj, convParam);
-    }
-
-    /// <summary>
-    /// Same as ConvertFamilyInstanceToNative.
-    /// </summary>
-    internal static void FamilyInstanceToNative(FamilyInstanceProxy managedObj, FamilyInstance** nativeObj, ManagedProxyToNativeParameter convParam)
-    {
-        ConvertFamilyInstanceToNative(managedObj, nativeObj, convParam);
-    }
-
-    /// <summary>
-    /// Same as ConvertCurveElemToNative.
-    /// </summary>
-    internal static void CurveElementToNative(CurveElementProxy managedObj, CurveElem** nativeObj, ManagedProxyToNativeParameter convParam)
-    {
-        ConvertCurveElemToNative(managedObj, nativeObj, convParam);
-    }
-
-    /// <summary>
-    /// Same as ConvertCurveLoopToNative.
-    /// </summary>
-    internal static void CurveLoopToNative(CurveLoopProxy managedObj, CurveLoop** nativeObj, ManagedProxyToNativeParameter convParam)
-    {
-        ConvertCurveLoopToNative(managedObj, nativeObj, convParam);
-    }
-
-    /// <summary>
-    /// Same as ConvertExporterIfcToNative.
-    /// </summary>
-    internal static void ExporterIfcToNative(ExporterIFCProxy managedObj, ExporterIFC** nativeObj, ManagedProxyToNativeParameter convParam)
-    {
-        ConvertExporterIfcToNative(managedObj, nativeObj, convParam);
-    }
-
-    /// <summary>
-    /// Same as ConvertEdmSelectToNative: an IFC data proxy hands out its select.
-    /// </summary>
-    internal static void DataToNative(IFCDataProxy managedObj, EDMSelect** nativeObj, ManagedProxyToNativeParameter convParam)
-    {
-        ConvertEdmSelectToNative(managedObj, nativeObj, convParam);
-    }
-
-    /// <summary>
-    /// Same as ConvertEdmSelectToNative.
-    /// </summary>
-    internal static void IfcDataToNative(IFCDataProxy managedObj, EDMSelect** nativeObj, ManagedProxyToNativeParameter convParam)
-    {
-        ConvertEdmSelectToNative(managedObj, nativeObj, convParam);
-    }
-
-    /// <summary>
-    /// Same as ConvertExtrusionInfoToNative: the options proxy hands out its native options.
-    /// </summary>
-    internal static void ExtrusionCalculatorOptionsToNative(IFCExtrusionCalculatorOptionsProxy managedObj, CanExportExtrusionInfo** nativeObj, ManagedProxyToNativeParameter convParam)
-    {
-        ConvertExtrusionInfoToNative(managedObj, nativeObj, convParam);
-    }
-
     // ---- Owned native handles to proxies: the proxy takes the object and the handle is cleared ----
 
     /// <summary>
@@ -232,28 +118,12 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same as CurveFromNative.
-    /// </summary>
-    internal static void CurveToManaged(CurveHandle* nativeObj, ref CurveProxy managedObj)
-    {
-        CurveFromNative(nativeObj, ref managedObj);
-    }
-
-    /// <summary>
     /// Takes the plane out of the handle (TakePlane clears it); an empty handle gives a null proxy.
     /// </summary>
     internal static void ReadPlaneFromNative(NativeBlock049* nativeObj, ref PlaneProxy managedObj)
     {
         Plane* plane = TakePlane(nativeObj);
         managedObj = plane == null ? null : new PlaneProxy(plane);
-    }
-
-    /// <summary>
-    /// Same as ReadPlaneFromNative.
-    /// </summary>
-    internal static void PlaneToManaged(NativeBlock049* nativeObj, ref PlaneProxy managedObj)
-    {
-        ReadPlaneFromNative(nativeObj, ref managedObj);
     }
 
     /// <summary>
@@ -264,14 +134,6 @@ internal unsafe partial class Module1
     {
         CurveLoop* loop = TakeCurveLoop(nativeObj);
         managedObj = loop == null ? null : new CurveLoopProxy(loop);
-    }
-
-    /// <summary>
-    /// Same as ReadCurveLoopFromNative.
-    /// </summary>
-    internal static void ConvertCurveLoopToManaged(NativeCurveLoopHandle* nativeObj, ref CurveLoopProxy managedObj)
-    {
-        ReadCurveLoopFromNative(nativeObj, ref managedObj);
     }
 
     /// <summary>
@@ -295,27 +157,11 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same as ReadFaceFromNative.
-    /// </summary>
-    internal static void FaceToManaged(GFace* nativeObj, ref FaceProxy managedObj)
-    {
-        ReadFaceFromNative(nativeObj, ref managedObj);
-    }
-
-    /// <summary>
     /// Wraps the caller's geometry element without taking it; null gives a null proxy.
     /// </summary>
     internal static void GeometryElementFromNative(GRep* nativeObj, ref GeometryElementProxy managedObj)
     {
         managedObj = nativeObj == null ? null : new GeometryElementProxy(nativeObj);
-    }
-
-    /// <summary>
-    /// Same as GeometryElementFromNative.
-    /// </summary>
-    internal static void GeometryElementToManaged(GRep* nativeObj, ref GeometryElementProxy managedObj)
-    {
-        GeometryElementFromNative(nativeObj, ref managedObj);
     }
 
     // ---- Borrowed native values to owning proxies: the proxy owns a copy (CopyNativeValue) ----
@@ -329,43 +175,11 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same as ConvertAnyHandleFromNative.
-    /// </summary>
-    internal static void ReadAnyHandleFromNative(IFCAnyHandle* nativeObj, ref IFCAnyHandleProxy managedObj)
-    {
-        ConvertAnyHandleFromNative(nativeObj, ref managedObj);
-    }
-
-    /// <summary>
-    /// Same as ConvertAnyHandleFromNative.
-    /// </summary>
-    internal static void AnyHandleToManaged(IFCAnyHandle* nativeObj, ref IFCAnyHandleProxy managedObj)
-    {
-        ConvertAnyHandleFromNative(nativeObj, ref managedObj);
-    }
-
-    /// <summary>
     /// The proxy owns a copy of the caller's 160-byte body parameters; null gives a null proxy.
     /// </summary>
     internal static void ConvertExtrusionCreationDataFromNative(IFCExportBodyParams* nativeObj, ref IFCExtrusionCreationDataProxy managedObj)
     {
         managedObj = nativeObj == null ? null : new IFCExtrusionCreationDataProxy((IFCExportBodyParams*)CopyNativeValue(nativeObj, 160ul));
-    }
-
-    /// <summary>
-    /// Same as ConvertExtrusionCreationDataFromNative.
-    /// </summary>
-    internal static void ReadExtrusionCreationDataFromNative(IFCExportBodyParams* nativeObj, ref IFCExtrusionCreationDataProxy managedObj)
-    {
-        ConvertExtrusionCreationDataFromNative(nativeObj, ref managedObj);
-    }
-
-    /// <summary>
-    /// Same as ConvertExtrusionCreationDataFromNative.
-    /// </summary>
-    internal static void ExtrusionCreationDataToManaged(IFCExportBodyParams* nativeObj, ref IFCExtrusionCreationDataProxy managedObj)
-    {
-        ConvertExtrusionCreationDataFromNative(nativeObj, ref managedObj);
     }
 
     /// <summary>
@@ -391,14 +205,6 @@ internal unsafe partial class Module1
     internal static void IfcDataFromNative(EDMSelect* nativeObj, ref IFCDataProxy managedObj)
     {
         managedObj = nativeObj == null ? null : new IFCDataProxy((EDMSelect*)CopyNativeValue(nativeObj, 8ul));
-    }
-
-    /// <summary>
-    /// Same as IfcDataFromNative.
-    /// </summary>
-    internal static void ReadIfcDataFromNative(EDMSelect* nativeObj, ref IFCDataProxy managedObj)
-    {
-        IfcDataFromNative(nativeObj, ref managedObj);
     }
 
     /// <summary>

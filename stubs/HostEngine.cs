@@ -369,6 +369,19 @@ internal unsafe partial class Module1
     internal static void DestroyUnitDimension(UnitDimension* value) => DestroyHostObject(value);
     internal static void DestroyResourceId(ResourceId* value) => DestroyHostObject(value);
 
+    /// <summary>
+    /// The pairs of an index with an element id or a pick hold plain values: their destructors, and
+    /// an allocator's destroy of such a pair in place, release nothing.
+    /// </summary>
+    internal static void ElementIdPlusIndexDestructor(ElementIdPlusIndex* pair) { }
+    internal static void IndexPlusElementIdDestructor(IndexPlusElementId* pair) { }
+    internal static void IndexPlusPickDestructor(IndexPlusPick* pair) { }
+    internal static void PickPlusIndexDestructor(PickPlusIndex* pair) { }
+    internal static void DestroyElementIdPlusIndexValue(ElementIdPlusIndex* pair) => ElementIdPlusIndexDestructor(pair);
+    internal static void DestroyIndexPlusElementIdValue(IndexPlusElementId* pair) => IndexPlusElementIdDestructor(pair);
+    internal static void DestroyIndexPlusPickValue(IndexPlusPick* pair) => IndexPlusPickDestructor(pair);
+    internal static void DestroyPickPlusIndexValue(PickPlusIndex* pair) => PickPlusIndexDestructor(pair);
+
     // ---- Deferred deletion: queued on the deferred deleter, released by Host.Flush ----
 
     internal static void DeferDeleteExporterIFC(void* deleter, ExporterIFC* obj) => Host.Enqueue(deleter, obj, true);
@@ -410,16 +423,6 @@ internal unsafe partial class Module1
     internal static void ScheduleCanExportExtrusionInfoRelease(void* manager, CanExportExtrusionInfo* obj) => Host.Enqueue(manager, obj, false);
 
     // ---- Weak links: an 8-byte slot holding the object's address ----
-
-    /// <summary>
-    /// Makes a registered link slot holding target's address. Destroying target clears the slot.
-    /// </summary>
-    internal static ProxyLink* CreateLinkSlot(void* target)
-    {
-        ProxyLink* slot = (ProxyLink*)@new(8ul);
-        ptd(slot, (ReferenceableClass*)target);
-        return slot;
-    }
 
     /// <summary>
     /// The address held in the slot; null once the object was destroyed.

@@ -113,48 +113,11 @@ internal static class DiscardedObjectsHospice
     }
 }
 
-namespace Autodesk.Revit.Proxy
-{
-    /// <summary>The host's proxy base namespace; nothing of it is called.</summary>
-    internal static class ProxyNamespace
-    {
-    }
-}
-
-namespace Autodesk.Revit.Proxy.Utility
-{
-    internal static class UtilityNamespace
-    {
-    }
-}
-
-namespace Autodesk.Revit.Proxy.TypeExport
-{
-    internal static class TypeExportNamespace
-    {
-    }
-}
-
-namespace Autodesk.Revit.Proxy.Internals
-{
-    internal static class InternalsNamespace
-    {
-    }
-}
-
-namespace Autodesk.Revit.Proxy.Internals.MarshalHelpers
-{
-    internal static class MarshalHelpersNamespace
-    {
-    }
-}
-
-namespace Autodesk.Revit.Proxy.ExceptionHandling
-{
-    internal static class ExceptionHandlingNamespace
-    {
-    }
-}
+// The host's proxy namespaces that the module's files name in using directives; nothing of them is called.
+namespace Autodesk.Revit.Proxy.Utility { }
+namespace Autodesk.Revit.Proxy.TypeExport { }
+namespace Autodesk.Revit.Proxy.Internals.MarshalHelpers { }
+namespace Autodesk.Revit.Proxy.ExceptionHandling { }
 
 namespace Autodesk.Revit.Proxy.Exceptions
 {

@@ -95,8 +95,8 @@ internal unsafe partial class Module1
         }
     }
 
-    // ---- Class-specific operator delete (what a deleting destructor calls when bit 4 of its
-    // flags is clear): a plain free ----
+    // ---- Class-specific operator delete (what a deleting destructor calls when flags & 4 is
+    // clear): a plain free ----
 
     internal static void pqn(Plane* obj) => delete(obj);
     internal static void pqk(CurveLoop* obj) => delete(obj);

@@ -159,11 +159,6 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// size(): the number of nodes.
-    /// </summary>
-    internal static ulong StdTreeCount(void* tree) => ((ulong*)tree)[1];
-
-    /// <summary>
     /// begin(): the node with the smallest key, or the head when the tree is empty.
     /// </summary>
     internal static void* StdTreeBegin(void* tree) => (*(StdTreeNode**)tree)->Left;
@@ -228,4 +223,77 @@ internal unsafe partial class Module1
                 return MemoryMarshal.CreateReadOnlySpanFromNullTerminated(*(char**)a).SequenceCompareTo(MemoryMarshal.CreateReadOnlySpanFromNullTerminated(*(char**)b));
         }
     }
+
+    // ---- Native container glue ----
+
+    /// <summary>
+    /// An allocator's allocate: count objects of size bytes, zeroed; the hint is not used.
+    /// </summary>
+    internal static void* AllocateBlocks(uint count, ulong size, void* hint) => @new(count * size);
+
+    /// <summary>
+    /// Same as AllocateBlocks, for the node-array allocator; the hint is not used.
+    /// </summary>
+    internal static void* NativeAllocate(uint count, ulong size, long hint) => AllocateBlocks(count, size, null);
+
+    /// <summary>
+    /// An allocator's deallocate: frees memory from AllocateBlocks or NativeAllocate. Every
+    /// Free*Nodes and DestroyStd*Node below does the same for its node type.
+    /// </summary>
+    internal static void NativeFree(void* memory) => delete(memory);
+
+    internal static void FreeByteStringNodes(void* nodes) => NativeFree(nodes);
+    internal static void FreeIterNodes(void* nodes) => NativeFree(nodes);
+    internal static void FreeBoolNodes(void* nodes) => NativeFree(nodes);
+    internal static void FreeByteStringPairNodes(void* nodes) => NativeFree(nodes);
+    internal static void FreeFloatNodes(void* nodes) => NativeFree(nodes);
+    internal static void FreeFloatAltNodes(void* nodes) => NativeFree(nodes);
+    internal static void FreeIntNodes(void* nodes) => NativeFree(nodes);
+    internal static void FreeIntAltNodes(void* nodes) => NativeFree(nodes);
+    internal static void FreeIntBaseNodes(void* nodes) => NativeFree(nodes);
+    internal static void FreeLongNodes(void* nodes) => NativeFree(nodes);
+    internal static void FreeLongPoolNodes(void* nodes) => NativeFree(nodes);
+    internal static void FreeNodesHf(void* nodes) => NativeFree(nodes);
+    internal static void FreeNodesGq(void* nodes) => NativeFree(nodes);
+    internal static void FreeCharNodes(void* nodes) => NativeFree(nodes);
+
+    internal static void DestroyStdBycNode(void* node) => NativeFree(node);
+    internal static void DestroyStdBxkNode(void* node) => NativeFree(node);
+    internal static void DestroyStdBxhNode(void* node) => NativeFree(node);
+    internal static void DestroyStdBvtNode(void* node) => NativeFree(node);
+    internal static void DestroyStdZqNode(void* node) => NativeFree(node);
+    internal static void DestroyStdZrNode(void* node) => NativeFree(node);
+    internal static void DestroyStdAwuNode(void* node) => NativeFree(node);
+    internal static void DestroyStdZsNode(void* node) => NativeFree(node);
+    internal static void DestroyStdZtNode(void* node) => NativeFree(node);
+    internal static void DestroyStdBzlNode(void* node) => NativeFree(node);
+    internal static void DestroyStdBwaNode(void* node) => NativeFree(node);
+    internal static void DestroyStdBxnNode(void* node) => NativeFree(node);
+    internal static void DestroyStdBwbNode(void* node) => NativeFree(node);
+    internal static void DestroyStdZuNode(void* node) => NativeFree(node);
+
+    /// <summary>
+    /// Constructs a 16-byte key/value pair in node storage: the key copied from *keyval, the value
+    /// null. The owning table h is not needed.
+    /// </summary>
+    internal static void ConstructKeyValueNode(Std.BseNode* h, Std.Block16_18* node, ARuntimeClass** keyval)
+    {
+        *(ARuntimeClass**)node = *keyval;
+        ((long*)node)[1] = 0L;
+    }
+
+    /// <summary>
+    /// A 16-byte iterator is two words (its container and its position); two are equal when both
+    /// words match.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool AreEqualButIterators(NativeCore.RawBlock16_31* left, NativeCore.RawBlock16_03* right) => ((long*)left)[0] == ((long*)right)[0] && ((long*)left)[1] == ((long*)right)[1];
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool AreEqualBuwIterators(NativeCore.RawBlock16_41* left, NativeCore.RawBlock16_07* right) => ((long*)left)[0] == ((long*)right)[0] && ((long*)left)[1] == ((long*)right)[1];
+
+    /// <summary>
+    /// The pointer stored at address: for a vector, its first element (begin()).
+    /// </summary>
+    internal static long ReadFirstPointer(long address) => *(long*)address;
 }

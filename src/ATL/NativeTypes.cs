@@ -29,7 +29,7 @@ namespace ATL
     }
 
     [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
     internal struct CComVariant
     {
     }

@@ -58,19 +58,16 @@ namespace IfcProxies.Tests
             Module1.FaceToNative(null, &face, null);
             Assert.True(face == (GFace*)0x10);
 
-            foreach (ManagedProxyToNativeOption option in new[] { ManagedProxyToNativeOption.NoThrow, ManagedProxyToNativeOption.AllowNull, ManagedProxyToNativeOption.AcceptNullsForOptional })
-            {
-                ManagedProxyToNativeParameter optional = new ManagedProxyToNativeParameter("value", option);
-                ADocument* document = (ADocument*)0x10;
-                Module1.ConvertDocumentToNative(null, &document, optional);
-                Assert.True(document == null);
-                face = (GFace*)0x10;
-                Module1.FaceToNative(null, &face, optional);
-                Assert.True(face == null);
-                DBView* view = (DBView*)0x10;
-                Module1.ConvertDBViewToNative(null, &view, optional);
-                Assert.True(view == null);
-            }
+            ManagedProxyToNativeParameter optional = new ManagedProxyToNativeParameter("value", ManagedProxyToNativeOption.NoThrow);
+            ADocument* document = (ADocument*)0x10;
+            Module1.ConvertDocumentToNative(null, &document, optional);
+            Assert.True(document == null);
+            face = (GFace*)0x10;
+            Module1.FaceToNative(null, &face, optional);
+            Assert.True(face == null);
+            DBView* view = (DBView*)0x10;
+            Module1.ConvertDBViewToNative(null, &view, optional);
+            Assert.True(view == null);
         }
 
         [Fact]

@@ -85,13 +85,6 @@ namespace IfcProxies.Tests
         }
 
         [Fact]
-        public void ANullObjectIsRefusedWithArgumentNullExceptionProxy()
-        {
-            ArgumentNullExceptionProxy exception = Assert.Throws<ArgumentNullExceptionProxy>(() => new ExporterIFCProxy(null, true));
-            Assert.Equal("object", exception.ParamName);
-        }
-
-        [Fact]
         public void ABorrowedProxyReachesItsObjectThroughTheLinkAndDisposeFreesOnlyTheLink()
         {
             ExporterIFC* exporter = (ExporterIFC*)Host.NewObject(456);

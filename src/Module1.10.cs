@@ -1,11 +1,11 @@
 /*
  * Converts collections between managed lists, sets, maps and nested lists and the native
- * containers of the module's native half, and holds the container glue the rest of the class
- * calls. A native collection argument is an 8-byte handle slot holding the address of its
- * container, or null for none. A vector is three pointers (first, last, end) over elements laid
- * one after another; a set or map is an ordered tree (head node pointer and count; key at offset
- * 32 of a node, mapped value at 40). The container operations themselves (append, insert, walk)
- * are the standard library's, served by stubs/StdContainers.cs. Every element crosses through the
+ * containers of the module's native half. A native collection argument is an 8-byte handle slot
+ * holding the address of its container, or null for none. A vector is three pointers (first,
+ * last, end) over elements laid one after another; a set or map is an ordered tree (head node
+ * pointer and count; key at offset 32 of a node, mapped value at 40). The container operations
+ * themselves (append, insert, walk) and the container glue the rest of the class calls are the
+ * standard library's, served by stubs/StdContainers.cs. Every element crosses through the
  * class's own converter for one value of its type. A nested collection is a vector of handle
  * slots, each holding an inner container.
  */

@@ -2,7 +2,8 @@
  * Stand-in for the C++ standard library's containers as the module's native half uses them: the
  * vector and the ordered set and map. The real library is compiled into the native half and cannot
  * be had here; these are the operations the converters need (append to a vector, insert into a set
- * or map, walk either), done plainly on native memory from Module1.@new and Module1.delete.
+ * or map, walk either), done plainly on native memory from Module1.@new and Module1.delete. The
+ * allocators, node frees and iterator comparisons the module's glue calls are at the end.
  *
  * A vector is 24 bytes, three pointers: first element, one past the last element, end of the
  * storage. Its elements lie one after another, so an iterator steps one element.

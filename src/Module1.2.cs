@@ -592,7 +592,7 @@ internal partial class Module1
   {
     if (managedObj == null)
     {
-      if (convParam.Option == ManagedProxyToNativeOption.NoThrow)
+      if (convParam == null || convParam.Option == ManagedProxyToNativeOption.NoThrow)
         return;
 
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Foundation\\UtilityAPI\\Source\\APIAColorProxyTypeConverter.h", 40, "APIAColorProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());

@@ -80,6 +80,11 @@ namespace IfcProxies.Tests
             Assert.Throws<ArgumentNullExceptionProxy>(() => Module1.MarshalElementIdToNative(ref missing, target, Required));
             Module1.MarshalElementIdToNative(ref missing, target, new ManagedProxyToNativeParameter("value", ManagedProxyToNativeOption.AllowNull));
             Assert.Equal(7, *(int*)target);
+
+            uint color = 7;
+            ColorProxy noColor = null;
+            Module1.MarshalColorToNative(ref noColor, &color, null);
+            Assert.Equal(7u, color);
         }
 
         [Fact]

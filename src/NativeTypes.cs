@@ -653,7 +653,7 @@ internal struct IFCProjectLevelGUIDType
 }
 
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 8)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
 internal struct IFCRange
 {
 }

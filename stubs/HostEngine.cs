@@ -291,7 +291,7 @@ internal unsafe partial class Module1
     internal static bool DisposalRequired() => Host.AllowDestroyOnFinalizerThread;
 
     /// <summary>
-    /// The native free that Module1.4.cs declares: through delete.
+    /// The native free that Module1.MarshalEntryPoints.cs declares: through delete.
     /// </summary>
     static internal partial void FreeNativeMemory(void* memory) => delete(memory);
 

@@ -215,7 +215,7 @@ internal unsafe partial class Module1
     internal static void __ExceptionPtrCopy(void* destination, void* source) => *(Std.exception_ptr*)destination = *(Std.exception_ptr*)source;
     internal static void __ExceptionPtrDestroy(void* exception) => *(Std.exception_ptr*)exception = default;
 
-    // ---- Standard tree glue (Module1.7.cs) ----
+    // ---- Standard tree glue (Module1.ContainerGlue.cs) ----
     // A tree is 16 bytes: the head node pointer, then the size. A node holds left, parent and right
     // pointers, a colour byte at 24 (red 0, black 1), an is-nil byte at 25, and the value at 32.
     // The head node's three pointers point at itself and it is black and nil. Every tree here has

@@ -7,7 +7,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace b
+namespace CrtImplementationDetails
 {
     /// <summary>
     /// Stands for this module; GetThisModuleHandle reads the module it is declared in.
@@ -67,12 +67,12 @@ internal unsafe partial class Module1
 
     /// <summary>
     /// Runs once, when the host first touches the module: the string slot of the language support
-    /// record holds the start-up message, and a failure leaves as b.ModuleLoadException.
+    /// record holds the start-up message, and a failure leaves as CrtImplementationDetails.ModuleLoadException.
     /// </summary>
     [ModuleInitializer]
     internal static void StartModule()
     {
-        b.LanguageSupport languageSupport;
+        CrtImplementationDetails.LanguageSupport languageSupport;
         AllocHandle((NativeHandleBlock*)&languageSupport);
         try
         {
@@ -88,7 +88,7 @@ internal unsafe partial class Module1
     /// Sets up the per-process and per-app-domain exit lists, runs the global initializers, and
     /// has the exit lists run when the process exits.
     /// </summary>
-    internal static void InitializeLanguageSupport(b.LanguageSupport* h)
+    internal static void InitializeLanguageSupport(CrtImplementationDetails.LanguageSupport* h)
     {
         _initatexit_m();
         _initatexit_app_domain();
@@ -103,7 +103,7 @@ internal unsafe partial class Module1
     /// Undoes a start-up that failed after it was counted: the count drops and the exit handlers
     /// registered so far run. A failure here leaves as ModuleLoadException with the Nested message.
     /// </summary>
-    internal static void CleanupLanguageSupport(b.LanguageSupport* h, Exception exception)
+    internal static void CleanupLanguageSupport(CrtImplementationDetails.LanguageSupport* h, Exception exception)
     {
         try
         {
@@ -112,13 +112,13 @@ internal unsafe partial class Module1
         }
         catch (Exception nested)
         {
-            ThrowModuleLoadException(b.ModuleLoadException.Nested, nested);
+            ThrowModuleLoadException(CrtImplementationDetails.ModuleLoadException.Nested, nested);
         }
     }
 
     internal static void ThrowModuleLoadException(string message, Exception innerException)
     {
-        throw new b.ModuleLoadException(message, innerException);
+        throw new CrtImplementationDetails.ModuleLoadException(message, innerException);
     }
 
     /// <summary>

@@ -111,7 +111,7 @@ internal unsafe partial class Module1
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void RunGuardedStartup(b.LanguageSupport* h)
+    internal static void RunGuardedStartup(CrtImplementationDetails.LanguageSupport* h)
     {
         bool flag = false;
         RuntimeHelpers.PrepareConstrainedRegions();
@@ -335,7 +335,7 @@ internal unsafe partial class Module1
     [DebuggerStepThrough]
     internal static ModuleHandle GetThisModuleHandle()
     {
-        return typeof(b.ThisModule).Module.ModuleHandle;
+        return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
     }
 
     [DebuggerStepThrough]

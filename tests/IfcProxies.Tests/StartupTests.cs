@@ -83,16 +83,16 @@ namespace IfcProxies.Tests
         {
             delegate*<void>[] initializers = Module1.GlobalInitializers;
             Module1.GlobalInitializers = new delegate*<void>[] { &Fail };
-            b.LanguageSupport languageSupport;
+            CrtImplementationDetails.LanguageSupport languageSupport;
             Module1.AllocHandle((NativeHandleBlock*)&languageSupport);
             try
             {
-                b.ModuleLoadException exception = null;
+                CrtImplementationDetails.ModuleLoadException exception = null;
                 try
                 {
                     Module1.RunGuardedStartup(&languageSupport);
                 }
-                catch (b.ModuleLoadException caught)
+                catch (CrtImplementationDetails.ModuleLoadException caught)
                 {
                     exception = caught;
                 }

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace b
+namespace CrtImplementationDetails
 {
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]

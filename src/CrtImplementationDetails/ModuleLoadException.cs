@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 
-namespace b {
+namespace CrtImplementationDetails {
 /// <summary>
 /// Exception type for failed attempts to load the C++ module.
 /// </summary>

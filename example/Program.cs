@@ -38,22 +38,22 @@ namespace IfcProxies.Example
                 numbers.Add(value);
             }
 
-            // Jobs 1 and 2: the start-up ran once and registered both bridge creators.
+            // The start-up ran once and registered both bridge creators.
             Console.WriteLine("module started " + Module1.InitializationCount + " time(s)");
             Console.WriteLine("bridge creator for IExporterIFCBase: " + MapOfBridgeCreators.find(typeof(IExporterIFCBase))?.GetType().Name);
             Console.WriteLine("bridge creator for IIFCImporterServerBase: " + MapOfBridgeCreators.find(typeof(IIFCImporterServerBase))?.GetType().Name);
             ShowServers();
             Module1._atexit_m(&SayGoodbye);
 
-            // Jobs 3 and 4: owned and borrowed proxies.
+            // Owned and borrowed proxies.
             ShowOwnedProxies();
             ShowBorrowedProxy();
 
-            // Jobs 5 and 6: the command line's values to native and back.
+            // The command line's values to native and back.
             ShowCollections(words, numbers);
             ShowSingleValues(words);
 
-            // Jobs 7 and 8: native value wrappers and runtime helpers.
+            // Native value wrappers and runtime helpers.
             ShowValueWrappers(words);
             ShowRuntimeHelpers();
             return 0;

@@ -62,7 +62,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseAStringPointer(Std.CgdView* h, AString* _Ptr)
 	{
-		qgh(_Ptr);
+		AStringDestructor(_Ptr);
 	}
 
 	internal static unsafe Std.NodeKeyBox* IdentityNodeKeyPointer(Std.NodeKeyBox* _Val)
@@ -133,12 +133,12 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteIndexPickNode(IndexPlusPick* h, uint flags)
 	{
-		prn(h);
+		IndexPlusPickPairDestructor(h);
 		if ((flags & 1) != 0)
 		{
 			if ((flags & 4) == 0)
 			{
-				prl(h);
+				IndexPlusPickOperatorDelete(h);
 			}
 			else
 			{
@@ -150,12 +150,12 @@ internal partial class Module1
 
 	internal static unsafe void* DeletePickIndexNode(PickPlusIndex* h, uint flags)
 	{
-		prk(h);
+		PickPlusIndexPairDestructor(h);
 		if ((flags & 1) != 0)
 		{
 			if ((flags & 4) == 0)
 			{
-				pri(h);
+				PickPlusIndexOperatorDelete(h);
 			}
 			else
 			{
@@ -167,12 +167,12 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteElementIdIndexNode(ElementIdPlusIndex* h, uint flags)
 	{
-		pqz(h);
+		ElementIdPlusIndexPairDestructor(h);
 		if ((flags & 1) != 0)
 		{
 			if ((flags & 4) == 0)
 			{
-				pqx(h);
+				ElementIdPlusIndexOperatorDelete(h);
 			}
 			else
 			{
@@ -184,12 +184,12 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteIndexElementIdNode(IndexPlusElementId* h, uint flags)
 	{
-		pqw(h);
+		IndexPlusElementIdPairDestructor(h);
 		if ((flags & 1) != 0)
 		{
 			if ((flags & 4) == 0)
 			{
-				pqu(h);
+				IndexPlusElementIdOperatorDelete(h);
 			}
 			else
 			{
@@ -222,12 +222,12 @@ internal partial class Module1
 
 	internal static unsafe Std.ByteStringHandle* AllocateNodeAllocation([In] NativeCore.ByteStringDestroyer* _Al, uint _Count)
 	{
-		return (Std.ByteStringHandle*)qgl(_Count, 16uL, null);
+		return (Std.ByteStringHandle*)AllocateArrayWithHint(_Count, 16uL, null);
 	}
 
 	internal static unsafe Std.Block8_014* ResetCrzTree([In] Std.Block8_014* h)
 	{
-		ooa((Std.CrzNode*)h);
+		ClearCrzIterator((Std.CrzNode*)h);
 		return h;
 	}
 
@@ -247,7 +247,7 @@ internal partial class Module1
 
 	internal static unsafe Std.Block8_013* ResetCrxTree([In] Std.Block8_013* h)
 	{
-		ony((Std.CrxNode*)h);
+		ClearCrxIterator((Std.CrxNode*)h);
 		return h;
 	}
 
@@ -267,7 +267,7 @@ internal partial class Module1
 
 	internal static unsafe Std.Block8_015* ResetCryTree([In] Std.Block8_015* h)
 	{
-		onz((Std.CryNode*)h);
+		ClearCryIterator((Std.CryNode*)h);
 		return h;
 	}
 
@@ -287,7 +287,7 @@ internal partial class Module1
 
 	internal static unsafe Std.Block8_007* ResetBwhTree([In] Std.Block8_007* h)
 	{
-		ooc((Std.BwhBase*)h);
+		ClearBwhIterator((Std.BwhBase*)h);
 		return h;
 	}
 
@@ -307,7 +307,7 @@ internal partial class Module1
 
 	internal static unsafe Std.Block8_001* ResetCsaTree([In] Std.Block8_001* h)
 	{
-		oob((Std.CsaNode*)h);
+		ClearCsaIterator((Std.CsaNode*)h);
 		return h;
 	}
 
@@ -341,13 +341,13 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool EqualAnyHandleCtx([In] Std.AnyHandleTree* h, IFCAnyHandle* _Left, IFCAnyHandle* _Right)
 	{
-		return psn(_Left, _Right);
+		return OperatorEquals(_Left, _Right);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool EqualAStringCty([In] Std.StringTree* h, AString* _Left, AString* _Right)
 	{
-		return psn(_Left, _Right);
+		return OperatorEquals(_Left, _Right);
 	}
 
 	internal static unsafe Std.NodeHandle** BsxNodeAsRefPointer([In] Std.NodeHandle* _Pnode)
@@ -367,7 +367,7 @@ internal partial class Module1
 
 	internal static unsafe Std.ByteStringHandle* AllocateNodeAllocationWithHint([In] NativeCore.ByteStringDestroyer* h, uint nObjects, void* hint)
 	{
-		return (Std.ByteStringHandle*)qgl(nObjects, 16uL, hint);
+		return (Std.ByteStringHandle*)AllocateArrayWithHint(nObjects, 16uL, hint);
 	}
 
 	internal static unsafe Std.DoubleTree* CastCdiToCtv([In] Std.CdiBase* h)
@@ -437,52 +437,52 @@ internal partial class Module1
 
 	internal static unsafe void SetBdgFromIndex(Std.Block16_15* h)
 	{
-		*(long*)h = (long)opi(h);
+		*(long*)h = (long)AllocateIndexPlusPickMapHead(h);
 	}
 
 	internal static unsafe void SetBdmFromIndex(Std.Block16_16* h)
 	{
-		*(long*)h = (long)opj(h);
+		*(long*)h = (long)AllocatePickPlusIndexMapHead(h);
 	}
 
 	internal static unsafe void SetBdwFromIndex(Std.Block16_08* h)
 	{
-		*(long*)h = (long)opk(h);
+		*(long*)h = (long)AllocateElementIdPlusIndexMapHead(h);
 	}
 
 	internal static unsafe void SetBecFromIndex(Std.Block16_142* h)
 	{
-		*(long*)h = (long)opl(h);
+		*(long*)h = (long)AllocateIndexPlusElementIdMapHead(h);
 	}
 
 	internal static unsafe void SetBfnFromIndex(Std.Block16_07* h)
 	{
-		*(long*)h = (long)opm(h);
+		*(long*)h = (long)AllocateElementIdSetHead(h);
 	}
 
 	internal static unsafe Std.BdeBase* AllocateBdeNodes(Std.BnvView* h, uint _Count)
 	{
-		return ops((BpvAlloc*)h, _Count, null);
+		return AllocateIndexPlusPickMapNodes((BpvAlloc*)h, _Count, null);
 	}
 
 	internal static unsafe Std.BdkBase* AllocateBdkNodes(Std.BnyView* h, uint _Count)
 	{
-		return opt((BpwAlloc*)h, _Count, null);
+		return AllocatePickPlusIndexMapNodes((BpwAlloc*)h, _Count, null);
 	}
 
 	internal static unsafe Std.BduBase* AllocateBduNodes(Std.BodView* h, uint _Count)
 	{
-		return opu((BqaAlloc*)h, _Count, null);
+		return AllocateElementIdPlusIndexMapNodes((BqaAlloc*)h, _Count, null);
 	}
 
 	internal static unsafe Std.NodeBox* AllocateBeaNodes(Std.BogView* h, uint _Count)
 	{
-		return opv((BqbAlloc*)h, _Count, null);
+		return AllocateIndexPlusElementIdMapNodes((BqbAlloc*)h, _Count, null);
 	}
 
 	internal static unsafe Std.FloatNodeBox* AllocateBfoNodes(Std.BooView* h, uint _Count)
 	{
-		return opw((BqkAlloc*)h, _Count, null);
+		return AllocateElementIdSetNodes((BqkAlloc*)h, _Count, null);
 	}
 
 	internal static unsafe Std.BxeBase* IdentityBxe(Std.BxeBase* _Arg)
@@ -594,7 +594,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseAStringNodes(CmxAlloc* _Al, AString* _Ptr)
 	{
-		qgh(_Ptr);
+		AStringDestructor(_Ptr);
 	}
 
 	internal static unsafe void ReleaseCsbNodes(CihAlloc* _Al, Std.NodeKeyBox* _Ptr)
@@ -688,13 +688,13 @@ internal partial class Module1
 
 	internal static unsafe Std.Block8_021* ClearXpTree(Std.Block8_021* h)
 	{
-		ouh((Std.ArrayHandle*)h);
+		ClearArrayHandleIterator((Std.ArrayHandle*)h);
 		return h;
 	}
 
 	internal static unsafe Std.Block8_021* ResetXpTree(Std.Block8_021* h)
 	{
-		oui((Std.ArrayHandle*)h);
+		ResetArrayHandleIterator((Std.ArrayHandle*)h);
 		return h;
 	}
 
@@ -716,12 +716,12 @@ internal partial class Module1
 
 	internal static unsafe uint CountKeyChi(Std.BxkBase* h)
 	{
-		return paa((ClnAlloc*)h);
+		return MaxDoubleSetNodes((ClnAlloc*)h);
 	}
 
 	internal static unsafe uint CountBoolChj(Std.BoolNodeHandle* h)
 	{
-		return pac((ClpAlloc*)h);
+		return MaxBoolSetNodes((ClpAlloc*)h);
 	}
 
 	internal static unsafe BpvAlloc* ApplyBpvOperator(BpvAlloc* h, BpvAlloc* right)
@@ -746,7 +746,7 @@ internal partial class Module1
 
 	internal static unsafe uint CountAwuNodes(Std.AwuBase* h)
 	{
-		return pag((BpzAlloc*)h);
+		return MaxIntSetNodes((BpzAlloc*)h);
 	}
 
 	internal static unsafe BqaAlloc* ApplyBqaOperator(BqaAlloc* h, BqaAlloc* right)
@@ -771,12 +771,12 @@ internal partial class Module1
 
 	internal static unsafe uint CountBwaNodes(Std.AnyHandleTreeCursor* h)
 	{
-		return pak((CmnAlloc*)h);
+		return MaxAnyHandleSetNodes((CmnAlloc*)h);
 	}
 
 	internal static unsafe uint CountBxnNodes(Std.BxnBase* h)
 	{
-		return pam((CmxAlloc*)h);
+		return MaxAStringSetNodes((CmxAlloc*)h);
 	}
 
 	internal static unsafe BqkAlloc* ApplyBqkOperator(BqkAlloc* h, BqkAlloc* right)
@@ -802,7 +802,7 @@ internal partial class Module1
 
 	internal static unsafe Std.NodeHandle* AllocateBsxNodes(Std.CwjTree* h, uint _Count)
 	{
-		return ova((CwkAlloc*)h, _Count, null);
+		return AllocateRuntimeClassTreeNodes((CwkAlloc*)h, _Count, null);
 	}
 
 	internal static unsafe Std.NodeHandle** LoadBsxHeadValue(Std.RuntimeClassBase* h)
@@ -812,7 +812,7 @@ internal partial class Module1
 
 	internal static unsafe uint CountChiNil(Std.ChiView* h, Std.NilTag nil)
 	{
-		return paa((ClnAlloc*)h);
+		return MaxDoubleSetNodes((ClnAlloc*)h);
 	}
 
 	internal static unsafe Std.ChiView* CastCbgToChi(Std.Block16_192* h)
@@ -822,7 +822,7 @@ internal partial class Module1
 
 	internal static unsafe uint CountChjNil(Std.BoolCursor* h, Std.NilTag nil)
 	{
-		return pac((ClpAlloc*)h);
+		return MaxBoolSetNodes((ClpAlloc*)h);
 	}
 
 	internal static unsafe Std.BoolCursor* CastCbhToChj(Std.Block16_182* h)
@@ -832,7 +832,7 @@ internal partial class Module1
 
 	internal static unsafe uint CountBnzNil(Std.BnzBase* h, Std.NilTag nil)
 	{
-		return pag((BpzAlloc*)h);
+		return MaxIntSetNodes((BpzAlloc*)h);
 	}
 
 	internal static unsafe Std.BnzBase* CastBdqToBnz(Std.Block16_20* h)
@@ -842,7 +842,7 @@ internal partial class Module1
 
 	internal static unsafe uint CountChrNil(Std.ChrView* h, Std.NilTag nil)
 	{
-		return pak((CmnAlloc*)h);
+		return MaxAnyHandleSetNodes((CmnAlloc*)h);
 	}
 
 	internal static unsafe Std.ChrView* CastBwnToChr(Std.Block16_112* h)
@@ -852,7 +852,7 @@ internal partial class Module1
 
 	internal static unsafe uint CountCgdNil(Std.CgdView* h, Std.NilTag nil)
 	{
-		return pam((CmxAlloc*)h);
+		return MaxAStringSetNodes((CmxAlloc*)h);
 	}
 
 	internal static unsafe Std.CgdView* CastCbsToCgd(Std.Block16_06* h)
@@ -867,7 +867,7 @@ internal partial class Module1
 
 	internal static unsafe uint CountCln(ClnAlloc* _Al)
 	{
-		return paa(_Al);
+		return MaxDoubleSetNodes(_Al);
 	}
 
 	internal static unsafe Std.BoolCursor* CastCfjToChj(Std.StdBlock16_23* h)
@@ -877,7 +877,7 @@ internal partial class Module1
 
 	internal static unsafe uint CountClp(ClpAlloc* _Al)
 	{
-		return pac(_Al);
+		return MaxBoolSetNodes(_Al);
 	}
 
 	internal static unsafe Std.BnzBase* CastBpyToBnz(Std.StdBlock16_25* h)
@@ -887,7 +887,7 @@ internal partial class Module1
 
 	internal static unsafe uint CountBpz(BpzAlloc* _Al)
 	{
-		return pag(_Al);
+		return MaxIntSetNodes(_Al);
 	}
 
 	internal static unsafe Std.ChrView* CastBwxToChr(Std.StdBlock16_16* h)
@@ -897,7 +897,7 @@ internal partial class Module1
 
 	internal static unsafe uint CountCmn(CmnAlloc* _Al)
 	{
-		return pak(_Al);
+		return MaxAnyHandleSetNodes(_Al);
 	}
 
 	internal static unsafe Std.CgdView* CastCeeToCgd(Std.StdBlock16_11* h)
@@ -907,7 +907,7 @@ internal partial class Module1
 
 	internal static unsafe uint CountCmx(CmxAlloc* _Al)
 	{
-		return pam(_Al);
+		return MaxAStringSetNodes(_Al);
 	}
 
 	internal static unsafe void VoidCaa(Std.CaaBase* h)
@@ -928,7 +928,7 @@ internal partial class Module1
 
 	internal static unsafe void ResetBxxTree(Std.NodeBase* h)
 	{
-		*(long*)h = (long)ovr(h);
+		*(long*)h = (long)AllocateRuntimeClassTreeHead(h);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -950,7 +950,7 @@ internal partial class Module1
 
 	internal static unsafe Std.BoolNodeBlock* CreateCbhNode(Std.BoolNodeHandle* h, Std.NilTag nil, bool* _Val)
 	{
-		return pde((Std.Block16_182*)h, _Val);
+		return AllocateBoolSetNode((Std.Block16_182*)h, _Val);
 	}
 
 	internal static unsafe Std.Block8_013* IdentityXk(Std.Block8_013* _Arg)
@@ -965,7 +965,7 @@ internal partial class Module1
 
 	internal static unsafe Std.BdrNode* CreateBdqNode(Std.AwuBase* h, Std.NilTag nil, int* _Val)
 	{
-		return pdf((Std.Block16_20*)h, _Val);
+		return AllocateIntSetNode((Std.Block16_20*)h, _Val);
 	}
 
 	internal static unsafe Std.Block8_015* IdentityXl(Std.Block8_015* _Arg)
@@ -980,7 +980,7 @@ internal partial class Module1
 
 	internal static unsafe Std.CloNode* CreateCbgNode(Std.BxkBase* h, Std.NilTag nil, double* _Val)
 	{
-		return pdg((Std.Block16_192*)h, _Val);
+		return AllocateDoubleSetNode((Std.Block16_192*)h, _Val);
 	}
 
 	internal static unsafe Std.Block8_014* IdentityXm(Std.Block8_014* _Arg)
@@ -995,7 +995,7 @@ internal partial class Module1
 
 	internal static unsafe Std.BwlNode* CreateBwnNode(Std.AnyHandleTreeCursor* h, Std.NilTag nil, IFCAnyHandle* _Val)
 	{
-		return pdh((Std.Block16_112*)h, _Val);
+		return AllocateAnyHandleSetNode((Std.Block16_112*)h, _Val);
 	}
 
 	internal static unsafe Std.Block8_007* IdentityXh(Std.Block8_007* _Arg)
@@ -1010,7 +1010,7 @@ internal partial class Module1
 
 	internal static unsafe Std.CigNode* CreateCbsNode(Std.BxnBase* h, Std.NilTag nil, AString* _Val)
 	{
-		return pdi((Std.Block16_06*)h, _Val);
+		return AllocateAStringSetNode((Std.Block16_06*)h, _Val);
 	}
 
 	internal static unsafe Std.Block8_001* IdentityXn(Std.Block8_001* _Arg)
@@ -1081,7 +1081,7 @@ internal partial class Module1
 
 	internal static unsafe void DestroyCmxStringNodes(CmxAlloc* _Al, AString* _Ptr, Std.AllocTag tag)
 	{
-		qgh(_Ptr);
+		AStringDestructor(_Ptr);
 	}
 
 	internal static unsafe void DestroyCihNodeKeys(CihAlloc* _Al, Std.NodeKeyBox* _Ptr, Std.AllocTag tag)
@@ -1276,43 +1276,43 @@ internal partial class Module1
 
 	internal static unsafe uint CountClnInt(int ignored, ClnAlloc* _Al)
 	{
-		return paa(_Al);
+		return MaxDoubleSetNodes(_Al);
 	}
 
 	internal static unsafe uint CountClpInt(int ignored, ClpAlloc* _Al)
 	{
-		return pac(_Al);
+		return MaxBoolSetNodes(_Al);
 	}
 
 	internal static unsafe uint CountBpzInt(int ignored, BpzAlloc* _Al)
 	{
-		return pag(_Al);
+		return MaxIntSetNodes(_Al);
 	}
 
 	internal static unsafe uint CountCmnInt(int ignored, CmnAlloc* _Al)
 	{
-		return pak(_Al);
+		return MaxAnyHandleSetNodes(_Al);
 	}
 
 	internal static unsafe uint CountCmxInt(int ignored, CmxAlloc* _Al)
 	{
-		return pam(_Al);
+		return MaxAStringSetNodes(_Al);
 	}
 
 	internal static unsafe Std.Block8_074* ZeroBso(Std.Block8_074* h)
 	{
-		ouh((Std.ArrayHandle*)h);
+		ClearArrayHandleIterator((Std.ArrayHandle*)h);
 		return h;
 	}
 
 	internal static unsafe uint CountCwkNodes(Std.RuntimeClassBase* h)
 	{
-		return pev((CwkAlloc*)h);
+		return MaxRuntimeClassTreeNodes((CwkAlloc*)h);
 	}
 
 	internal static unsafe Std.Block8_094* ClearXoTree(Std.Block8_094* h)
 	{
-		pay((Std.CrwNode*)h);
+		ClearCrwIterator((Std.CrwNode*)h);
 		return h;
 	}
 
@@ -1328,7 +1328,7 @@ internal partial class Module1
 
 	internal static unsafe uint CountCwjNil(Std.CwjTree* h, Std.NilTag nil)
 	{
-		return pev((CwkAlloc*)h);
+		return MaxRuntimeClassTreeNodes((CwkAlloc*)h);
 	}
 
 	internal static unsafe Std.CwjTree* CastBxxToCwjAlt(Std.NodeBase* h)
@@ -1343,13 +1343,13 @@ internal partial class Module1
 
 	internal static unsafe Std.Block8_041* ClearXsTree(Std.Block8_041* h)
 	{
-		pay((Std.CrwNode*)h);
+		ClearCrwIterator((Std.CrwNode*)h);
 		return h;
 	}
 
 	internal static unsafe Std.CiiNode* AllocateCiiNodes(Std.CgeView* h, uint _Count)
 	{
-		return pba((CihAlloc*)h, _Count, null);
+		return AllocateCihTreeNodes((CihAlloc*)h, _Count, null);
 	}
 
 	internal static unsafe Std.CwjTree* CastCifToCwjAlt(Std.StdBlock16_31* h)
@@ -1359,57 +1359,57 @@ internal partial class Module1
 
 	internal static unsafe uint CountCwkAlloc(CwkAlloc* _Al)
 	{
-		return pev(_Al);
+		return MaxRuntimeClassTreeNodes(_Al);
 	}
 
 	internal static unsafe void ResetCbgTree(Std.Block16_192* h)
 	{
-		*(long*)h = (long)pbl(h);
+		*(long*)h = (long)AllocateDoubleSetHead(h);
 	}
 
 	internal static unsafe void ResetCbhTree(Std.Block16_182* h)
 	{
-		*(long*)h = (long)pbm(h);
+		*(long*)h = (long)AllocateBoolSetHead(h);
 	}
 
 	internal static unsafe void ResetBdqTree(Std.Block16_20* h)
 	{
-		*(long*)h = (long)pbn(h);
+		*(long*)h = (long)AllocateIntSetHead(h);
 	}
 
 	internal static unsafe void ResetBwnTree(Std.Block16_112* h)
 	{
-		*(long*)h = (long)pbo(h);
+		*(long*)h = (long)AllocateAnyHandleSetHead(h);
 	}
 
 	internal static unsafe void ResetCbsTree(Std.Block16_06* h)
 	{
-		*(long*)h = (long)pbp(h);
+		*(long*)h = (long)AllocateAStringSetHead(h);
 	}
 
 	internal static unsafe Std.CloNode* AllocateCloNodes(Std.ChiView* h, uint _Count)
 	{
-		return pbv((ClnAlloc*)h, _Count, null);
+		return AllocateDoubleSetNodes((ClnAlloc*)h, _Count, null);
 	}
 
 	internal static unsafe Std.BoolNodeBlock* AllocateClqNodes(Std.BoolCursor* h, uint _Count)
 	{
-		return pbw((ClpAlloc*)h, _Count, null);
+		return AllocateBoolSetNodes((ClpAlloc*)h, _Count, null);
 	}
 
 	internal static unsafe Std.BdrNode* AllocateBdrNodes(Std.BnzBase* h, uint _Count)
 	{
-		return pbx((BpzAlloc*)h, _Count, null);
+		return AllocateIntSetNodes((BpzAlloc*)h, _Count, null);
 	}
 
 	internal static unsafe Std.BwlNode* AllocateBwlNodes(Std.ChrView* h, uint _Count)
 	{
-		return pby((CmnAlloc*)h, _Count, null);
+		return AllocateAnyHandleSetNodes((CmnAlloc*)h, _Count, null);
 	}
 
 	internal static unsafe Std.CigNode* AllocateCigNodes(Std.CgdView* h, uint _Count)
 	{
-		return pbz((CmxAlloc*)h, _Count, null);
+		return AllocateAStringSetNodes((CmxAlloc*)h, _Count, null);
 	}
 
 	internal static unsafe void DeallocateCnhNodes(CnhBase* h, Std.BwoNode** p)

@@ -156,7 +156,7 @@ internal unsafe partial class Module1
     }
     internal unsafe static void* DestroyIfcAggregateIterator(IFCAggregateIterator *self, uint flags)
     {
-        pwg(self);
+        IFCAggregateIteratorDestructor(self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 16UL);
@@ -165,7 +165,7 @@ internal unsafe partial class Module1
     }
     internal unsafe static void* DestroyIfcFileModelOptions(IFCFileModelOptions *self, uint flags)
     {
-        psd(self);
+        IFCFileModelOptionsDestructor(self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 24UL);
@@ -174,7 +174,7 @@ internal unsafe partial class Module1
     }
     internal unsafe static void* DestroyIfcFileWriteOptions(IFCFileWriteOptions *self, uint flags)
     {
-        pse(self);
+        IFCFileWriteOptionsDestructor(self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 24UL);
@@ -183,7 +183,7 @@ internal unsafe partial class Module1
     }
     internal unsafe static void* DestroyIfcFileReadOptions(IFCFileReadOptions *self, uint flags)
     {
-        psf(self);
+        IFCFileReadOptionsDestructor(self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 16UL);
@@ -192,7 +192,7 @@ internal unsafe partial class Module1
     }
     internal unsafe static void* DestroyIfcFileOwner(IFCFileOwner *self, uint flags)
     {
-        qfu(self);
+        IFCFileOwnerDestructor(self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 72UL);
@@ -201,7 +201,7 @@ internal unsafe partial class Module1
     }
     internal unsafe static void* DestroyIfcTransaction(IFCTransaction *self, uint flags)
     {
-        pul(self);
+        IFCTransactionDestructor(self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 16UL);
@@ -210,16 +210,16 @@ internal unsafe partial class Module1
     }
     internal unsafe static IFCWarningAString* CopyIfcWarningString(IFCWarningAString *self, IFCWarningAString *other)
     {
-        kii((AString*)self, (AString*)other);
+        CopyConstructNativeString((AString*)self, (AString*)other);
         return self;
     }
     internal unsafe static void ReleaseIfcWarningString(IFCWarningAString *self)
     {
-        qgh((AString*)self);
+        AStringDestructor((AString*)self);
     }
     internal unsafe static void* DestroyImporterIfc(ImporterIFC *self, uint flags)
     {
-        psk(self);
+        ImporterIFCDestructor(self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 392UL);
@@ -269,7 +269,7 @@ internal unsafe partial class Module1
     }
     internal unsafe static void* DestroyIfcExtrusionData(IFCExtrusionData *self, uint flags)
     {
-        psl(self);
+        IFCExtrusionDataDestructor(self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 56UL);
@@ -281,7 +281,7 @@ internal unsafe partial class Module1
         ImportObjectStyle* ptr = *(ImportObjectStyle**)self;
         if (ptr != null)
         {
-            psh(ptr);
+            ImportObjectStyleDestructor(ptr);
             delete((void*)ptr, 64UL);
         }
         *(long*)self = 0L;
@@ -337,7 +337,7 @@ internal unsafe partial class Module1
         IFCExportBodyParams* ptr = *(IFCExportBodyParams**)self;
         if (ptr != null)
         {
-            qbb(ptr);
+            IFCExportBodyParamsDestructor(ptr);
             delete((void*)ptr, 160UL);
         }
         *(long*)self = 0L;
@@ -359,7 +359,7 @@ internal unsafe partial class Module1
         IFCConnectedWallData* ptr = *(IFCConnectedWallData**)self;
         if (ptr != null)
         {
-            pzl(ptr);
+            IFCConnectedWallDataDestructor(ptr);
             delete((void*)ptr, 8UL);
         }
         *(long*)self = 0L;
@@ -409,7 +409,7 @@ internal unsafe partial class Module1
         IFCAPIGeometryInfo* ptr = *(IFCAPIGeometryInfo**)self;
         if (ptr != null)
         {
-            prw(ptr);
+            IFCAPIGeometryInfoDestructor(ptr);
             delete((void*)ptr, 96UL);
         }
         *(long*)self = 0L;
@@ -431,7 +431,7 @@ internal unsafe partial class Module1
         IFCLegacyStairOrRamp* ptr = *(IFCLegacyStairOrRamp**)self;
         if (ptr != null)
         {
-            prs(ptr);
+            IFCLegacyStairOrRampDestructor(ptr);
             delete((void*)ptr, 80UL);
         }
         *(long*)self = 0L;
@@ -452,7 +452,7 @@ internal unsafe partial class Module1
         RoofComponents* ptr = *(RoofComponents**)self;
         if (ptr != null)
         {
-            pru(ptr);
+            DestructRoofComponents(ptr);
             delete((void*)ptr, 64UL);
         }
         *(long*)self = 0L;
@@ -469,7 +469,7 @@ internal unsafe partial class Module1
         IFCExtrusionData* ptr = *(IFCExtrusionData**)self;
         if (ptr != null)
         {
-            psl(ptr);
+            IFCExtrusionDataDestructor(ptr);
             delete((void*)ptr, 56UL);
         }
         *(long*)self = 0L;
@@ -495,7 +495,7 @@ internal unsafe partial class Module1
         IFCAPIProductWrapper* ptr = *(IFCAPIProductWrapper**)self;
         if (ptr != null)
         {
-            pra(ptr);
+            IFCAPIProductWrapperDestructor(ptr);
             delete((void*)ptr, 80UL);
         }
         *(long*)self = 0L;
@@ -516,7 +516,7 @@ internal unsafe partial class Module1
         IFCAPITmpTrfSetter* ptr = *(IFCAPITmpTrfSetter**)self;
         if (ptr != null)
         {
-            qfd(ptr);
+            IFCAPITmpTrfSetterDestructor(ptr);
             delete((void*)ptr, 32UL);
         }
         *(long*)self = 0L;
@@ -547,7 +547,7 @@ internal unsafe partial class Module1
         IFCLevelInfo* ptr = *(IFCLevelInfo**)self;
         if (ptr != null)
         {
-            prx(ptr);
+            IFCLevelInfoDestructor(ptr);
             delete((void*)ptr, 88UL);
         }
         *(long*)self = 0L;
@@ -590,7 +590,7 @@ internal unsafe partial class Module1
     }
     internal unsafe static void ReleaseTrf(NativeBlock080 *self)
     {
-        pqm(*(Trf**)self);
+        DeleteTrf(*(Trf**)self);
         *(long*)self = 0L;
     }
     internal unsafe static NativeBlock080* SetTrf(NativeBlock080 *self, Trf *value)
@@ -614,8 +614,8 @@ internal unsafe partial class Module1
         Plane* ptr = *(Plane**)self;
         if (ptr != null)
         {
-            qfv(ptr);
-            pqn(ptr);
+            PlaneDestructor(ptr);
+            PlaneOperatorDelete(ptr);
         }
         *(long*)self = 0L;
     }
@@ -635,7 +635,7 @@ internal unsafe partial class Module1
         IFCFileOwner* ptr = *(IFCFileOwner**)self;
         if (ptr != null)
         {
-            qfu(ptr);
+            IFCFileOwnerDestructor(ptr);
             delete((void*)ptr, 72UL);
         }
         *(long*)self = 0L;
@@ -657,7 +657,7 @@ internal unsafe partial class Module1
         IFCAggregateIterator* ptr = *(IFCAggregateIterator**)self;
         if (ptr != null)
         {
-            pwg(ptr);
+            IFCAggregateIteratorDestructor(ptr);
             delete((void*)ptr, 16UL);
         }
         *(long*)self = 0L;
@@ -770,8 +770,8 @@ internal unsafe partial class Module1
         CurveLoop* ptr = *(CurveLoop**)self;
         if (ptr != null)
         {
-            psz(ptr);
-            pqk(ptr);
+            CurveLoopDestructor(ptr);
+            FreeCurveLoop(ptr);
         }
         *(long*)self = 0L;
     }
@@ -787,7 +787,7 @@ internal unsafe partial class Module1
     }
     internal unsafe static void* DestroyImportObjectStyle(ImportObjectStyle *self, uint flags)
     {
-        psh(self);
+        ImportObjectStyleDestructor(self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 64UL);
@@ -796,12 +796,12 @@ internal unsafe partial class Module1
     }
     internal unsafe static void* DestroyCurveLoop(CurveLoop *self, uint flags)
     {
-        psz(self);
+        CurveLoopDestructor(self);
         if ((flags & 1U) != 0U)
         {
             if ((flags & 4U) == 0U)
             {
-                pqk(self);
+                FreeCurveLoop(self);
             }
             else
             {
@@ -831,7 +831,7 @@ internal unsafe partial class Module1
     internal unsafe static Std.Block8_010* ResetStdWy(Std.Block8_010 *self)
     {
         Std.Block8_010* result;
-        lpx((Std.Block8_010Base*)self);
+        ClearStdWyIterator((Std.Block8_010Base*)self);
         result = self;
         return result;
     }
@@ -858,7 +858,7 @@ internal unsafe partial class Module1
     internal unsafe static Std.Block8_011* ResetStdWz(Std.Block8_011 *self)
     {
         Std.Block8_011* result;
-        lqm((Std.Block8_011Base*)self);
+        ClearStdWzIterator((Std.Block8_011Base*)self);
         result = self;
         return result;
     }
@@ -886,7 +886,7 @@ internal unsafe partial class Module1
     }
     internal unsafe static void ReleaseStdAkx(Std.ReleasableBlock *self)
     {
-        lrn(self);
+        ClearReleasableBlock(self);
     }
     internal unsafe static void ReleaseAwx(NativeCore.RawBlock16_39 *self) { }
     [return: MarshalAs(UnmanagedType.U1)]
@@ -897,7 +897,7 @@ internal unsafe partial class Module1
     internal unsafe static Std.Block8_004* ResetStdXa(Std.Block8_004 *self)
     {
         Std.Block8_004* result;
-        lro((Std.Block8_004Base*)self);
+        ClearStdXaIterator((Std.Block8_004Base*)self);
         result = self;
         return result;
     }
@@ -923,7 +923,7 @@ internal unsafe partial class Module1
     internal unsafe static Std.Block8_009* ResetStdXb(Std.Block8_009 *self)
     {
         Std.Block8_009* result;
-        lsc((Std.Block8_009Base*)self);
+        ClearStdXbIterator((Std.Block8_009Base*)self);
         result = self;
         return result;
     }
@@ -947,66 +947,66 @@ internal unsafe partial class Module1
     }
     internal unsafe static IFCLevelInfo* GetIfcLevelInfoLink(IfcLevelInfoLink *self)
     {
-        return (IFCLevelInfo*)psy((ProxyLink*)self);
+        return (IFCLevelInfo*)GetProxyLinkTarget((ProxyLink*)self);
     }
     internal unsafe static IfcLevelInfoLink* SetIfcLevelInfoLink(IfcLevelInfoLink *self, IFCLevelInfo *ptr)
     {
-        ptd((ProxyLink*)self, (ptr == null) ? null : ptc((ReferenceableClass*)ptr));
+        SetProxyLinkTarget((ProxyLink*)self, (ptr == null) ? null : ToLinkTarget((ReferenceableClass*)ptr));
         return self;
     }
     internal unsafe static void ReleaseRawBufferI(ulong count, void* buffer) { }
     internal unsafe static IFCOpeningData* GetIfcOpeningDataLink(IFCOpeningDataWeakPointer *self)
     {
-        return (IFCOpeningData*)psy((ProxyLink*)self);
+        return (IFCOpeningData*)GetProxyLinkTarget((ProxyLink*)self);
     }
     internal unsafe static IFCOpeningDataWeakPointer* SetIfcOpeningDataLink(IFCOpeningDataWeakPointer *self, IFCOpeningData *ptr)
     {
-        ptd((ProxyLink*)self, (ptr == null) ? null : ptc((ReferenceableClass*)ptr));
+        SetProxyLinkTarget((ProxyLink*)self, (ptr == null) ? null : ToLinkTarget((ReferenceableClass*)ptr));
         return self;
     }
     internal unsafe static RoofComponents* GetRoofComponentsLink(RoofComponentsLink *self)
     {
-        return (RoofComponents*)psy((ProxyLink*)self);
+        return (RoofComponents*)GetProxyLinkTarget((ProxyLink*)self);
     }
     internal unsafe static RoofComponentsLink* SetRoofComponentsLink(RoofComponentsLink *self, RoofComponents *ptr)
     {
-        ptd((ProxyLink*)self, (ptr == null) ? null : ptc((ReferenceableClass*)ptr));
+        SetProxyLinkTarget((ProxyLink*)self, (ptr == null) ? null : ToLinkTarget((ReferenceableClass*)ptr));
         return self;
     }
     internal unsafe static HostObjectSubcomponentInfo* GetHostObjectSubcomponentLink(HostObjectSubcomponentLink *self)
     {
-        return (HostObjectSubcomponentInfo*)psy((ProxyLink*)self);
+        return (HostObjectSubcomponentInfo*)GetProxyLinkTarget((ProxyLink*)self);
     }
     internal unsafe static HostObjectSubcomponentLink* SetHostObjectSubcomponentLink(HostObjectSubcomponentLink *self, HostObjectSubcomponentInfo *ptr)
     {
-        ptd((ProxyLink*)self, (ptr == null) ? null : ptc((ReferenceableClass*)ptr));
+        SetProxyLinkTarget((ProxyLink*)self, (ptr == null) ? null : ToLinkTarget((ReferenceableClass*)ptr));
         return self;
     }
     internal unsafe static IFCAPIProductWrapper* GetIfcApiProductWrapperLink(IFCProductWrapperWeakPointer *self)
     {
-        return (IFCAPIProductWrapper*)psy((ProxyLink*)self);
+        return (IFCAPIProductWrapper*)GetProxyLinkTarget((ProxyLink*)self);
     }
     internal unsafe static IFCProductWrapperWeakPointer* SetIfcApiProductWrapperLink(IFCProductWrapperWeakPointer *self, IFCAPIProductWrapper *ptr)
     {
-        ptd((ProxyLink*)self, (ptr == null) ? null : ptc((ReferenceableClass*)ptr));
+        SetProxyLinkTarget((ProxyLink*)self, (ptr == null) ? null : ToLinkTarget((ReferenceableClass*)ptr));
         return self;
     }
     internal unsafe static IFCAPITmpTrfSetter* GetIfcApiTmpTrfSetterLink(IFCTransformSetterWeakPointer *self)
     {
-        return (IFCAPITmpTrfSetter*)psy((ProxyLink*)self);
+        return (IFCAPITmpTrfSetter*)GetProxyLinkTarget((ProxyLink*)self);
     }
     internal unsafe static IFCTransformSetterWeakPointer* SetIfcApiTmpTrfSetterLink(IFCTransformSetterWeakPointer *self, IFCAPITmpTrfSetter *ptr)
     {
-        ptd((ProxyLink*)self, (ptr == null) ? null : ptc((ReferenceableClass*)ptr));
+        SetProxyLinkTarget((ProxyLink*)self, (ptr == null) ? null : ToLinkTarget((ReferenceableClass*)ptr));
         return self;
     }
     internal unsafe static IFCFileOwner* GetIfcFileOwnerLink(IFCFileWeakPointer *self)
     {
-        return (IFCFileOwner*)psy((ProxyLink*)self);
+        return (IFCFileOwner*)GetProxyLinkTarget((ProxyLink*)self);
     }
     internal unsafe static IFCFileWeakPointer* SetIfcFileOwnerLink(IFCFileWeakPointer *self, IFCFileOwner *ptr)
     {
-        ptd((ProxyLink*)self, (ptr == null) ? null : ptc((ReferenceableClass*)ptr));
+        SetProxyLinkTarget((ProxyLink*)self, (ptr == null) ? null : ToLinkTarget((ReferenceableClass*)ptr));
         return self;
     }
     internal unsafe static void ReleaseRawBufferJ(ulong count, void* buffer) { }

@@ -52,7 +52,7 @@ internal unsafe partial class Module1
     internal static int InitializationCount;
 
     /// <summary>
-    /// Set by MarkInitialized once the module's state is set up; the exit handler kmi clears it.
+    /// Set by MarkInitialized once the module's state is set up; the exit handler OnModuleExit clears it.
     /// </summary>
     internal static bool dww;
 
@@ -203,7 +203,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// The module's own state set-up that EnsureInitialized and MarkInitialized run.
     /// </summary>
-    internal static void kmq()
+    internal static void InitializeModuleState()
     {
         _AfxInitManaged();
     }
@@ -211,19 +211,19 @@ internal unsafe partial class Module1
     /// <summary>
     /// The exit handler that RegisterExitHandler registers: the module is no longer initialized.
     /// </summary>
-    internal static void kmi()
+    internal static void OnModuleExit()
     {
         dww = false;
     }
 
     /// <summary>
     /// The weak links' start: makes an 8-byte link slot and links it to target through the host's
-    /// ptd, so the slot holds target's address until target is destroyed.
+    /// SetProxyLinkTarget, so the slot holds target's address until target is destroyed.
     /// </summary>
     internal static ProxyLink* CreateLinkSlot(void* target)
     {
         ProxyLink* slot = (ProxyLink*)@new(8ul);
-        ptd(slot, (ReferenceableClass*)target);
+        SetProxyLinkTarget(slot, (ReferenceableClass*)target);
         return slot;
     }
 }

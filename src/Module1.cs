@@ -8,8 +8,8 @@ internal partial class Module1
 
     /// <summary>
     /// Constructs an AString in place at target by handing the same address, viewed as a native
-    /// handle, to kij along with the text. A null target skips construction, and the call then
-    /// returns null. If kij throws, the flag stays false and the finally block calls the
+    /// handle, to ConstructNativeString along with the text. A null target skips construction, and the call then
+    /// returns null. If ConstructNativeString throws, the flag stays false and the finally block calls the
     /// two-pointer delete overload before the exception propagates. That overload does nothing, so
     /// the storage at target is not freed and stays with the caller.
     /// </summary>
@@ -21,9 +21,9 @@ internal partial class Module1
         {
             if (target != null)
             {
-                kij(handle, text);
+                ConstructNativeString(handle, text);
             }
-            // The flag is set only after kij returns, which lets the finally block tell a normal
+            // The flag is set only after ConstructNativeString returns, which lets the finally block tell a normal
             // exit from an exception thrown during construction.
             constructed = true;
         }
@@ -123,14 +123,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// poj receives the section and two zero arguments, and a zero result counts as failure. On
+    /// InitializeCriticalSectionEx receives the section and two zero arguments, and a zero result counts as failure. On
     /// failure, GetLastError is converted through HRESULT_FROM_WIN32. It has to be read straight
-    /// after poj, before another API call can overwrite it. Any nonzero result leaves hr at 0.
+    /// after InitializeCriticalSectionEx, before another API call can overwrite it. Any nonzero result leaves hr at 0.
     /// </summary>
     internal static unsafe int InitCriticalSectionHr(ATL.CComCriticalSection* section)
     {
         int hr = 0;
-        if (poj((_RTL_CRITICAL_SECTION*)section, 0u, 0u) == 0)
+        if (InitializeCriticalSectionEx((_RTL_CRITICAL_SECTION*)section, 0u, 0u) == 0)
         {
             hr = HRESULT_FROM_WIN32(GetLastError());
         }
@@ -246,8 +246,8 @@ internal partial class Module1
 
     internal static unsafe void RegisterExitHandler()
     {
-        // Passes kmi's address to _atexit_m so that kmi runs along with the other exit handlers.
-        _atexit_m(&kmi);
+        // Passes OnModuleExit's address to _atexit_m so that OnModuleExit runs along with the other exit handlers.
+        _atexit_m(&OnModuleExit);
     }
 
     /// <summary>
@@ -259,22 +259,22 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Runs kmq on every call and always reports true; unlike MarkInitialized, it leaves dww
+    /// Runs InitializeModuleState on every call and always reports true; unlike MarkInitialized, it leaves dww
     /// untouched.
     /// </summary>
     internal static unsafe bool EnsureInitialized()
     {
-        kmq();
+        InitializeModuleState();
         return true;
     }
 
     /// <summary>
-    /// Makes the same kmq call as EnsureInitialized, then sets dww, so only this path records the
+    /// Makes the same InitializeModuleState call as EnsureInitialized, then sets dww, so only this path records the
     /// flag.
     /// </summary>
     internal static unsafe void MarkInitialized()
     {
-        kmq();
+        InitializeModuleState();
         dww = true;
     }
 
@@ -580,12 +580,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Frees through knw with element size 1, the size AllocateBytes passes to knv for the same
+    /// Frees through DeallocateElements with element size 1, the size AllocateBytes passes to AllocateElements for the same
     /// count.
     /// </summary>
     internal static unsafe void DeallocateBytes(Std.JbString* text, sbyte* memory, ulong count)
     {
-        knw(memory, count, 1ul);
+        DeallocateElements(memory, count, 1ul);
     }
 
     internal static unsafe Std.IzContainer.IzBxty* IxAsBxty(Std.IxContainer* container)
@@ -618,7 +618,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DeallocateWideChars(Std.JjString* text, char* memory, ulong count)
     {
-        knw(memory, count, 2ul);
+        DeallocateElements(memory, count, 2ul);
     }
 
     internal static unsafe Std.JiString.JiBxty* JgAsBxty(Std.JgString* text)
@@ -674,7 +674,7 @@ internal partial class Module1
 
     internal static unsafe void DeallocateJm(Std.JmAllocator* allocator, sbyte* memory, ulong count)
     {
-        knw(memory, count, 1ul);
+        DeallocateElements(memory, count, 1ul);
     }
 
     internal static unsafe Std.JmAllocator* AssignJmCopy(Std.JmAllocator* target, Std.JmAllocator* source)
@@ -707,12 +707,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// knv receives the element count, the element size 2 and true; the byte size is worked out by
-    /// knv, not here.
+    /// AllocateElements receives the element count, the element size 2 and true; the byte size is worked out by
+    /// AllocateElements, not here.
     /// </summary>
     internal static unsafe char* AllocateWideChars(Std.JjString* text, ulong count)
     {
-        return (char*)knv(count, 2ul, true);
+        return (char*)AllocateElements(count, 2ul, true);
     }
 
     /// <summary>
@@ -728,15 +728,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe sbyte* AllocateBytes(Std.JbString* text, ulong count)
     {
-        return (sbyte*)knv(count, 1ul, true);
+        return (sbyte*)AllocateElements(count, 1ul, true);
     }
 
     /// <summary>
-    /// Frees with element size 2, the size AllocateJnWideChars uses for knv.
+    /// Frees with element size 2, the size AllocateJnWideChars uses for AllocateElements.
     /// </summary>
     internal static unsafe void DeallocateJnWideChars(Std.JnAllocator* allocator, char* memory, ulong count)
     {
-        knw(memory, count, 2ul);
+        DeallocateElements(memory, count, 2ul);
     }
 
     /// <summary>
@@ -757,12 +757,12 @@ internal partial class Module1
 
     internal static unsafe char* AllocateJnWideChars(Std.JnAllocator* allocator, ulong count)
     {
-        return (char*)knv(count, 2ul, true);
+        return (char*)AllocateElements(count, 2ul, true);
     }
 
     internal static unsafe sbyte* AllocateJmBytes(Std.JmAllocator* allocator, ulong count)
     {
-        return (sbyte*)knv(count, 1ul, true);
+        return (sbyte*)AllocateElements(count, 1ul, true);
     }
 
     internal static unsafe ulong GetMaxSizeJnAlt(Std.JnAllocator* allocator)
@@ -776,11 +776,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// All the work is delegated to kpv.
+    /// All the work is delegated to ClearImHolder.
     /// </summary>
     internal static unsafe void ResetImHolder(ATL.ImHolder* holder)
     {
-        kpv(holder);
+        ClearImHolder(holder);
     }
 
     /// <summary>
@@ -1067,12 +1067,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Builds an independent managed copy from the pointer qgb returns; the char* string
+    /// Builds an independent managed copy from the pointer GetAStringText returns; the char* string
     /// constructor reads up to the first null character.
     /// </summary>
     internal static unsafe void ConvertStringFromNative(AString* nativeObj, ref string managedObj)
     {
-        managedObj = new string(qgb(nativeObj));
+        managedObj = new string(GetAStringText(nativeObj));
     }
 
     /// <summary>
@@ -1167,19 +1167,19 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// qfv always runs first; the flags then decide whether memory is freed. With bit 1 clear, as
-    /// in flags 0, nothing is freed. With bit 1 set, bit 4 picks the route: flags 1 calls pqn, and
+    /// PlaneDestructor always runs first; the flags then decide whether memory is freed. With bit 1 clear, as
+    /// in flags 0, nothing is freed. With bit 1 set, bit 4 picks the route: flags 1 calls PlaneOperatorDelete, and
     /// flags 5 calls delete with size 128. The same pointer is returned in every case, so after a
     /// free it must not be dereferenced.
     /// </summary>
     internal static unsafe void* ReleasePlane(Plane* plane, uint flags)
     {
-        qfv(plane);
+        PlaneDestructor(plane);
         if ((flags & 1u) != 0u)
         {
             if ((flags & 4u) == 0u)
             {
-                pqn(plane);
+                PlaneOperatorDelete(plane);
             }
             else
             {
@@ -1199,12 +1199,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// pqt always runs. Only bit 1 of flags also releases the storage, with size 456. Unlike
+    /// ExporterIFCDestructor always runs. Only bit 1 of flags also releases the storage, with size 456. Unlike
     /// ReleasePlane no other bit is tested, so flags 4 alone frees nothing.
     /// </summary>
     internal static unsafe void* ReleaseExporterIfc(ExporterIFC* exporter, uint flags)
     {
-        pqt(exporter);
+        ExporterIFCDestructor(exporter);
         if ((flags & 1u) != 0u)
         {
             delete(exporter, 456ul);
@@ -1248,12 +1248,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Runs the same qfv step that ReleasePlane starts with, viewing the wrapper as a Plane, but
+    /// Runs the same PlaneDestructor step that ReleasePlane starts with, viewing the wrapper as a Plane, but
     /// never frees anything.
     /// </summary>
     internal static unsafe void ResetPlaneWrapper(HandlePositions.PlaneWrapper* wrapper)
     {
-        qfv((Plane*)wrapper);
+        PlaneDestructor((Plane*)wrapper);
     }
 
     /// <summary>

@@ -273,13 +273,13 @@ internal unsafe partial class Module1
     // ---- The application, its deferred deleter and disposal manager ----
 
     internal static RevitApplication* GetRevitApplication() => Host.Application;
-    internal static RevitApplication* qfm() => GetRevitApplication();
+    internal static RevitApplication* GetHostApplication() => GetRevitApplication();
 
     /// <summary>
     /// The application's deferred deleter, the first of its two pointers.
     /// </summary>
     internal static void* GetDeferredDeleter(RevitApplication* application) => ((void**)application)[0];
-    internal static void* prq(RevitApplication* application) => GetDeferredDeleter(application);
+    internal static void* GetApplicationDeferredDeleter(RevitApplication* application) => GetDeferredDeleter(application);
 
     /// <summary>
     /// The application's disposal manager, the second of its two pointers.
@@ -287,7 +287,7 @@ internal unsafe partial class Module1
     internal static void* GetDisposalManager(RevitApplication* application) => ((void**)application)[1];
 
     internal static bool CanDestroyOnFinalizerThread() => Host.AllowDestroyOnFinalizerThread;
-    internal static bool qfl() => CanDestroyOnFinalizerThread();
+    internal static bool MayDestroyOnFinalizerThread() => CanDestroyOnFinalizerThread();
     internal static bool DisposalRequired() => Host.AllowDestroyOnFinalizerThread;
 
     /// <summary>
@@ -327,34 +327,34 @@ internal unsafe partial class Module1
     internal static void ExtrusionBodyParamsDestructor(IFCExportBodyParams* obj) => DestroyHostObject(obj);
     internal static void LevelInfoDestructor(IFCLevelInfo* obj) => DestroyHostObject(obj);
     internal static void ConnectedWallDataDestructor(IFCConnectedWallData* obj) => DestroyHostObject(obj);
-    internal static void qfu(IFCFileOwner* obj) => DestroyHostObject(obj);
-    internal static void pul(IFCTransaction* obj) => DestroyHostObject(obj);
-    internal static void qfv(Plane* obj) => DestroyHostObject(obj);
-    internal static void psz(CurveLoop* obj) => DestroyHostObject(obj);
-    internal static void psh(ImportObjectStyle* obj) => DestroyHostObject(obj);
-    internal static void pqt(ExporterIFC* obj) => DestroyExporterIFC(obj);
-    internal static void psk(ImporterIFC* obj) => DestroyImporterIFC(obj);
-    internal static void prx(IFCLevelInfo* obj) => DestroyIFCLevelInfo(obj);
-    internal static void pzl(IFCConnectedWallData* obj) => DestroyIFCConnectedWallData(obj);
-    internal static void qbb(IFCExportBodyParams* obj) => DestroyIFCExportBodyParams(obj);
-    internal static void prw(IFCAPIGeometryInfo* obj) => DestroyIFCAPIGeometryInfo(obj);
-    internal static void pwg(IFCAggregateIterator* obj) => DestroyIFCAggregateIterator(obj);
-    internal static void psd(IFCFileModelOptions* obj) => DestroyIFCFileModelOptions(obj);
-    internal static void pse(IFCFileWriteOptions* obj) => DestroyIFCFileWriteOptions(obj);
-    internal static void psf(IFCFileReadOptions* obj) => DestroyIFCFileReadOptions(obj);
-    internal static void psl(IFCExtrusionData* obj) => DestroyIFCExtrusionData(obj);
-    internal static void pra(IFCAPIProductWrapper* obj) => ProductWrapperDestructor(obj);
-    internal static void qfd(IFCAPITmpTrfSetter* obj) => TransformSetterDestructor(obj);
-    internal static void prr(IFCFamilyInstanceExtrusionExportResults* obj) => ExtrusionExportResultsDestructor(obj);
-    internal static void prs(IFCLegacyStairOrRamp* obj) => LegacyStairOrRampDestructor(obj);
-    internal static void prt(HostObjectSubcomponentInfo* obj) => SubcomponentInfoDestructor(obj);
-    internal static void pru(RoofComponents* obj) => RoofComponentsDestructor(obj);
+    internal static void IFCFileOwnerDestructor(IFCFileOwner* obj) => DestroyHostObject(obj);
+    internal static void IFCTransactionDestructor(IFCTransaction* obj) => DestroyHostObject(obj);
+    internal static void PlaneDestructor(Plane* obj) => DestroyHostObject(obj);
+    internal static void CurveLoopDestructor(CurveLoop* obj) => DestroyHostObject(obj);
+    internal static void ImportObjectStyleDestructor(ImportObjectStyle* obj) => DestroyHostObject(obj);
+    internal static void ExporterIFCDestructor(ExporterIFC* obj) => DestroyExporterIFC(obj);
+    internal static void ImporterIFCDestructor(ImporterIFC* obj) => DestroyImporterIFC(obj);
+    internal static void IFCLevelInfoDestructor(IFCLevelInfo* obj) => DestroyIFCLevelInfo(obj);
+    internal static void IFCConnectedWallDataDestructor(IFCConnectedWallData* obj) => DestroyIFCConnectedWallData(obj);
+    internal static void IFCExportBodyParamsDestructor(IFCExportBodyParams* obj) => DestroyIFCExportBodyParams(obj);
+    internal static void IFCAPIGeometryInfoDestructor(IFCAPIGeometryInfo* obj) => DestroyIFCAPIGeometryInfo(obj);
+    internal static void IFCAggregateIteratorDestructor(IFCAggregateIterator* obj) => DestroyIFCAggregateIterator(obj);
+    internal static void IFCFileModelOptionsDestructor(IFCFileModelOptions* obj) => DestroyIFCFileModelOptions(obj);
+    internal static void IFCFileWriteOptionsDestructor(IFCFileWriteOptions* obj) => DestroyIFCFileWriteOptions(obj);
+    internal static void IFCFileReadOptionsDestructor(IFCFileReadOptions* obj) => DestroyIFCFileReadOptions(obj);
+    internal static void IFCExtrusionDataDestructor(IFCExtrusionData* obj) => DestroyIFCExtrusionData(obj);
+    internal static void IFCAPIProductWrapperDestructor(IFCAPIProductWrapper* obj) => ProductWrapperDestructor(obj);
+    internal static void IFCAPITmpTrfSetterDestructor(IFCAPITmpTrfSetter* obj) => TransformSetterDestructor(obj);
+    internal static void FamilyInstanceExtrusionResultsDestructor(IFCFamilyInstanceExtrusionExportResults* obj) => ExtrusionExportResultsDestructor(obj);
+    internal static void IFCLegacyStairOrRampDestructor(IFCLegacyStairOrRamp* obj) => LegacyStairOrRampDestructor(obj);
+    internal static void HostObjectSubcomponentInfoDestructor(HostObjectSubcomponentInfo* obj) => SubcomponentInfoDestructor(obj);
+    internal static void DestructRoofComponents(RoofComponents* obj) => RoofComponentsDestructor(obj);
 
     /// <summary>
     /// Deletes a transform through its own release: a null transform is left alone, any other is
     /// destroyed and freed.
     /// </summary>
-    internal static void pqm(Trf* transform)
+    internal static void DeleteTrf(Trf* transform)
     {
         if (transform != null)
         {
@@ -391,19 +391,19 @@ internal unsafe partial class Module1
     internal static void DeferDeleteIFCExportBodyParams(void* deleter, IFCExportBodyParams* obj) => Host.Enqueue(deleter, obj, true);
     internal static void DeferDeleteIFCAPIGeometryInfo(void* deleter, IFCAPIGeometryInfo* obj) => Host.Enqueue(deleter, obj, true);
     internal static void DeferDeleteIFCOpeningData(void* deleter, IFCOpeningData* obj) => Host.Enqueue(deleter, obj, true);
-    internal static void mjq(void* deleter, IFCFileOwner* obj) => Host.Enqueue(deleter, obj, true);
-    internal static void mjv(void* deleter, IFCTransaction* obj) => Host.Enqueue(deleter, obj, true);
-    internal static void meh(void* deleter, IFCAPIProductWrapper* obj) => Host.Enqueue(deleter, obj, true);
-    internal static void mea(void* deleter, IFCAPITmpTrfSetter* obj) => Host.Enqueue(deleter, obj, true);
-    internal static void mer(void* deleter, IFCFamilyInstanceExtrusionExportResults* obj) => Host.Enqueue(deleter, obj, true);
-    internal static void mev(void* deleter, IFCLegacyStairOrRamp* obj) => Host.Enqueue(deleter, obj, true);
-    internal static void mfd(void* deleter, HostObjectSubcomponentInfo* obj) => Host.Enqueue(deleter, obj, true);
-    internal static void mfh(void* deleter, RoofComponents* obj) => Host.Enqueue(deleter, obj, true);
+    internal static void DeferDeleteIFCFileOwner(void* deleter, IFCFileOwner* obj) => Host.Enqueue(deleter, obj, true);
+    internal static void DeferDeleteIFCTransaction(void* deleter, IFCTransaction* obj) => Host.Enqueue(deleter, obj, true);
+    internal static void DeferDeleteIFCAPIProductWrapper(void* deleter, IFCAPIProductWrapper* obj) => Host.Enqueue(deleter, obj, true);
+    internal static void DeferDeleteIFCAPITmpTrfSetter(void* deleter, IFCAPITmpTrfSetter* obj) => Host.Enqueue(deleter, obj, true);
+    internal static void DeferDeleteIFCExtrusionExportResults(void* deleter, IFCFamilyInstanceExtrusionExportResults* obj) => Host.Enqueue(deleter, obj, true);
+    internal static void DeferDeleteIFCLegacyStairOrRamp(void* deleter, IFCLegacyStairOrRamp* obj) => Host.Enqueue(deleter, obj, true);
+    internal static void DeferDeleteHostObjectSubcomponentInfo(void* deleter, HostObjectSubcomponentInfo* obj) => Host.Enqueue(deleter, obj, true);
+    internal static void DeferDeleteRoofComponents(void* deleter, RoofComponents* obj) => Host.Enqueue(deleter, obj, true);
 
     /// <summary>
     /// A range has no destructor (its proxy only frees it), so the flush only frees it.
     /// </summary>
-    internal static void mdw(void* deleter, IFCRange* obj) => Host.Enqueue(deleter, obj, false);
+    internal static void DeferDeleteIFCRange(void* deleter, IFCRange* obj) => Host.Enqueue(deleter, obj, false);
 
     // ---- Scheduled release: queued on the disposal manager, released by Host.Flush ----
 
@@ -428,20 +428,20 @@ internal unsafe partial class Module1
     /// The address held in the slot; null once the object was destroyed.
     /// </summary>
     internal static void* GetLinkedObject(ProxyLink* link) => *(void**)link;
-    internal static void* psy(ProxyLink* link) => GetLinkedObject(link);
+    internal static void* GetProxyLinkTarget(ProxyLink* link) => GetLinkedObject(link);
 
     static internal partial ReferenceableClass* ProxyLinkToReferenceable(ProxyLink* link) => (ReferenceableClass*)GetLinkedObject(link);
 
     /// <summary>
     /// What a link to obj holds: in this stand-in the object's own address.
     /// </summary>
-    internal static ReferenceableClass* ptc(ReferenceableClass* obj) => obj;
+    internal static ReferenceableClass* ToLinkTarget(ReferenceableClass* obj) => obj;
 
     /// <summary>
     /// Points the link at target (null clears it) and registers the link, so that destroying
     /// target clears it.
     /// </summary>
-    internal static void ptd(ProxyLink* link, ReferenceableClass* target)
+    internal static void SetProxyLinkTarget(ProxyLink* link, ReferenceableClass* target)
     {
         *(ReferenceableClass**)link = target;
         Host.RegisterLinkSlot(link);
@@ -463,12 +463,12 @@ internal unsafe partial class Module1
     internal static void* DestroyLinkSlotA(NativeImporterIFCWeak* slot, uint flags) => DestroyLinkSlot(slot, flags);
     internal static void* DestroyLinkSlotB(NativeExporterIFCWeak* slot, uint flags) => DestroyLinkSlot(slot, flags);
     internal static void* DestroyLinkSlotC(IfcLevelInfoLink* slot, uint flags) => DestroyLinkSlot(slot, flags);
-    internal static void* low(IFCFileWeakPointer* slot, uint flags) => DestroyLinkSlot(slot, flags);
-    internal static void* lor(IFCOpeningDataWeakPointer* slot, uint flags) => DestroyLinkSlot(slot, flags);
-    internal static void* los(RoofComponentsLink* slot, uint flags) => DestroyLinkSlot(slot, flags);
-    internal static void* lot(HostObjectSubcomponentLink* slot, uint flags) => DestroyLinkSlot(slot, flags);
-    internal static void* lou(IFCProductWrapperWeakPointer* slot, uint flags) => DestroyLinkSlot(slot, flags);
-    internal static void* lov(IFCTransformSetterWeakPointer* slot, uint flags) => DestroyLinkSlot(slot, flags);
+    internal static void* DestroyIfcFileLinkSlot(IFCFileWeakPointer* slot, uint flags) => DestroyLinkSlot(slot, flags);
+    internal static void* DestroyIfcOpeningDataLinkSlot(IFCOpeningDataWeakPointer* slot, uint flags) => DestroyLinkSlot(slot, flags);
+    internal static void* DestroyRoofComponentsLinkSlot(RoofComponentsLink* slot, uint flags) => DestroyLinkSlot(slot, flags);
+    internal static void* DestroyHostObjectSubcomponentLinkSlot(HostObjectSubcomponentLink* slot, uint flags) => DestroyLinkSlot(slot, flags);
+    internal static void* DestroyIfcProductWrapperLinkSlot(IFCProductWrapperWeakPointer* slot, uint flags) => DestroyLinkSlot(slot, flags);
+    internal static void* DestroyIfcTransformSetterLinkSlot(IFCTransformSetterWeakPointer* slot, uint flags) => DestroyLinkSlot(slot, flags);
 
     /// <summary>
     /// A null link means the proxy was disposed: the host's invalid-object exception.
@@ -513,20 +513,20 @@ internal unsafe partial class Module1
     /// <summary>
     /// Constructs an AString at target holding a copy of text.
     /// </summary>
-    internal static ATL.NativeHandle* kij(ATL.NativeHandle* target, string text)
+    internal static ATL.NativeHandle* ConstructNativeString(ATL.NativeHandle* target, string text)
     {
         *(char**)target = NewNativeText(text);
         return target;
     }
 
-    internal static char* qgb(AString* text) => *(char**)text;
-    internal static char* GetAStringChars(AString* text) => qgb(text);
-    static internal partial char* GetStringChars(AString* text) => qgb(text);
+    internal static char* GetAStringText(AString* text) => *(char**)text;
+    internal static char* GetAStringChars(AString* text) => GetAStringText(text);
+    static internal partial char* GetStringChars(AString* text) => GetAStringText(text);
 
     /// <summary>
     /// Copy-constructs target (its old contents are not read) from source's text.
     /// </summary>
-    internal static AString* kii(AString* target, AString* source)
+    internal static AString* CopyConstructNativeString(AString* target, AString* source)
     {
         *(char**)target = CopyNativeText(*(char**)source);
         return target;
@@ -535,13 +535,13 @@ internal unsafe partial class Module1
     /// <summary>
     /// Destroys an AString: frees its text and clears the pointer.
     /// </summary>
-    internal static void qgh(AString* text)
+    internal static void AStringDestructor(AString* text)
     {
         delete(*(char**)text);
         *(char**)text = null;
     }
 
-    internal static void DestroyNativeString(AString* text) => qgh(text);
+    internal static void DestroyNativeString(AString* text) => AStringDestructor(text);
 
     /// <summary>
     /// Assigns source's text to target, freeing target's old text; self-assignment changes nothing.
@@ -551,7 +551,7 @@ internal unsafe partial class Module1
         if (target != source)
         {
             char* copy = CopyNativeText(*(char**)source);
-            qgh(target);
+            AStringDestructor(target);
             *(char**)target = copy;
         }
         return target;
@@ -560,12 +560,12 @@ internal unsafe partial class Module1
     /// <summary>
     /// Equality of two AStrings: the same text, ordinal; a null text counts as empty.
     /// </summary>
-    internal static bool psn(AString* left, AString* right) => new string(qgb(left)) == new string(qgb(right));
+    internal static bool OperatorEquals(AString* left, AString* right) => new string(GetAStringText(left)) == new string(GetAStringText(right));
 
     /// <summary>
     /// Equality of two any-handles: the same handle value.
     /// </summary>
-    internal static bool psn(IFCAnyHandle* left, IFCAnyHandle* right) => *(void**)left == *(void**)right;
+    internal static bool OperatorEquals(IFCAnyHandle* left, IFCAnyHandle* right) => *(void**)left == *(void**)right;
 
     // ---- Copies of the native value wrappers: the whole struct, byte for byte ----
 

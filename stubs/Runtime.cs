@@ -71,17 +71,17 @@ internal unsafe partial class Module1
     /// <summary>
     /// Allocates count elements of size bytes each; the flag is not used.
     /// </summary>
-    internal static void* knv(ulong count, ulong size, bool flag) => @new(count * size);
+    internal static void* AllocateElements(ulong count, ulong size, bool flag) => @new(count * size);
 
     /// <summary>
-    /// Frees what knv allocated; count and size are not needed.
+    /// Frees what AllocateElements allocated; count and size are not needed.
     /// </summary>
-    internal static void knw(void* memory, ulong count, ulong size) => delete(memory);
+    internal static void DeallocateElements(void* memory, ulong count, ulong size) => delete(memory);
 
     /// <summary>
     /// Allocates count objects of size bytes each; the hint is not used.
     /// </summary>
-    internal static void* qgl(uint count, ulong size, void* hint) => AllocateBlocks(count, size, hint);
+    internal static void* AllocateArrayWithHint(uint count, ulong size, void* hint) => AllocateBlocks(count, size, hint);
 
     /// <summary>
     /// Destroys count elements of size bytes from the last to the first, as the runtime's vector
@@ -98,19 +98,19 @@ internal unsafe partial class Module1
     // ---- Class-specific operator delete (what a deleting destructor calls when flags & 4 is
     // clear): a plain free ----
 
-    internal static void pqn(Plane* obj) => delete(obj);
-    internal static void pqk(CurveLoop* obj) => delete(obj);
-    internal static void prl(IndexPlusPick* obj) => delete(obj);
-    internal static void pri(PickPlusIndex* obj) => delete(obj);
-    internal static void pqx(ElementIdPlusIndex* obj) => delete(obj);
-    internal static void pqu(IndexPlusElementId* obj) => delete(obj);
+    internal static void PlaneOperatorDelete(Plane* obj) => delete(obj);
+    internal static void FreeCurveLoop(CurveLoop* obj) => delete(obj);
+    internal static void IndexPlusPickOperatorDelete(IndexPlusPick* obj) => delete(obj);
+    internal static void PickPlusIndexOperatorDelete(PickPlusIndex* obj) => delete(obj);
+    internal static void ElementIdPlusIndexOperatorDelete(ElementIdPlusIndex* obj) => delete(obj);
+    internal static void IndexPlusElementIdOperatorDelete(IndexPlusElementId* obj) => delete(obj);
 
     // ---- Destructors of the standard pairs, forwarded to the pair destructors ----
 
-    internal static void prn(IndexPlusPick* pair) => IndexPlusPickDestructor(pair);
-    internal static void prk(PickPlusIndex* pair) => PickPlusIndexDestructor(pair);
-    internal static void pqz(ElementIdPlusIndex* pair) => ElementIdPlusIndexDestructor(pair);
-    internal static void pqw(IndexPlusElementId* pair) => IndexPlusElementIdDestructor(pair);
+    internal static void IndexPlusPickPairDestructor(IndexPlusPick* pair) => IndexPlusPickDestructor(pair);
+    internal static void PickPlusIndexPairDestructor(PickPlusIndex* pair) => PickPlusIndexDestructor(pair);
+    internal static void ElementIdPlusIndexPairDestructor(ElementIdPlusIndex* pair) => ElementIdPlusIndexDestructor(pair);
+    internal static void IndexPlusElementIdPairDestructor(IndexPlusElementId* pair) => IndexPlusElementIdDestructor(pair);
 
     // ---- ATL/MFC ----
 
@@ -139,7 +139,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Resets the holder to hold nothing.
     /// </summary>
-    internal static void kpv(ATL.ImHolder* holder) => *(void**)holder = null;
+    internal static void ClearImHolder(ATL.ImHolder* holder) => *(void**)holder = null;
 
     // ---- Windows ----
 
@@ -158,7 +158,7 @@ internal unsafe partial class Module1
     /// object, so that entering it really excludes other threads (and nests on one thread). A null
     /// section fails with ERROR_INVALID_PARAMETER (87) as the last error and returns 0.
     /// </summary>
-    internal static int poj(_RTL_CRITICAL_SECTION* section, uint spinCount, uint flags)
+    internal static int InitializeCriticalSectionEx(_RTL_CRITICAL_SECTION* section, uint spinCount, uint flags)
     {
         if (section == null)
         {
@@ -256,57 +256,57 @@ internal unsafe partial class Module1
     /// </summary>
     private static uint MaxNodes() => (uint)(uint.MaxValue / TreeNodeSize);
 
-    internal static void* opi(Std.Block16_15* tree) => BuyTreeHead(PairTreeNodeSize);
-    internal static void* opj(Std.Block16_16* tree) => BuyTreeHead(PairTreeNodeSize);
-    internal static void* opk(Std.Block16_08* tree) => BuyTreeHead(TreeNodeSize);
-    internal static void* opl(Std.Block16_142* tree) => BuyTreeHead(TreeNodeSize);
-    internal static void* opm(Std.Block16_07* tree) => BuyTreeHead(TreeNodeSize);
-    internal static void* pbl(Std.Block16_192* tree) => BuyTreeHead(TreeNodeSize);
-    internal static void* pbm(Std.Block16_182* tree) => BuyTreeHead(TreeNodeSize);
-    internal static void* pbn(Std.Block16_20* tree) => BuyTreeHead(TreeNodeSize);
-    internal static void* pbo(Std.Block16_112* tree) => BuyTreeHead(TreeNodeSize);
-    internal static void* pbp(Std.Block16_06* tree) => BuyTreeHead(TreeNodeSize);
-    internal static void* ovr(Std.NodeBase* tree) => BuyTreeHead(TreeNodeSize);
+    internal static void* AllocateIndexPlusPickMapHead(Std.Block16_15* tree) => BuyTreeHead(PairTreeNodeSize);
+    internal static void* AllocatePickPlusIndexMapHead(Std.Block16_16* tree) => BuyTreeHead(PairTreeNodeSize);
+    internal static void* AllocateElementIdPlusIndexMapHead(Std.Block16_08* tree) => BuyTreeHead(TreeNodeSize);
+    internal static void* AllocateIndexPlusElementIdMapHead(Std.Block16_142* tree) => BuyTreeHead(TreeNodeSize);
+    internal static void* AllocateElementIdSetHead(Std.Block16_07* tree) => BuyTreeHead(TreeNodeSize);
+    internal static void* AllocateDoubleSetHead(Std.Block16_192* tree) => BuyTreeHead(TreeNodeSize);
+    internal static void* AllocateBoolSetHead(Std.Block16_182* tree) => BuyTreeHead(TreeNodeSize);
+    internal static void* AllocateIntSetHead(Std.Block16_20* tree) => BuyTreeHead(TreeNodeSize);
+    internal static void* AllocateAnyHandleSetHead(Std.Block16_112* tree) => BuyTreeHead(TreeNodeSize);
+    internal static void* AllocateAStringSetHead(Std.Block16_06* tree) => BuyTreeHead(TreeNodeSize);
+    internal static void* AllocateRuntimeClassTreeHead(Std.NodeBase* tree) => BuyTreeHead(TreeNodeSize);
 
-    internal static Std.BdeBase* ops(BpvAlloc* allocator, uint count, void* hint) => (Std.BdeBase*)AllocateBlocks(count, PairTreeNodeSize, hint);
-    internal static Std.BdkBase* opt(BpwAlloc* allocator, uint count, void* hint) => (Std.BdkBase*)AllocateBlocks(count, PairTreeNodeSize, hint);
-    internal static Std.BduBase* opu(BqaAlloc* allocator, uint count, void* hint) => (Std.BduBase*)AllocateBlocks(count, TreeNodeSize, hint);
-    internal static Std.NodeBox* opv(BqbAlloc* allocator, uint count, void* hint) => (Std.NodeBox*)AllocateBlocks(count, TreeNodeSize, hint);
-    internal static Std.FloatNodeBox* opw(BqkAlloc* allocator, uint count, void* hint) => (Std.FloatNodeBox*)AllocateBlocks(count, TreeNodeSize, hint);
-    internal static Std.NodeHandle* ova(CwkAlloc* allocator, uint count, void* hint) => (Std.NodeHandle*)AllocateBlocks(count, TreeNodeSize, hint);
-    internal static Std.CiiNode* pba(CihAlloc* allocator, uint count, void* hint) => (Std.CiiNode*)AllocateBlocks(count, TreeNodeSize, hint);
-    internal static Std.CloNode* pbv(ClnAlloc* allocator, uint count, void* hint) => (Std.CloNode*)AllocateBlocks(count, TreeNodeSize, hint);
-    internal static Std.BoolNodeBlock* pbw(ClpAlloc* allocator, uint count, void* hint) => (Std.BoolNodeBlock*)AllocateBlocks(count, TreeNodeSize, hint);
-    internal static Std.BdrNode* pbx(BpzAlloc* allocator, uint count, void* hint) => (Std.BdrNode*)AllocateBlocks(count, TreeNodeSize, hint);
-    internal static Std.BwlNode* pby(CmnAlloc* allocator, uint count, void* hint) => (Std.BwlNode*)AllocateBlocks(count, TreeNodeSize, hint);
-    internal static Std.CigNode* pbz(CmxAlloc* allocator, uint count, void* hint) => (Std.CigNode*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.BdeBase* AllocateIndexPlusPickMapNodes(BpvAlloc* allocator, uint count, void* hint) => (Std.BdeBase*)AllocateBlocks(count, PairTreeNodeSize, hint);
+    internal static Std.BdkBase* AllocatePickPlusIndexMapNodes(BpwAlloc* allocator, uint count, void* hint) => (Std.BdkBase*)AllocateBlocks(count, PairTreeNodeSize, hint);
+    internal static Std.BduBase* AllocateElementIdPlusIndexMapNodes(BqaAlloc* allocator, uint count, void* hint) => (Std.BduBase*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.NodeBox* AllocateIndexPlusElementIdMapNodes(BqbAlloc* allocator, uint count, void* hint) => (Std.NodeBox*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.FloatNodeBox* AllocateElementIdSetNodes(BqkAlloc* allocator, uint count, void* hint) => (Std.FloatNodeBox*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.NodeHandle* AllocateRuntimeClassTreeNodes(CwkAlloc* allocator, uint count, void* hint) => (Std.NodeHandle*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.CiiNode* AllocateCihTreeNodes(CihAlloc* allocator, uint count, void* hint) => (Std.CiiNode*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.CloNode* AllocateDoubleSetNodes(ClnAlloc* allocator, uint count, void* hint) => (Std.CloNode*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.BoolNodeBlock* AllocateBoolSetNodes(ClpAlloc* allocator, uint count, void* hint) => (Std.BoolNodeBlock*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.BdrNode* AllocateIntSetNodes(BpzAlloc* allocator, uint count, void* hint) => (Std.BdrNode*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.BwlNode* AllocateAnyHandleSetNodes(CmnAlloc* allocator, uint count, void* hint) => (Std.BwlNode*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.CigNode* AllocateAStringSetNodes(CmxAlloc* allocator, uint count, void* hint) => (Std.CigNode*)AllocateBlocks(count, TreeNodeSize, hint);
 
-    internal static uint paa(ClnAlloc* allocator) => MaxNodes();
-    internal static uint pac(ClpAlloc* allocator) => MaxNodes();
-    internal static uint pag(BpzAlloc* allocator) => MaxNodes();
-    internal static uint pak(CmnAlloc* allocator) => MaxNodes();
-    internal static uint pam(CmxAlloc* allocator) => MaxNodes();
-    internal static uint pev(CwkAlloc* allocator) => MaxNodes();
+    internal static uint MaxDoubleSetNodes(ClnAlloc* allocator) => MaxNodes();
+    internal static uint MaxBoolSetNodes(ClpAlloc* allocator) => MaxNodes();
+    internal static uint MaxIntSetNodes(BpzAlloc* allocator) => MaxNodes();
+    internal static uint MaxAnyHandleSetNodes(CmnAlloc* allocator) => MaxNodes();
+    internal static uint MaxAStringSetNodes(CmxAlloc* allocator) => MaxNodes();
+    internal static uint MaxRuntimeClassTreeNodes(CwkAlloc* allocator) => MaxNodes();
 
-    internal static Std.BoolNodeBlock* pde(Std.Block16_182* tree, bool* value) { byte* node = BuyTreeNode(tree); *(bool*)(node + 32) = *value; return (Std.BoolNodeBlock*)node; }
-    internal static Std.BdrNode* pdf(Std.Block16_20* tree, int* value) { byte* node = BuyTreeNode(tree); *(int*)(node + 32) = *value; return (Std.BdrNode*)node; }
-    internal static Std.CloNode* pdg(Std.Block16_192* tree, double* value) { byte* node = BuyTreeNode(tree); *(double*)(node + 32) = *value; return (Std.CloNode*)node; }
-    internal static Std.BwlNode* pdh(Std.Block16_112* tree, IFCAnyHandle* value) { byte* node = BuyTreeNode(tree); *(void**)(node + 32) = *(void**)value; return (Std.BwlNode*)node; }
-    internal static Std.CigNode* pdi(Std.Block16_06* tree, AString* value) { byte* node = BuyTreeNode(tree); kii((AString*)(node + 32), value); return (Std.CigNode*)node; }
+    internal static Std.BoolNodeBlock* AllocateBoolSetNode(Std.Block16_182* tree, bool* value) { byte* node = BuyTreeNode(tree); *(bool*)(node + 32) = *value; return (Std.BoolNodeBlock*)node; }
+    internal static Std.BdrNode* AllocateIntSetNode(Std.Block16_20* tree, int* value) { byte* node = BuyTreeNode(tree); *(int*)(node + 32) = *value; return (Std.BdrNode*)node; }
+    internal static Std.CloNode* AllocateDoubleSetNode(Std.Block16_192* tree, double* value) { byte* node = BuyTreeNode(tree); *(double*)(node + 32) = *value; return (Std.CloNode*)node; }
+    internal static Std.BwlNode* AllocateAnyHandleSetNode(Std.Block16_112* tree, IFCAnyHandle* value) { byte* node = BuyTreeNode(tree); *(void**)(node + 32) = *(void**)value; return (Std.BwlNode*)node; }
+    internal static Std.CigNode* AllocateAStringSetNode(Std.Block16_06* tree, AString* value) { byte* node = BuyTreeNode(tree); CopyConstructNativeString((AString*)(node + 32), value); return (Std.CigNode*)node; }
 
     // ---- Iterator and handle bases: constructed (or released) holding no node ----
 
-    internal static void ooa(Std.CrzNode* iterator) => *(void**)iterator = null;
-    internal static void ony(Std.CrxNode* iterator) => *(void**)iterator = null;
-    internal static void onz(Std.CryNode* iterator) => *(void**)iterator = null;
-    internal static void oob(Std.CsaNode* iterator) => *(void**)iterator = null;
-    internal static void ooc(Std.BwhBase* iterator) => *(void**)iterator = null;
-    internal static void pay(Std.CrwNode* iterator) => *(void**)iterator = null;
-    internal static void ouh(Std.ArrayHandle* iterator) => *(void**)iterator = null;
-    internal static void oui(Std.ArrayHandle* iterator) => *(void**)iterator = null;
-    internal static void lpx(Std.Block8_010Base* iterator) => *(void**)iterator = null;
-    internal static void lqm(Std.Block8_011Base* iterator) => *(void**)iterator = null;
-    internal static void lro(Std.Block8_004Base* iterator) => *(void**)iterator = null;
-    internal static void lsc(Std.Block8_009Base* iterator) => *(void**)iterator = null;
-    internal static void lrn(Std.ReleasableBlock* block) => *(void**)block = null;
+    internal static void ClearCrzIterator(Std.CrzNode* iterator) => *(void**)iterator = null;
+    internal static void ClearCrxIterator(Std.CrxNode* iterator) => *(void**)iterator = null;
+    internal static void ClearCryIterator(Std.CryNode* iterator) => *(void**)iterator = null;
+    internal static void ClearCsaIterator(Std.CsaNode* iterator) => *(void**)iterator = null;
+    internal static void ClearBwhIterator(Std.BwhBase* iterator) => *(void**)iterator = null;
+    internal static void ClearCrwIterator(Std.CrwNode* iterator) => *(void**)iterator = null;
+    internal static void ClearArrayHandleIterator(Std.ArrayHandle* iterator) => *(void**)iterator = null;
+    internal static void ResetArrayHandleIterator(Std.ArrayHandle* iterator) => *(void**)iterator = null;
+    internal static void ClearStdWyIterator(Std.Block8_010Base* iterator) => *(void**)iterator = null;
+    internal static void ClearStdWzIterator(Std.Block8_011Base* iterator) => *(void**)iterator = null;
+    internal static void ClearStdXaIterator(Std.Block8_004Base* iterator) => *(void**)iterator = null;
+    internal static void ClearStdXbIterator(Std.Block8_009Base* iterator) => *(void**)iterator = null;
+    internal static void ClearReleasableBlock(Std.ReleasableBlock* block) => *(void**)block = null;
 }

@@ -20,7 +20,7 @@ namespace Autodesk.Revit
 		internal unsafe IFCFileOwner* getValidPtr()
 		{
 			Module1.validateManagedInstance((void*)m_weakPtr);
-			IFCFileOwner* ptr = (IFCFileOwner*)Module1.psy((ProxyLink*)m_weakPtr);
+			IFCFileOwner* ptr = (IFCFileOwner*)Module1.GetProxyLinkTarget((ProxyLink*)m_weakPtr);
 			Module1.validateNativeInstance((void*)ptr);
 			return ptr;
 		}
@@ -31,7 +31,7 @@ namespace Autodesk.Revit
 			{
 				if (this.m_weakPtr != null)
 				{
-					Module1.low(this.m_weakPtr, 1u);
+					Module1.DestroyIfcFileLinkSlot(this.m_weakPtr, 1u);
 				}
 			}
 			finally

@@ -20,7 +20,7 @@ namespace Autodesk.Revit
 		internal unsafe IFCAPIProductWrapper* getValidPtr()
 		{
 			Module1.validateManagedInstance((void*)m_weakPtr);
-			IFCAPIProductWrapper* ptr = (IFCAPIProductWrapper*)Module1.psy((ProxyLink*)m_weakPtr);
+			IFCAPIProductWrapper* ptr = (IFCAPIProductWrapper*)Module1.GetProxyLinkTarget((ProxyLink*)m_weakPtr);
 			Module1.validateNativeInstance((void*)ptr);
 			return ptr;
 		}
@@ -31,7 +31,7 @@ namespace Autodesk.Revit
 			{
 				if (this.m_weakPtr != null)
 				{
-					Module1.lou(this.m_weakPtr, 1u);
+					Module1.DestroyIfcProductWrapperLinkSlot(this.m_weakPtr, 1u);
 				}
 			}
 			finally

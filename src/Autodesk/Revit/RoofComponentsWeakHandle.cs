@@ -20,7 +20,7 @@ namespace Autodesk.Revit
 		internal unsafe RoofComponents* getValidPtr()
 		{
 			Module1.validateManagedInstance((void*)m_weakPtr);
-			RoofComponents* ptr = (RoofComponents*)Module1.psy((ProxyLink*)m_weakPtr);
+			RoofComponents* ptr = (RoofComponents*)Module1.GetProxyLinkTarget((ProxyLink*)m_weakPtr);
 			Module1.validateNativeInstance((void*)ptr);
 			return ptr;
 		}
@@ -31,7 +31,7 @@ namespace Autodesk.Revit
 			{
 				if (this.m_weakPtr != null)
 				{
-					Module1.los(this.m_weakPtr, 1u);
+					Module1.DestroyRoofComponentsLinkSlot(this.m_weakPtr, 1u);
 				}
 			}
 			finally

@@ -35,20 +35,20 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 				if (disposing)
 				{
 					HostObjectSubcomponentInfo* ptr2 = ptr;
-					Module1.prt(ptr2);
+					Module1.HostObjectSubcomponentInfoDestructor(ptr2);
 					Module1.delete((void*)ptr2, 176uL);
 				}
-				else if (Module1.qfm() != null)
+				else if (Module1.GetHostApplication() != null)
 				{
-					Module1.mfd(Module1.prq(Module1.qfm()), ptr = this.m_pOwnedObject);
+					Module1.DeferDeleteHostObjectSubcomponentInfo(Module1.GetApplicationDeferredDeleter(Module1.GetHostApplication()), ptr = this.m_pOwnedObject);
 				}
-				else if (Module1.qfl())
+				else if (Module1.MayDestroyOnFinalizerThread())
 				{
 					HostObjectSubcomponentInfo* ptr3 = (ptr = (HostObjectSubcomponentInfo*)(void*)this.m_pOwnedObject);
 					HostObjectSubcomponentInfo* gcObject = ptr3;
 					if (gcObject != null)
 					{
-						Module1.prt(gcObject);
+						Module1.HostObjectSubcomponentInfoDestructor(gcObject);
 						Module1.delete((void*)gcObject, 176uL);
 					}
 				}

@@ -25,20 +25,20 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 				if (disposing)
 				{
 					IFCFamilyInstanceExtrusionExportResults* ptr2 = ptr;
-					Module1.prr(ptr2);
+					Module1.FamilyInstanceExtrusionResultsDestructor(ptr2);
 					Module1.delete((void*)ptr2, 48uL);
 				}
-				else if (Module1.qfm() != null)
+				else if (Module1.GetHostApplication() != null)
 				{
-					Module1.mer(Module1.prq(Module1.qfm()), ptr = this.m_pOwnedObject);
+					Module1.DeferDeleteIFCExtrusionExportResults(Module1.GetApplicationDeferredDeleter(Module1.GetHostApplication()), ptr = this.m_pOwnedObject);
 				}
-				else if (Module1.qfl())
+				else if (Module1.MayDestroyOnFinalizerThread())
 				{
 					IFCFamilyInstanceExtrusionExportResults* ptr3 = (ptr = (IFCFamilyInstanceExtrusionExportResults*)(void*)this.m_pOwnedObject);
 					IFCFamilyInstanceExtrusionExportResults* gcObject = ptr3;
 					if (gcObject != null)
 					{
-						Module1.prr(gcObject);
+						Module1.FamilyInstanceExtrusionResultsDestructor(gcObject);
 						Module1.delete((void*)gcObject, 48uL);
 					}
 				}

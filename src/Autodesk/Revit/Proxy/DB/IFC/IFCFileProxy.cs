@@ -35,20 +35,20 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 				if (disposing)
 				{
 					IFCFileOwner* ptr2 = ptr;
-					Module1.qfu(ptr2);
+					Module1.IFCFileOwnerDestructor(ptr2);
 					Module1.delete((void*)ptr2, 72uL);
 				}
-				else if (Module1.qfm() != null)
+				else if (Module1.GetHostApplication() != null)
 				{
-					Module1.mjq(Module1.prq(Module1.qfm()), ptr = this.m_pOwnedObject);
+					Module1.DeferDeleteIFCFileOwner(Module1.GetApplicationDeferredDeleter(Module1.GetHostApplication()), ptr = this.m_pOwnedObject);
 				}
-				else if (Module1.qfl())
+				else if (Module1.MayDestroyOnFinalizerThread())
 				{
 					IFCFileOwner* ptr3 = (ptr = (IFCFileOwner*)(void*)this.m_pOwnedObject);
 					IFCFileOwner* gcObject = ptr3;
 					if (gcObject != null)
 					{
-						Module1.qfu(gcObject);
+						Module1.IFCFileOwnerDestructor(gcObject);
 						Module1.delete((void*)gcObject, 72uL);
 					}
 				}

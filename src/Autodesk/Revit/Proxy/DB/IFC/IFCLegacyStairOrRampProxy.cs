@@ -25,20 +25,20 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 				if (disposing)
 				{
 					IFCLegacyStairOrRamp* ptr2 = ptr;
-					Module1.prs(ptr2);
+					Module1.IFCLegacyStairOrRampDestructor(ptr2);
 					Module1.delete((void*)ptr2, 80uL);
 				}
-				else if (Module1.qfm() != null)
+				else if (Module1.GetHostApplication() != null)
 				{
-					Module1.mev(Module1.prq(Module1.qfm()), ptr = this.m_pOwnedObject);
+					Module1.DeferDeleteIFCLegacyStairOrRamp(Module1.GetApplicationDeferredDeleter(Module1.GetHostApplication()), ptr = this.m_pOwnedObject);
 				}
-				else if (Module1.qfl())
+				else if (Module1.MayDestroyOnFinalizerThread())
 				{
 					IFCLegacyStairOrRamp* ptr3 = (ptr = (IFCLegacyStairOrRamp*)(void*)this.m_pOwnedObject);
 					IFCLegacyStairOrRamp* gcObject = ptr3;
 					if (gcObject != null)
 					{
-						Module1.prs(gcObject);
+						Module1.IFCLegacyStairOrRampDestructor(gcObject);
 						Module1.delete((void*)gcObject, 80uL);
 					}
 				}

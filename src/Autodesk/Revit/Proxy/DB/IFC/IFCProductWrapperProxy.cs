@@ -35,20 +35,20 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 				if (disposing)
 				{
 					IFCAPIProductWrapper* ptr2 = ptr;
-					Module1.pra(ptr2);
+					Module1.IFCAPIProductWrapperDestructor(ptr2);
 					Module1.delete((void*)ptr2, 80uL);
 				}
-				else if (Module1.qfm() != null)
+				else if (Module1.GetHostApplication() != null)
 				{
-					Module1.meh(Module1.prq(Module1.qfm()), ptr = this.m_pOwnedObject);
+					Module1.DeferDeleteIFCAPIProductWrapper(Module1.GetApplicationDeferredDeleter(Module1.GetHostApplication()), ptr = this.m_pOwnedObject);
 				}
-				else if (Module1.qfl())
+				else if (Module1.MayDestroyOnFinalizerThread())
 				{
 					IFCAPIProductWrapper* ptr3 = (ptr = (IFCAPIProductWrapper*)(void*)this.m_pOwnedObject);
 					IFCAPIProductWrapper* gcObject = ptr3;
 					if (gcObject != null)
 					{
-						Module1.pra(gcObject);
+						Module1.IFCAPIProductWrapperDestructor(gcObject);
 						Module1.delete((void*)gcObject, 80uL);
 					}
 				}

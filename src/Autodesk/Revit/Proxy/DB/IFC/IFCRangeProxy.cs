@@ -26,11 +26,11 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 				{
 					Module1.delete((void*)(IFCRange*)(void*)this.m_pOwnedObject, 16uL);
 				}
-				else if (Module1.qfm() != null)
+				else if (Module1.GetHostApplication() != null)
 				{
-					Module1.mdw(Module1.prq(Module1.qfm()), this.m_pOwnedObject);
+					Module1.DeferDeleteIFCRange(Module1.GetApplicationDeferredDeleter(Module1.GetHostApplication()), this.m_pOwnedObject);
 				}
-				else if (Module1.qfl())
+				else if (Module1.MayDestroyOnFinalizerThread())
 				{
 					Module1.delete((void*)(IFCRange*)(void*)this.m_pOwnedObject, 16uL);
 				}

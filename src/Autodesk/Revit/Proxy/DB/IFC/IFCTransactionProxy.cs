@@ -25,20 +25,20 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 				if (disposing)
 				{
 					IFCTransaction* ptr2 = ptr;
-					Module1.pul(ptr2);
+					Module1.IFCTransactionDestructor(ptr2);
 					Module1.delete((void*)ptr2, 16uL);
 				}
-				else if (Module1.qfm() != null)
+				else if (Module1.GetHostApplication() != null)
 				{
-					Module1.mjv(Module1.prq(Module1.qfm()), ptr = this.m_pOwnedObject);
+					Module1.DeferDeleteIFCTransaction(Module1.GetApplicationDeferredDeleter(Module1.GetHostApplication()), ptr = this.m_pOwnedObject);
 				}
-				else if (Module1.qfl())
+				else if (Module1.MayDestroyOnFinalizerThread())
 				{
 					IFCTransaction* ptr3 = (ptr = (IFCTransaction*)(void*)this.m_pOwnedObject);
 					IFCTransaction* gcObject = ptr3;
 					if (gcObject != null)
 					{
-						Module1.pul(gcObject);
+						Module1.IFCTransactionDestructor(gcObject);
 						Module1.delete((void*)gcObject, 16uL);
 					}
 				}

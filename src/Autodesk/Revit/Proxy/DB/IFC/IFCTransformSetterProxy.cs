@@ -35,20 +35,20 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 				if (disposing)
 				{
 					IFCAPITmpTrfSetter* ptr2 = ptr;
-					Module1.qfd(ptr2);
+					Module1.IFCAPITmpTrfSetterDestructor(ptr2);
 					Module1.delete((void*)ptr2, 32uL);
 				}
-				else if (Module1.qfm() != null)
+				else if (Module1.GetHostApplication() != null)
 				{
-					Module1.mea(Module1.prq(Module1.qfm()), ptr = this.m_pOwnedObject);
+					Module1.DeferDeleteIFCAPITmpTrfSetter(Module1.GetApplicationDeferredDeleter(Module1.GetHostApplication()), ptr = this.m_pOwnedObject);
 				}
-				else if (Module1.qfl())
+				else if (Module1.MayDestroyOnFinalizerThread())
 				{
 					IFCAPITmpTrfSetter* ptr3 = (ptr = (IFCAPITmpTrfSetter*)(void*)this.m_pOwnedObject);
 					IFCAPITmpTrfSetter* gcObject = ptr3;
 					if (gcObject != null)
 					{
-						Module1.qfd(gcObject);
+						Module1.IFCAPITmpTrfSetterDestructor(gcObject);
 						Module1.delete((void*)gcObject, 32uL);
 					}
 				}

@@ -167,9 +167,9 @@ namespace IfcProxies.Example
             }
             void* strings = null;
             IList<string> wordList = words;
-            Module1.MarshalStringListToNative(ref wordList, (AexHandle*)&strings, Required);
+            Module1.MarshalStringListToNative(ref wordList, (NativeStringListHandle*)&strings, Required);
             IList<string> wordsBack = null;
-            Module1.MarshalStringListToManaged((AexHandle*)&strings, ref wordsBack);
+            Module1.MarshalStringListToManaged((NativeStringListHandle*)&strings, ref wordsBack);
             Console.WriteLine("string list back from native: [" + string.Join(", ", wordsBack) + "]");
 
             void* stringSet = null;
@@ -184,9 +184,9 @@ namespace IfcProxies.Example
 
             void* ints = null;
             IList<int> intList = numbers.ConvertAll(number => (int)number);
-            Module1.MarshalIntListToNative(ref intList, (AcyHandle*)&ints, Required);
+            Module1.MarshalIntListToNative(ref intList, (NativeIntListHandle*)&ints, Required);
             IList<int> intsBack = null;
-            Module1.MarshalIntListFromNative((AcyHandle*)&ints, ref intsBack);
+            Module1.MarshalIntListFromNative((NativeIntListHandle*)&ints, ref intsBack);
             Console.WriteLine("int list back from native: [" + string.Join(", ", intsBack) + "]");
 
             void* doubles = null;

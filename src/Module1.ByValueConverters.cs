@@ -120,7 +120,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Takes the plane out of the handle (TakePlane clears it); an empty handle gives a null proxy.
     /// </summary>
-    internal static void ReadPlaneFromNative(NativeBlock049* nativeObj, ref PlaneProxy managedObj)
+    internal static void ReadPlaneFromNative(PlaneHandle* nativeObj, ref PlaneProxy managedObj)
     {
         Plane* plane = TakePlane(nativeObj);
         managedObj = plane == null ? null : new PlaneProxy(plane);
@@ -140,7 +140,7 @@ internal unsafe partial class Module1
     /// Owner overload: takes the transform out of the handle (TakeTrf clears it); an empty handle
     /// gives a null proxy.
     /// </summary>
-    internal static void MarshalTransformToManaged(NativeBlock080* nativeObj, ref TransformProxy managedObj, _api_proxytype_tag_owner tag)
+    internal static void MarshalTransformToManaged(TrfHandle* nativeObj, ref TransformProxy managedObj, _api_proxytype_tag_owner tag)
     {
         Trf* transform = TakeTrf(nativeObj);
         managedObj = transform == null ? null : new TransformProxy(transform);

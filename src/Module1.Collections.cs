@@ -248,7 +248,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Strings go out as AStrings (8 bytes each), in list order.
     /// </summary>
-    internal static void StringListToNative(ref IList<string> managedObj, AexHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
+    internal static void StringListToNative(ref IList<string> managedObj, NativeStringListHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
     {
         ListToNative(managedObj, nativeObj, convParam, 8ul, (value, slot) => ConvertStringToNative(value, (AString*)slot, convParam));
     }
@@ -256,12 +256,12 @@ internal unsafe partial class Module1
     /// <summary>
     /// Reads each AString's text back, in vector order.
     /// </summary>
-    internal static void StringListToManaged(AexHandle* nativeObj, ref IList<string> managedObj, _api_proxytype_tag_arr tag)
+    internal static void StringListToManaged(NativeStringListHandle* nativeObj, ref IList<string> managedObj, _api_proxytype_tag_arr tag)
     {
         managedObj = ListFromNative(nativeObj, 8ul, StringFromSlot);
     }
 
-    internal static void IntListToNative(ref IList<int> managedObj, AcyHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
+    internal static void IntListToNative(ref IList<int> managedObj, NativeIntListHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
     {
         ListToNative(managedObj, nativeObj, convParam, 4ul, (value, slot) => MarshalIntToNative(ref value, (int*)slot, convParam));
     }
@@ -269,7 +269,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// List overload chosen by the arr tag: the vector of 4-byte ints read back in order.
     /// </summary>
-    internal static void MarshalIntToManaged(AcyHandle* nativeObj, ref IList<int> managedObj, _api_proxytype_tag_arr tag)
+    internal static void MarshalIntToManaged(NativeIntListHandle* nativeObj, ref IList<int> managedObj, _api_proxytype_tag_arr tag)
     {
         managedObj = ListFromNative(nativeObj, 4ul, slot => { int value = 0; MarshalIntFromNative((int*)slot, ref value); return value; });
     }
@@ -290,7 +290,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Bools go out one byte each (not bit-packed), in list order.
     /// </summary>
-    internal static void BoolListToNative(ref IList<bool> managedObj, AeyHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
+    internal static void BoolListToNative(ref IList<bool> managedObj, NativeBoolListHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
     {
         ListToNative(managedObj, nativeObj, convParam, 1ul, (value, slot) => MarshalBoolToNative(ref value, (bool*)slot, convParam));
     }
@@ -377,7 +377,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// A vector of set slots, each a set of any-handles.
     /// </summary>
-    internal static void MarshalIfcAnyHandleCollectionFromNative(AeeHandle* nativeObj, ref IList<ICollection<IFCAnyHandleProxy>> managedObj, _api_proxytype_tag_arr tag)
+    internal static void MarshalIfcAnyHandleCollectionFromNative(NativeAnyHandleSetListHandle* nativeObj, ref IList<ICollection<IFCAnyHandleProxy>> managedObj, _api_proxytype_tag_arr tag)
     {
         managedObj = ListFromNative<ICollection<IFCAnyHandleProxy>>(nativeObj, 8ul, slot => SetFromNative(slot, AnyHandleFromSlot));
     }
@@ -387,12 +387,12 @@ internal unsafe partial class Module1
     /// <summary>
     /// List overload chosen by the arr tag: any-handles by value, in list order.
     /// </summary>
-    internal static void MarshalAnyHandleToNative(ref IList<IFCAnyHandleProxy> managedObj, AdzHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
+    internal static void MarshalAnyHandleToNative(ref IList<IFCAnyHandleProxy> managedObj, NativeAnyHandleListHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
     {
         ListToNative(managedObj, nativeObj, convParam, 8ul, (value, slot) => AnyHandleToSlot(value, slot, convParam));
     }
 
-    internal static void MarshalAnyHandleToManaged(AdzHandle* nativeObj, ref IList<IFCAnyHandleProxy> managedObj, _api_proxytype_tag_arr tag)
+    internal static void MarshalAnyHandleToManaged(NativeAnyHandleListHandle* nativeObj, ref IList<IFCAnyHandleProxy> managedObj, _api_proxytype_tag_arr tag)
     {
         managedObj = ListFromNative(nativeObj, 8ul, AnyHandleFromSlot);
     }
@@ -400,12 +400,12 @@ internal unsafe partial class Module1
     /// <summary>
     /// Faces go out as their native pointers.
     /// </summary>
-    internal static void FaceListToNative(ref IList<FaceProxy> managedObj, AdqHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
+    internal static void FaceListToNative(ref IList<FaceProxy> managedObj, NativeFaceListHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
     {
         ListToNative(managedObj, nativeObj, convParam, 8ul, (value, slot) => FaceToNative(value, (GFace**)slot, convParam));
     }
 
-    internal static void MarshalFaceListToManaged(AdqHandle* nativeObj, ref IList<FaceProxy> managedObj, _api_proxytype_tag_arr tag)
+    internal static void MarshalFaceListToManaged(NativeFaceListHandle* nativeObj, ref IList<FaceProxy> managedObj, _api_proxytype_tag_arr tag)
     {
         managedObj = ListFromNative(nativeObj, 8ul, slot => { FaceProxy value = null; MarshalFaceFromNative(*(GFace**)slot, ref value); return value; });
     }
@@ -413,7 +413,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// List overload chosen by the arr tag: geometry objects go out as their native node pointers.
     /// </summary>
-    internal static void MarshalGeometryObjectToNative(ref IList<GeometryObjectProxy> managedObj, AdiHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
+    internal static void MarshalGeometryObjectToNative(ref IList<GeometryObjectProxy> managedObj, NativeGeometryObjectListHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
     {
         ListToNative(managedObj, nativeObj, convParam, 8ul, (value, slot) => GeometryObjectToNative(value, (GNode**)slot, convParam));
     }
@@ -421,27 +421,27 @@ internal unsafe partial class Module1
     /// <summary>
     /// Each node pointer is wrapped in a geometry object proxy; a null pointer gives null.
     /// </summary>
-    internal static void MarshalGeometryObjectListToManaged(AdiHandle* nativeObj, ref IList<GeometryObjectProxy> managedObj, _api_proxytype_tag_arr tag)
+    internal static void MarshalGeometryObjectListToManaged(NativeGeometryObjectListHandle* nativeObj, ref IList<GeometryObjectProxy> managedObj, _api_proxytype_tag_arr tag)
     {
         managedObj = ListFromNative(nativeObj, 8ul, slot => *(GNode**)slot == null ? null : new GeometryObjectProxy(*(GNode**)slot));
     }
 
-    internal static void MarshalGeometryObjectNestedListToManaged(AdmHandle* nativeObj, ref IList<IList<GeometryObjectProxy>> managedObj, _api_proxytype_tag_arr tag)
+    internal static void MarshalGeometryObjectNestedListToManaged(NativeGeometryObjectNestedListHandle* nativeObj, ref IList<IList<GeometryObjectProxy>> managedObj, _api_proxytype_tag_arr tag)
     {
-        managedObj = ListFromNative(nativeObj, 8ul, slot => { IList<GeometryObjectProxy> value = null; MarshalGeometryObjectListToManaged((AdiHandle*)slot, ref value, tag); return value; });
+        managedObj = ListFromNative(nativeObj, 8ul, slot => { IList<GeometryObjectProxy> value = null; MarshalGeometryObjectListToManaged((NativeGeometryObjectListHandle*)slot, ref value, tag); return value; });
     }
 
-    internal static void MarshalSolidListToManaged(AduHandle* nativeObj, ref IList<SolidProxy> managedObj, _api_proxytype_tag_arr tag)
+    internal static void MarshalSolidListToManaged(NativeSolidListHandle* nativeObj, ref IList<SolidProxy> managedObj, _api_proxytype_tag_arr tag)
     {
         managedObj = ListFromNative(nativeObj, 8ul, slot => *(Geometry**)slot == null ? null : new SolidProxy(*(Geometry**)slot));
     }
 
-    internal static void MarshalArcListToManaged(AdwHandle* nativeObj, ref IList<ArcProxy> managedObj, _api_proxytype_tag_arr tag)
+    internal static void MarshalArcListToManaged(NativeArcListHandle* nativeObj, ref IList<ArcProxy> managedObj, _api_proxytype_tag_arr tag)
     {
         managedObj = ListFromNative(nativeObj, 8ul, slot => *(GArc**)slot == null ? null : new ArcProxy(*(GArc**)slot));
     }
 
-    internal static void MarshalFamilyInstanceListToManaged(AedHandle* nativeObj, ref IList<FamilyInstanceProxy> managedObj, _api_proxytype_tag_arr tag)
+    internal static void MarshalFamilyInstanceListToManaged(NativeFamilyInstanceListHandle* nativeObj, ref IList<FamilyInstanceProxy> managedObj, _api_proxytype_tag_arr tag)
     {
         managedObj = ListFromNative(nativeObj, 8ul, slot => *(FamilyInstance**)slot == null ? null : new FamilyInstanceProxy(*(FamilyInstance**)slot));
     }
@@ -449,7 +449,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Points are held by value: X, Y and Z, 24 bytes.
     /// </summary>
-    internal static void MarshalXyzListToManaged(AdpHandle* nativeObj, ref IList<XYZProxy> managedObj, _api_proxytype_tag_arr tag)
+    internal static void MarshalXyzListToManaged(NativeXyzListHandle* nativeObj, ref IList<XYZProxy> managedObj, _api_proxytype_tag_arr tag)
     {
         managedObj = ListFromNative(nativeObj, 24ul, slot => new XYZProxy(((double*)slot)[0], ((double*)slot)[1], ((double*)slot)[2]));
     }
@@ -458,7 +458,7 @@ internal unsafe partial class Module1
     /// A vector of curve-list slots; each inner curve is read from its owning handle, which is
     /// cleared.
     /// </summary>
-    internal static void MarshalCurveNestedListToManaged(AdoHandle* nativeObj, ref IList<IList<CurveProxy>> managedObj, _api_proxytype_tag_arr tag)
+    internal static void MarshalCurveNestedListToManaged(NativeCurveNestedListHandle* nativeObj, ref IList<IList<CurveProxy>> managedObj, _api_proxytype_tag_arr tag)
     {
         managedObj = ListFromNative(nativeObj, 8ul, outer => (IList<CurveProxy>)ListFromNative(outer, 8ul, slot => { CurveProxy value = null; MarshalCurveFromNative((CurveHandle*)slot, ref value); return value; }));
     }
@@ -468,7 +468,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// List overload chosen by the arr tag: curve loops go out as their native pointers.
     /// </summary>
-    internal static void MarshalCurveLoopToNative(ref IList<CurveLoopProxy> managedObj, AdnHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
+    internal static void MarshalCurveLoopToNative(ref IList<CurveLoopProxy> managedObj, NativeCurveLoopListHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
     {
         ListToNative(managedObj, nativeObj, convParam, 8ul, (value, slot) => MarshalCurveLoopToNative(ref value, (CurveLoop**)slot, convParam));
     }
@@ -476,7 +476,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Each 8-byte slot is read as a curve-loop handle, which the loop's converter clears.
     /// </summary>
-    internal static void MarshalCurveLoopListToManaged(AdnHandle* nativeObj, ref IList<CurveLoopProxy> managedObj, _api_proxytype_tag_arr tag)
+    internal static void MarshalCurveLoopListToManaged(NativeCurveLoopListHandle* nativeObj, ref IList<CurveLoopProxy> managedObj, _api_proxytype_tag_arr tag)
     {
         managedObj = ListFromNative(nativeObj, 8ul, CurveLoopFromSlot);
     }
@@ -484,31 +484,31 @@ internal unsafe partial class Module1
     /// <summary>
     /// List-of-lists overload: a vector of curve-loop list slots, each filled as above.
     /// </summary>
-    internal static void MarshalCurveLoopListToNative(ref IList<IList<CurveLoopProxy>> managedObj, AdxHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
+    internal static void MarshalCurveLoopListToNative(ref IList<IList<CurveLoopProxy>> managedObj, NativeCurveLoopNestedListHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
     {
-        ListToNative(managedObj, nativeObj, convParam, 8ul, (value, slot) => MarshalCurveLoopToNative(ref value, (AdnHandle*)slot, convParam, tag));
+        ListToNative(managedObj, nativeObj, convParam, 8ul, (value, slot) => MarshalCurveLoopToNative(ref value, (NativeCurveLoopListHandle*)slot, convParam, tag));
     }
 
     /// <summary>
     /// List-of-lists overload: reads each curve-loop list slot of the vector.
     /// </summary>
-    internal static void MarshalCurveLoopListFromNative(AdxHandle* nativeObj, ref IList<IList<CurveLoopProxy>> managedObj, _api_proxytype_tag_arr tag)
+    internal static void MarshalCurveLoopListFromNative(NativeCurveLoopNestedListHandle* nativeObj, ref IList<IList<CurveLoopProxy>> managedObj, _api_proxytype_tag_arr tag)
     {
-        managedObj = ListFromNative(nativeObj, 8ul, slot => { IList<CurveLoopProxy> value = null; MarshalCurveLoopListToManaged((AdnHandle*)slot, ref value, tag); return value; });
+        managedObj = ListFromNative(nativeObj, 8ul, slot => { IList<CurveLoopProxy> value = null; MarshalCurveLoopListToManaged((NativeCurveLoopListHandle*)slot, ref value, tag); return value; });
     }
 
     /// <summary>
     /// List-of-lists overload: a vector of owner-array slots, each read by CurveLoopSetter.
     /// </summary>
-    internal static void MarshalCurveLoopListFromNativeArray(AeaHandle* nativeObj, ref IList<IList<CurveLoopProxy>> managedObj, _api_proxytype_tag_arr tag)
+    internal static void MarshalCurveLoopListFromNativeArray(NativeCurveLoopGroupListHandle* nativeObj, ref IList<IList<CurveLoopProxy>> managedObj, _api_proxytype_tag_arr tag)
     {
-        managedObj = ListFromNative(nativeObj, 8ul, slot => { IList<CurveLoopProxy> value = null; CurveLoopSetter((NativeBlock107*)slot, ref value, default(_api_proxytype_tag_ownerarr)); return value; });
+        managedObj = ListFromNative(nativeObj, 8ul, slot => { IList<CurveLoopProxy> value = null; CurveLoopSetter((CurveLoopOwnerArray*)slot, ref value, default(_api_proxytype_tag_ownerarr)); return value; });
     }
 
     /// <summary>
     /// An owner array of curve loops: each handle passes its loop to the new proxy and is cleared.
     /// </summary>
-    internal static void CurveLoopSetter(NativeBlock107* nativeObj, ref IList<CurveLoopProxy> managedObj, _api_proxytype_tag_ownerarr tag)
+    internal static void CurveLoopSetter(CurveLoopOwnerArray* nativeObj, ref IList<CurveLoopProxy> managedObj, _api_proxytype_tag_ownerarr tag)
     {
         managedObj = ListFromNative(nativeObj, 8ul, CurveLoopFromSlot);
     }
@@ -519,16 +519,16 @@ internal unsafe partial class Module1
     /// An owner array of opening data (Bua elements): each handle is taken into an owning proxy and
     /// cleared.
     /// </summary>
-    internal static void UnwrapIfcOpeningData(AdyHandle* nativeObj, ref IList<IFCOpeningDataProxy> managedObj, _api_proxytype_tag_ownerarr tag)
+    internal static void UnwrapIfcOpeningData(NativeOpeningDataListHandle* nativeObj, ref IList<IFCOpeningDataProxy> managedObj, _api_proxytype_tag_ownerarr tag)
     {
-        managedObj = ListFromNative(nativeObj, 8ul, slot => { IFCOpeningDataProxy value = null; OpeningDataFromNative((NativeBlock006*)slot, ref value); return value; });
+        managedObj = ListFromNative(nativeObj, 8ul, slot => { IFCOpeningDataProxy value = null; OpeningDataFromNative((IfcOpeningDataHandle*)slot, ref value); return value; });
     }
 
     /// <summary>
     /// An owner array of subcomponent infos (Btw elements): each handle is taken into an owning
     /// proxy and cleared.
     /// </summary>
-    internal static void UnwrapHostObjectSubcomponentInfo(NativeBlock121* nativeObj, ref IList<HostObjectSubcomponentInfoProxy> managedObj, _api_proxytype_tag_ownerarr tag)
+    internal static void UnwrapHostObjectSubcomponentInfo(SubcomponentInfoOwnerArray* nativeObj, ref IList<HostObjectSubcomponentInfoProxy> managedObj, _api_proxytype_tag_ownerarr tag)
     {
         managedObj = ListFromNative(nativeObj, 8ul, slot => { HostObjectSubcomponentInfoProxy value = null; SubcomponentInfoFromNative((HostObjectSubcomponentHandle*)slot, ref value); return value; });
     }
@@ -536,7 +536,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Connected-wall data held by value (Bue elements, 8 bytes each).
     /// </summary>
-    internal static void IFCConnectedWallSetter(AecHandle* nativeObj, ref IList<IFCConnectedWallDataProxy> managedObj, _api_proxytype_tag_arr tag)
+    internal static void IFCConnectedWallSetter(NativeConnectedWallDataListHandle* nativeObj, ref IList<IFCConnectedWallDataProxy> managedObj, _api_proxytype_tag_arr tag)
     {
         managedObj = ListFromNative(nativeObj, 8ul, slot => { IFCConnectedWallDataProxy value = null; ConnectedWallDataFromNative((IFCConnectedWallData*)slot, ref value); return value; });
     }
@@ -545,7 +545,7 @@ internal unsafe partial class Module1
     /// List overload chosen by the arr tag: body parameters held by value (Bud elements, 160 bytes
     /// each).
     /// </summary>
-    internal static void MarshalExtrusionCreationDataToManaged(AebHandle* nativeObj, ref IList<IFCExtrusionCreationDataProxy> managedObj, _api_proxytype_tag_arr tag)
+    internal static void MarshalExtrusionCreationDataToManaged(NativeExtrusionCreationDataListHandle* nativeObj, ref IList<IFCExtrusionCreationDataProxy> managedObj, _api_proxytype_tag_arr tag)
     {
         managedObj = ListFromNative(nativeObj, 160ul, slot => { IFCExtrusionCreationDataProxy value = null; ExtrusionCreationDataFromNative((IFCExportBodyParams*)slot, ref value); return value; });
     }
@@ -553,7 +553,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Extrusion data held by value, 56 bytes each.
     /// </summary>
-    internal static void IFCExtrusionDataSetter(AdkHandle* nativeObj, ref IList<IFCExtrusionDataProxy> managedObj, _api_proxytype_tag_arr tag)
+    internal static void IFCExtrusionDataSetter(NativeExtrusionDataListHandle* nativeObj, ref IList<IFCExtrusionDataProxy> managedObj, _api_proxytype_tag_arr tag)
     {
         managedObj = ListFromNative(nativeObj, 56ul, ExtrusionDataFromSlot);
     }
@@ -561,7 +561,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Same layout as IFCExtrusionDataSetter's list: extrusion data held by value, 56 bytes each.
     /// </summary>
-    internal static void MarshalExtrusionDataTableToManaged(AdtHandle* nativeObj, ref IList<IFCExtrusionDataProxy> managedObj, _api_proxytype_tag_arr tag)
+    internal static void MarshalExtrusionDataTableToManaged(NativeExtrusionDataTableHandle* nativeObj, ref IList<IFCExtrusionDataProxy> managedObj, _api_proxytype_tag_arr tag)
     {
         managedObj = ListFromNative(nativeObj, 56ul, ExtrusionDataFromSlot);
     }

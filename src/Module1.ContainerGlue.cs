@@ -9,29 +9,29 @@ internal partial class Module1
 
 
 
-	internal static unsafe void ReleaseNodeRef(Std.BogView* h, Std.NodeBox** _Ptr)
+	internal static unsafe void ReleaseNodeRef(Std.IndexPlusElementIdMapNodeAllocView* h, Std.NodeBox** _Ptr)
 	{
 	}
 
-	internal static unsafe Std.CmkNode** IdentityStringNodeRef(Std.CmkNode** _Val)
-	{
-		return _Val;
-	}
-
-
-
-	internal static unsafe void ReleaseStringNodeRef(Std.ChqView* h, Std.CmkNode** _Ptr)
-	{
-	}
-
-	internal static unsafe Std.BwlNode** IdentityHandleNodeRef(Std.BwlNode** _Val)
+	internal static unsafe Std.PickBoxTreeNode** IdentityStringNodeRef(Std.PickBoxTreeNode** _Val)
 	{
 		return _Val;
 	}
 
 
 
-	internal static unsafe void ReleaseHandleNodeRef(Std.ChrView* h, Std.BwlNode** _Ptr)
+	internal static unsafe void ReleaseStringNodeRef(Std.PickBoxAllocatorView* h, Std.PickBoxTreeNode** _Ptr)
+	{
+	}
+
+	internal static unsafe Std.AnyHandleSetNode** IdentityHandleNodeRef(Std.AnyHandleSetNode** _Val)
+	{
+		return _Val;
+	}
+
+
+
+	internal static unsafe void ReleaseHandleNodeRef(Std.AnyHandleSetAllocatorView* h, Std.AnyHandleSetNode** _Ptr)
 	{
 	}
 
@@ -42,7 +42,7 @@ internal partial class Module1
 
 
 
-	internal static unsafe void ReleaseFloatNodeRef(Std.BooView* h, Std.FloatNodeBox** _Ptr)
+	internal static unsafe void ReleaseFloatNodeRef(Std.ElementIdSetNodeAllocView* h, Std.FloatNodeBox** _Ptr)
 	{
 	}
 
@@ -60,7 +60,7 @@ internal partial class Module1
 
 
 
-	internal static unsafe void ReleaseAStringPointer(Std.CgdView* h, AString* _Ptr)
+	internal static unsafe void ReleaseAStringPointer(Std.AStringSetAllocatorView* h, AString* _Ptr)
 	{
 		AStringDestructor(_Ptr);
 	}
@@ -72,7 +72,7 @@ internal partial class Module1
 
 
 
-	internal static unsafe void ReleaseNodeKeyPointer(Std.CgeView* h, Std.NodeKeyBox* _Ptr)
+	internal static unsafe void ReleaseNodeKeyPointer(Std.AnyHandleKeyMapAllocatorView* h, Std.NodeKeyBox* _Ptr)
 	{
 	}
 
@@ -83,7 +83,7 @@ internal partial class Module1
 
 
 
-	internal static unsafe void ReleaseDoublePointer(Std.ChiView* h, double* _Ptr)
+	internal static unsafe void ReleaseDoublePointer(Std.DoubleSetAllocatorView* h, double* _Ptr)
 	{
 	}
 
@@ -105,7 +105,7 @@ internal partial class Module1
 
 
 
-	internal static unsafe void ReleaseIntKeyPointer(Std.ChkView* h, Std.IntKeyBox* _Ptr)
+	internal static unsafe void ReleaseIntKeyPointer(Std.IntKeyBoxAllocatorView* h, Std.IntKeyBox* _Ptr)
 	{
 	}
 
@@ -116,7 +116,7 @@ internal partial class Module1
 
 
 
-	internal static unsafe void ReleasePickBoxPointer(Std.ChqView* h, Std.PickBox* _Ptr)
+	internal static unsafe void ReleasePickBoxPointer(Std.PickBoxAllocatorView* h, Std.PickBox* _Ptr)
 	{
 	}
 
@@ -127,7 +127,7 @@ internal partial class Module1
 
 
 
-	internal static unsafe void ReleaseAnyHandlePointer(Std.ChrView* h, IFCAnyHandle* _Ptr)
+	internal static unsafe void ReleaseAnyHandlePointer(Std.AnyHandleSetAllocatorView* h, IFCAnyHandle* _Ptr)
 	{
 	}
 
@@ -231,17 +231,17 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe Std.DoubleTree* CastCbgToCtv([In] Std.Block16_192* h)
+	internal static unsafe Std.DoubleTree* CastCbgToCtv([In] Std.DoubleSetTree* h)
 	{
 		return (Std.DoubleTree*)h;
 	}
 
-	internal static unsafe double* IdentityDoubleTreeValue([In] Std.BxkBase* h, double* _Val)
+	internal static unsafe double* IdentityDoubleTreeValue([In] Std.DoubleSetBase* h, double* _Val)
 	{
 		return _Val;
 	}
 
-	internal static unsafe void ReleaseDoubleTreeNil([In] Std.BxkBase* h, Std.NilTag nil)
+	internal static unsafe void ReleaseDoubleTreeNil([In] Std.DoubleSetBase* h, Std.NilTag nil)
 	{
 	}
 
@@ -251,7 +251,7 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe Std.BoolTree* CastCbhToCtw([In] Std.Block16_182* h)
+	internal static unsafe Std.BoolTree* CastCbhToCtw([In] Std.BoolSetTree* h)
 	{
 		return (Std.BoolTree*)h;
 	}
@@ -271,17 +271,17 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe Std.BbqTree* CastBdqToBbq([In] Std.Block16_20* h)
+	internal static unsafe Std.IntSetCompare* CastBdqToBbq([In] Std.IntSetTree* h)
 	{
-		return (Std.BbqTree*)h;
+		return (Std.IntSetCompare*)h;
 	}
 
-	internal static unsafe int* IdentityIntAwuValue([In] Std.AwuBase* h, int* _Val)
+	internal static unsafe int* IdentityIntAwuValue([In] Std.IntSetBase* h, int* _Val)
 	{
 		return _Val;
 	}
 
-	internal static unsafe void ReleaseAwuNil([In] Std.AwuBase* h, Std.NilTag nil)
+	internal static unsafe void ReleaseAwuNil([In] Std.IntSetBase* h, Std.NilTag nil)
 	{
 	}
 
@@ -291,7 +291,7 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe Std.AnyHandleTree* CastBwnToCtx([In] Std.Block16_112* h)
+	internal static unsafe Std.AnyHandleTree* CastBwnToCtx([In] Std.AnyHandleSetTree* h)
 	{
 		return (Std.AnyHandleTree*)h;
 	}
@@ -311,17 +311,17 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe Std.StringTree* CastCbsToCty([In] Std.Block16_06* h)
+	internal static unsafe Std.StringTree* CastCbsToCty([In] Std.AStringSetTree* h)
 	{
 		return (Std.StringTree*)h;
 	}
 
-	internal static unsafe AString* IdentityAStringBxnValue([In] Std.BxnBase* h, AString* _Val)
+	internal static unsafe AString* IdentityAStringBxnValue([In] Std.AStringSetBase* h, AString* _Val)
 	{
 		return _Val;
 	}
 
-	internal static unsafe void ReleaseBxnNil([In] Std.BxnBase* h, Std.NilTag nil)
+	internal static unsafe void ReleaseBxnNil([In] Std.AStringSetBase* h, Std.NilTag nil)
 	{
 	}
 
@@ -350,7 +350,7 @@ internal partial class Module1
 		return OperatorEquals(_Left, _Right);
 	}
 
-	internal static unsafe Std.NodeHandle** BsxNodeAsRefPointer([In] Std.NodeHandle* _Pnode)
+	internal static unsafe Std.NodeHandle** NodeHandleLeftSlot([In] Std.NodeHandle* _Pnode)
 	{
 		return (Std.NodeHandle**)_Pnode;
 	}
@@ -390,9 +390,9 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal static unsafe Std.BbqTree* CastBpxToBbq([In] Std.BpxBase* h)
+	internal static unsafe Std.IntSetCompare* CastBpxToBbq([In] Std.IntSetComparePair* h)
 	{
-		return (Std.BbqTree*)h;
+		return (Std.IntSetCompare*)h;
 	}
 
 	internal static unsafe int* IdentityInt2(int* _Val)
@@ -420,12 +420,12 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal static unsafe Std.StdBlock16_31* CastCaaToCif([In] Std.CaaBase* h)
+	internal static unsafe Std.StdBlock16_31* CastCaaToCif([In] Std.RuntimeClassTreeBase* h)
 	{
 		return (Std.StdBlock16_31*)h;
 	}
 
-	internal static unsafe Std.NodeRefPointerCast* CastCaaToBxy([In] Std.CaaBase* h)
+	internal static unsafe Std.NodeRefPointerCast* CastCaaToBxy([In] Std.RuntimeClassTreeBase* h)
 	{
 		return (Std.NodeRefPointerCast*)h;
 	}
@@ -435,54 +435,54 @@ internal partial class Module1
 		return (Std.ListHandle*)h;
 	}
 
-	internal static unsafe void SetBdgFromIndex(Std.Block16_15* h)
+	internal static unsafe void InitializeIndexPlusPickMapHead(Std.Block16_15* h)
 	{
 		*(long*)h = (long)AllocateIndexPlusPickMapHead(h);
 	}
 
-	internal static unsafe void SetBdmFromIndex(Std.Block16_16* h)
+	internal static unsafe void InitializePickPlusIndexMapHead(Std.Block16_16* h)
 	{
 		*(long*)h = (long)AllocatePickPlusIndexMapHead(h);
 	}
 
-	internal static unsafe void SetBdwFromIndex(Std.Block16_08* h)
+	internal static unsafe void InitializeElementIdPlusIndexMapHead(Std.Block16_08* h)
 	{
 		*(long*)h = (long)AllocateElementIdPlusIndexMapHead(h);
 	}
 
-	internal static unsafe void SetBecFromIndex(Std.Block16_142* h)
+	internal static unsafe void InitializeIndexPlusElementIdMapHead(Std.Block16_142* h)
 	{
 		*(long*)h = (long)AllocateIndexPlusElementIdMapHead(h);
 	}
 
-	internal static unsafe void SetBfnFromIndex(Std.Block16_07* h)
+	internal static unsafe void InitializeElementIdSetHead(Std.Block16_07* h)
 	{
 		*(long*)h = (long)AllocateElementIdSetHead(h);
 	}
 
-	internal static unsafe Std.BdeBase* AllocateBdeNodes(Std.BnvView* h, uint _Count)
+	internal static unsafe Std.IndexPlusPickMapNode* AllocateBdeNodes(Std.IndexPlusPickMapNodeAllocView* h, uint _Count)
 	{
-		return AllocateIndexPlusPickMapNodes((BpvAlloc*)h, _Count, null);
+		return AllocateIndexPlusPickMapNodes((IndexPlusPickMapNodeAllocator*)h, _Count, null);
 	}
 
-	internal static unsafe Std.BdkBase* AllocateBdkNodes(Std.BnyView* h, uint _Count)
+	internal static unsafe Std.PickPlusIndexMapNode* AllocateBdkNodes(Std.PickPlusIndexMapNodeAllocView* h, uint _Count)
 	{
-		return AllocatePickPlusIndexMapNodes((BpwAlloc*)h, _Count, null);
+		return AllocatePickPlusIndexMapNodes((PickPlusIndexMapNodeAllocator*)h, _Count, null);
 	}
 
-	internal static unsafe Std.BduBase* AllocateBduNodes(Std.BodView* h, uint _Count)
+	internal static unsafe Std.ElementIdPlusIndexMapNode* AllocateBduNodes(Std.ElementIdPlusIndexMapNodeAllocView* h, uint _Count)
 	{
-		return AllocateElementIdPlusIndexMapNodes((BqaAlloc*)h, _Count, null);
+		return AllocateElementIdPlusIndexMapNodes((ElementIdPlusIndexMapNodeAllocator*)h, _Count, null);
 	}
 
-	internal static unsafe Std.NodeBox* AllocateBeaNodes(Std.BogView* h, uint _Count)
+	internal static unsafe Std.NodeBox* AllocateBeaNodes(Std.IndexPlusElementIdMapNodeAllocView* h, uint _Count)
 	{
-		return AllocateIndexPlusElementIdMapNodes((BqbAlloc*)h, _Count, null);
+		return AllocateIndexPlusElementIdMapNodes((IndexPlusElementIdMapNodeAllocator*)h, _Count, null);
 	}
 
-	internal static unsafe Std.FloatNodeBox* AllocateBfoNodes(Std.BooView* h, uint _Count)
+	internal static unsafe Std.FloatNodeBox* AllocateBfoNodes(Std.ElementIdSetNodeAllocView* h, uint _Count)
 	{
-		return AllocateElementIdSetNodes((BqkAlloc*)h, _Count, null);
+		return AllocateElementIdSetNodes((ElementIdSetNodeAllocator*)h, _Count, null);
 	}
 
 	internal static unsafe Std.BxeBase* IdentityBxe(Std.BxeBase* _Arg)
@@ -540,113 +540,113 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void ReleaseCigNodes(CmxAlloc* _Al, Std.CigNode** _Ptr)
+	internal static unsafe void ReleaseCigNodes(AStringSetNodeAllocator* _Al, Std.AStringSetNode** _Ptr)
 	{
 	}
 
-	internal static unsafe void ReleaseCiiNodes(CihAlloc* _Al, Std.CiiNode** _Ptr)
+	internal static unsafe void ReleaseCiiNodes(AnyHandleKeyMapNodeAllocator* _Al, Std.AnyHandleKeyMapNode** _Ptr)
 	{
 	}
 
-	internal static unsafe void ReleaseCloNodes(ClnAlloc* _Al, Std.CloNode** _Ptr)
+	internal static unsafe void ReleaseCloNodes(DoubleSetNodeAllocator* _Al, Std.DoubleSetNode** _Ptr)
 	{
 	}
 
-	internal static unsafe void ReleaseClqNodes(ClpAlloc* _Al, Std.BoolNodeBlock** _Ptr)
+	internal static unsafe void ReleaseClqNodes(BoolSetNodeAllocator* _Al, Std.BoolNodeBlock** _Ptr)
 	{
 	}
 
-	internal static unsafe void ReleaseBwiNodes(ClrAlloc* _Al, Std.BwiNode** _Ptr)
+	internal static unsafe void ReleaseBwiNodes(IntKeyBoxNodeAllocator* _Al, Std.IntKeyBoxTreeNode** _Ptr)
 	{
 	}
 
-	internal static unsafe void ReleaseBdeNodes(BpvAlloc* _Al, Std.BdeBase** _Ptr)
+	internal static unsafe void ReleaseBdeNodes(IndexPlusPickMapNodeAllocator* _Al, Std.IndexPlusPickMapNode** _Ptr)
 	{
 	}
 
-	internal static unsafe void ReleaseBdkNodes(BpwAlloc* _Al, Std.BdkBase** _Ptr)
+	internal static unsafe void ReleaseBdkNodes(PickPlusIndexMapNodeAllocator* _Al, Std.PickPlusIndexMapNode** _Ptr)
 	{
 	}
 
-	internal static unsafe void ReleaseBdrNodes(BpzAlloc* _Al, Std.BdrNode** _Ptr)
+	internal static unsafe void ReleaseBdrNodes(IntSetNodeAllocator* _Al, Std.IntSetNode** _Ptr)
 	{
 	}
 
-	internal static unsafe void ReleaseBduNodes(BqaAlloc* _Al, Std.BduBase** _Ptr)
+	internal static unsafe void ReleaseBduNodes(ElementIdPlusIndexMapNodeAllocator* _Al, Std.ElementIdPlusIndexMapNode** _Ptr)
 	{
 	}
 
-	internal static unsafe void ReleaseBeaNodes(BqbAlloc* _Al, Std.NodeBox** _Ptr)
+	internal static unsafe void ReleaseBeaNodes(IndexPlusElementIdMapNodeAllocator* _Al, Std.NodeBox** _Ptr)
 	{
 	}
 
-	internal static unsafe void ReleaseCmkNodes(CmmAlloc* _Al, Std.CmkNode** _Ptr)
+	internal static unsafe void ReleaseCmkNodes(PickBoxNodeAllocator* _Al, Std.PickBoxTreeNode** _Ptr)
 	{
 	}
 
-	internal static unsafe void ReleaseBwlNodes(CmnAlloc* _Al, Std.BwlNode** _Ptr)
+	internal static unsafe void ReleaseBwlNodes(AnyHandleSetNodeAllocator* _Al, Std.AnyHandleSetNode** _Ptr)
 	{
 	}
 
-	internal static unsafe void ReleaseBfoNodes(BqkAlloc* _Al, Std.FloatNodeBox** _Ptr)
+	internal static unsafe void ReleaseBfoNodes(ElementIdSetNodeAllocator* _Al, Std.FloatNodeBox** _Ptr)
 	{
 	}
 
-	internal static unsafe void ReleaseAStringNodes(CmxAlloc* _Al, AString* _Ptr)
+	internal static unsafe void ReleaseAStringNodes(AStringSetNodeAllocator* _Al, AString* _Ptr)
 	{
 		AStringDestructor(_Ptr);
 	}
 
-	internal static unsafe void ReleaseCsbNodes(CihAlloc* _Al, Std.NodeKeyBox* _Ptr)
+	internal static unsafe void ReleaseCsbNodes(AnyHandleKeyMapNodeAllocator* _Al, Std.NodeKeyBox* _Ptr)
 	{
 	}
 
-	internal static unsafe void ReleaseDoubleNodes(ClnAlloc* _Al, double* _Ptr)
+	internal static unsafe void ReleaseDoubleNodes(DoubleSetNodeAllocator* _Al, double* _Ptr)
 	{
 	}
 
-	internal static unsafe void ReleaseBoolNodes(ClpAlloc* _Al, bool* _Ptr)
+	internal static unsafe void ReleaseBoolNodes(BoolSetNodeAllocator* _Al, bool* _Ptr)
 	{
 	}
 
-	internal static unsafe void ReleaseBuvNodes(ClrAlloc* _Al, Std.IntKeyBox* _Ptr)
+	internal static unsafe void ReleaseBuvNodes(IntKeyBoxNodeAllocator* _Al, Std.IntKeyBox* _Ptr)
 	{
 	}
 
-	internal static unsafe void ReleaseBxvNodes(CmmAlloc* _Al, Std.PickBox* _Ptr)
+	internal static unsafe void ReleaseBxvNodes(PickBoxNodeAllocator* _Al, Std.PickBox* _Ptr)
 	{
 	}
 
-	internal static unsafe void ReleaseAnyHandleNodes(CmnAlloc* _Al, IFCAnyHandle* _Ptr)
+	internal static unsafe void ReleaseAnyHandleNodes(AnyHandleSetNodeAllocator* _Al, IFCAnyHandle* _Ptr)
 	{
 	}
 
-	internal static unsafe Std.BnvView* AssignBnvFromBpv(Std.BnvView* h, BpvAlloc* _Right)
-	{
-		return h;
-	}
-
-	internal static unsafe Std.BnyView* AssignBnyFromBpw(Std.BnyView* h, BpwAlloc* _Right)
+	internal static unsafe Std.IndexPlusPickMapNodeAllocView* AssignBnvFromBpv(Std.IndexPlusPickMapNodeAllocView* h, IndexPlusPickMapNodeAllocator* _Right)
 	{
 		return h;
 	}
 
-	internal static unsafe Std.BodView* AssignBodFromBqa(Std.BodView* h, BqaAlloc* _Right)
+	internal static unsafe Std.PickPlusIndexMapNodeAllocView* AssignBnyFromBpw(Std.PickPlusIndexMapNodeAllocView* h, PickPlusIndexMapNodeAllocator* _Right)
 	{
 		return h;
 	}
 
-	internal static unsafe Std.BogView* AssignBogFromBqb(Std.BogView* h, BqbAlloc* _Right)
+	internal static unsafe Std.ElementIdPlusIndexMapNodeAllocView* AssignBodFromBqa(Std.ElementIdPlusIndexMapNodeAllocView* h, ElementIdPlusIndexMapNodeAllocator* _Right)
 	{
 		return h;
 	}
 
-	internal static unsafe Std.BooView* AssignBooFromBqk(Std.BooView* h, BqkAlloc* _Right)
+	internal static unsafe Std.IndexPlusElementIdMapNodeAllocView* AssignBogFromBqb(Std.IndexPlusElementIdMapNodeAllocView* h, IndexPlusElementIdMapNodeAllocator* _Right)
 	{
 		return h;
 	}
 
-	internal static unsafe void CopyBdeRef(Std.BnvView* h, Std.BdeBase** _Ptr, Std.BdeBase** n)
+	internal static unsafe Std.ElementIdSetNodeAllocView* AssignBooFromBqk(Std.ElementIdSetNodeAllocView* h, ElementIdSetNodeAllocator* _Right)
+	{
+		return h;
+	}
+
+	internal static unsafe void CopyBdeRef(Std.IndexPlusPickMapNodeAllocView* h, Std.IndexPlusPickMapNode** _Ptr, Std.IndexPlusPickMapNode** n)
 	{
 		if (_Ptr != null)
 		{
@@ -654,7 +654,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void CopyBdkRef(Std.BnyView* h, Std.BdkBase** _Ptr, Std.BdkBase** n)
+	internal static unsafe void CopyBdkRef(Std.PickPlusIndexMapNodeAllocView* h, Std.PickPlusIndexMapNode** _Ptr, Std.PickPlusIndexMapNode** n)
 	{
 		if (_Ptr != null)
 		{
@@ -662,7 +662,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void CopyBduRef(Std.BodView* h, Std.BduBase** _Ptr, Std.BduBase** n)
+	internal static unsafe void CopyBduRef(Std.ElementIdPlusIndexMapNodeAllocView* h, Std.ElementIdPlusIndexMapNode** _Ptr, Std.ElementIdPlusIndexMapNode** n)
 	{
 		if (_Ptr != null)
 		{
@@ -670,7 +670,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void CopyBeaRef(Std.BogView* h, Std.NodeBox** _Ptr, Std.NodeBox** n)
+	internal static unsafe void CopyBeaRef(Std.IndexPlusElementIdMapNodeAllocView* h, Std.NodeBox** _Ptr, Std.NodeBox** n)
 	{
 		if (_Ptr != null)
 		{
@@ -678,7 +678,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void CopyBfoRef(Std.BooView* h, Std.FloatNodeBox** _Ptr, Std.FloatNodeBox** n)
+	internal static unsafe void CopyBfoRef(Std.ElementIdSetNodeAllocView* h, Std.FloatNodeBox** _Ptr, Std.FloatNodeBox** n)
 	{
 		if (_Ptr != null)
 		{
@@ -704,9 +704,9 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe Std.CwjTree* CastBxxToCwj(Std.NodeBase* h)
+	internal static unsafe Std.RuntimeClassTreeAllocatorView* CastBxxToCwj(Std.NodeBase* h)
 	{
-		return (Std.CwjTree*)h;
+		return (Std.RuntimeClassTreeAllocatorView*)h;
 	}
 
 	internal static unsafe Std.NodeHandle** LoadNodeRefTail(Std.RuntimeClassBase* h)
@@ -714,77 +714,77 @@ internal partial class Module1
 		return (Std.NodeHandle**)(*(long*)h + 16L);
 	}
 
-	internal static unsafe uint CountKeyChi(Std.BxkBase* h)
+	internal static unsafe uint CountKeyChi(Std.DoubleSetBase* h)
 	{
-		return MaxDoubleSetNodes((ClnAlloc*)h);
+		return MaxDoubleSetNodes((DoubleSetNodeAllocator*)h);
 	}
 
 	internal static unsafe uint CountBoolChj(Std.BoolNodeHandle* h)
 	{
-		return MaxBoolSetNodes((ClpAlloc*)h);
+		return MaxBoolSetNodes((BoolSetNodeAllocator*)h);
 	}
 
-	internal static unsafe BpvAlloc* ApplyBpvOperator(BpvAlloc* h, BpvAlloc* right)
+	internal static unsafe IndexPlusPickMapNodeAllocator* ApplyBpvOperator(IndexPlusPickMapNodeAllocator* h, IndexPlusPickMapNodeAllocator* right)
 	{
 		return h;
 	}
 
-	internal static unsafe Std.BskRef* IdentityBskRef(Std.BskHolder* h, Std.BskRef* n)
+	internal static unsafe Std.IndexPlusPickMapRef* IdentityBskRef(Std.IndexPlusPickMapHolder* h, Std.IndexPlusPickMapRef* n)
 	{
 		return n;
 	}
 
-	internal static unsafe BpwAlloc* ApplyBpwOperator(BpwAlloc* h, BpwAlloc* right)
+	internal static unsafe PickPlusIndexMapNodeAllocator* ApplyBpwOperator(PickPlusIndexMapNodeAllocator* h, PickPlusIndexMapNodeAllocator* right)
 	{
 		return h;
 	}
 
-	internal static unsafe Std.BslRef* IdentityBslRef(Std.BslHolder* h, Std.BslRef* n)
+	internal static unsafe Std.PickPlusIndexMapRef* IdentityBslRef(Std.PickPlusIndexMapHolder* h, Std.PickPlusIndexMapRef* n)
 	{
 		return n;
 	}
 
-	internal static unsafe uint CountAwuNodes(Std.AwuBase* h)
+	internal static unsafe uint CountAwuNodes(Std.IntSetBase* h)
 	{
-		return MaxIntSetNodes((BpzAlloc*)h);
+		return MaxIntSetNodes((IntSetNodeAllocator*)h);
 	}
 
-	internal static unsafe BqaAlloc* ApplyBqaOperator(BqaAlloc* h, BqaAlloc* right)
+	internal static unsafe ElementIdPlusIndexMapNodeAllocator* ApplyBqaOperator(ElementIdPlusIndexMapNodeAllocator* h, ElementIdPlusIndexMapNodeAllocator* right)
 	{
 		return h;
 	}
 
-	internal static unsafe Std.BsmRef* IdentityBsmRef(Std.BsmHolder* h, Std.BsmRef* n)
+	internal static unsafe Std.ElementIdPlusIndexMapRef* IdentityBsmRef(Std.ElementIdPlusIndexMapHolder* h, Std.ElementIdPlusIndexMapRef* n)
 	{
 		return n;
 	}
 
-	internal static unsafe BqbAlloc* ApplyBqbOperator(BqbAlloc* h, BqbAlloc* right)
+	internal static unsafe IndexPlusElementIdMapNodeAllocator* ApplyBqbOperator(IndexPlusElementIdMapNodeAllocator* h, IndexPlusElementIdMapNodeAllocator* right)
 	{
 		return h;
 	}
 
-	internal static unsafe Std.BsnRef* IdentityBsnRef(Std.BsnHolder* h, Std.BsnRef* n)
+	internal static unsafe Std.IndexPlusElementIdMapRef* IdentityBsnRef(Std.IndexPlusElementIdMapHolder* h, Std.IndexPlusElementIdMapRef* n)
 	{
 		return n;
 	}
 
 	internal static unsafe uint CountBwaNodes(Std.AnyHandleTreeCursor* h)
 	{
-		return MaxAnyHandleSetNodes((CmnAlloc*)h);
+		return MaxAnyHandleSetNodes((AnyHandleSetNodeAllocator*)h);
 	}
 
-	internal static unsafe uint CountBxnNodes(Std.BxnBase* h)
+	internal static unsafe uint CountBxnNodes(Std.AStringSetBase* h)
 	{
-		return MaxAStringSetNodes((CmxAlloc*)h);
+		return MaxAStringSetNodes((AStringSetNodeAllocator*)h);
 	}
 
-	internal static unsafe BqkAlloc* ApplyBqkOperator(BqkAlloc* h, BqkAlloc* right)
+	internal static unsafe ElementIdSetNodeAllocator* ApplyBqkOperator(ElementIdSetNodeAllocator* h, ElementIdSetNodeAllocator* right)
 	{
 		return h;
 	}
 
-	internal static unsafe Std.BquRef* IdentityBquRef(Std.BquHolder* h, Std.BquRef* n)
+	internal static unsafe Std.ElementIdSetTreeRef* IdentityBquRef(Std.ElementIdSetTreeHolder* h, Std.ElementIdSetTreeRef* n)
 	{
 		return n;
 	}
@@ -795,14 +795,14 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe Std.CwjTree* CastCifToCwj(Std.StdBlock16_31* h)
+	internal static unsafe Std.RuntimeClassTreeAllocatorView* CastCifToCwj(Std.StdBlock16_31* h)
 	{
-		return (Std.CwjTree*)h;
+		return (Std.RuntimeClassTreeAllocatorView*)h;
 	}
 
-	internal static unsafe Std.NodeHandle* AllocateBsxNodes(Std.CwjTree* h, uint _Count)
+	internal static unsafe Std.NodeHandle* AllocateBsxNodes(Std.RuntimeClassTreeAllocatorView* h, uint _Count)
 	{
-		return AllocateRuntimeClassTreeNodes((CwkAlloc*)h, _Count, null);
+		return AllocateRuntimeClassTreeNodes((RuntimeClassTreeNodeAllocator*)h, _Count, null);
 	}
 
 	internal static unsafe Std.NodeHandle** LoadBsxHeadValue(Std.RuntimeClassBase* h)
@@ -810,62 +810,62 @@ internal partial class Module1
 		return *(Std.NodeHandle***)h;
 	}
 
-	internal static unsafe uint CountChiNil(Std.ChiView* h, Std.NilTag nil)
+	internal static unsafe uint CountChiNil(Std.DoubleSetAllocatorView* h, Std.NilTag nil)
 	{
-		return MaxDoubleSetNodes((ClnAlloc*)h);
+		return MaxDoubleSetNodes((DoubleSetNodeAllocator*)h);
 	}
 
-	internal static unsafe Std.ChiView* CastCbgToChi(Std.Block16_192* h)
+	internal static unsafe Std.DoubleSetAllocatorView* CastCbgToChi(Std.DoubleSetTree* h)
 	{
-		return (Std.ChiView*)h;
+		return (Std.DoubleSetAllocatorView*)h;
 	}
 
 	internal static unsafe uint CountChjNil(Std.BoolCursor* h, Std.NilTag nil)
 	{
-		return MaxBoolSetNodes((ClpAlloc*)h);
+		return MaxBoolSetNodes((BoolSetNodeAllocator*)h);
 	}
 
-	internal static unsafe Std.BoolCursor* CastCbhToChj(Std.Block16_182* h)
+	internal static unsafe Std.BoolCursor* CastCbhToChj(Std.BoolSetTree* h)
 	{
 		return (Std.BoolCursor*)h;
 	}
 
-	internal static unsafe uint CountBnzNil(Std.BnzBase* h, Std.NilTag nil)
+	internal static unsafe uint CountBnzNil(Std.IntSetNodeAllocView* h, Std.NilTag nil)
 	{
-		return MaxIntSetNodes((BpzAlloc*)h);
+		return MaxIntSetNodes((IntSetNodeAllocator*)h);
 	}
 
-	internal static unsafe Std.BnzBase* CastBdqToBnz(Std.Block16_20* h)
+	internal static unsafe Std.IntSetNodeAllocView* CastBdqToBnz(Std.IntSetTree* h)
 	{
-		return (Std.BnzBase*)h;
+		return (Std.IntSetNodeAllocView*)h;
 	}
 
-	internal static unsafe uint CountChrNil(Std.ChrView* h, Std.NilTag nil)
+	internal static unsafe uint CountChrNil(Std.AnyHandleSetAllocatorView* h, Std.NilTag nil)
 	{
-		return MaxAnyHandleSetNodes((CmnAlloc*)h);
+		return MaxAnyHandleSetNodes((AnyHandleSetNodeAllocator*)h);
 	}
 
-	internal static unsafe Std.ChrView* CastBwnToChr(Std.Block16_112* h)
+	internal static unsafe Std.AnyHandleSetAllocatorView* CastBwnToChr(Std.AnyHandleSetTree* h)
 	{
-		return (Std.ChrView*)h;
+		return (Std.AnyHandleSetAllocatorView*)h;
 	}
 
-	internal static unsafe uint CountCgdNil(Std.CgdView* h, Std.NilTag nil)
+	internal static unsafe uint CountCgdNil(Std.AStringSetAllocatorView* h, Std.NilTag nil)
 	{
-		return MaxAStringSetNodes((CmxAlloc*)h);
+		return MaxAStringSetNodes((AStringSetNodeAllocator*)h);
 	}
 
-	internal static unsafe Std.CgdView* CastCbsToCgd(Std.Block16_06* h)
+	internal static unsafe Std.AStringSetAllocatorView* CastCbsToCgd(Std.AStringSetTree* h)
 	{
-		return (Std.CgdView*)h;
+		return (Std.AStringSetAllocatorView*)h;
 	}
 
-	internal static unsafe Std.ChiView* CastCfiToChi(Std.StdBlock16_24* h)
+	internal static unsafe Std.DoubleSetAllocatorView* CastCfiToChi(Std.StdBlock16_24* h)
 	{
-		return (Std.ChiView*)h;
+		return (Std.DoubleSetAllocatorView*)h;
 	}
 
-	internal static unsafe uint CountCln(ClnAlloc* _Al)
+	internal static unsafe uint CountCln(DoubleSetNodeAllocator* _Al)
 	{
 		return MaxDoubleSetNodes(_Al);
 	}
@@ -875,42 +875,42 @@ internal partial class Module1
 		return (Std.BoolCursor*)h;
 	}
 
-	internal static unsafe uint CountClp(ClpAlloc* _Al)
+	internal static unsafe uint CountClp(BoolSetNodeAllocator* _Al)
 	{
 		return MaxBoolSetNodes(_Al);
 	}
 
-	internal static unsafe Std.BnzBase* CastBpyToBnz(Std.StdBlock16_25* h)
+	internal static unsafe Std.IntSetNodeAllocView* CastBpyToBnz(Std.StdBlock16_25* h)
 	{
-		return (Std.BnzBase*)h;
+		return (Std.IntSetNodeAllocView*)h;
 	}
 
-	internal static unsafe uint CountBpz(BpzAlloc* _Al)
+	internal static unsafe uint CountBpz(IntSetNodeAllocator* _Al)
 	{
 		return MaxIntSetNodes(_Al);
 	}
 
-	internal static unsafe Std.ChrView* CastBwxToChr(Std.StdBlock16_16* h)
+	internal static unsafe Std.AnyHandleSetAllocatorView* CastBwxToChr(Std.StdBlock16_16* h)
 	{
-		return (Std.ChrView*)h;
+		return (Std.AnyHandleSetAllocatorView*)h;
 	}
 
-	internal static unsafe uint CountCmn(CmnAlloc* _Al)
+	internal static unsafe uint CountCmn(AnyHandleSetNodeAllocator* _Al)
 	{
 		return MaxAnyHandleSetNodes(_Al);
 	}
 
-	internal static unsafe Std.CgdView* CastCeeToCgd(Std.StdBlock16_11* h)
+	internal static unsafe Std.AStringSetAllocatorView* CastCeeToCgd(Std.StdBlock16_11* h)
 	{
-		return (Std.CgdView*)h;
+		return (Std.AStringSetAllocatorView*)h;
 	}
 
-	internal static unsafe uint CountCmx(CmxAlloc* _Al)
+	internal static unsafe uint CountCmx(AStringSetNodeAllocator* _Al)
 	{
 		return MaxAStringSetNodes(_Al);
 	}
 
-	internal static unsafe void VoidCaa(Std.CaaBase* h)
+	internal static unsafe void VoidCaa(Std.RuntimeClassTreeBase* h)
 	{
 	}
 
@@ -918,11 +918,11 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void VoidCwj(Std.CwjTree* h)
+	internal static unsafe void VoidCwj(Std.RuntimeClassTreeAllocatorView* h)
 	{
 	}
 
-	internal static unsafe void VoidCwk(CwkAlloc* h)
+	internal static unsafe void VoidCwk(RuntimeClassTreeNodeAllocator* h)
 	{
 	}
 
@@ -937,20 +937,20 @@ internal partial class Module1
 		return *(long*)h != *(long*)_Right;
 	}
 
-	internal static unsafe Std.CwlHolder* ConstructCwl(Std.CwlHolder* h, ARuntimeClass** _Arg)
+	internal static unsafe Std.RuntimeClassPointerRef* ConstructCwl(Std.RuntimeClassPointerRef* h, ARuntimeClass** _Arg)
 	{
 		*(ARuntimeClass***)h = _Arg;
 		return h;
 	}
 
-	internal static unsafe Std.BspHolder* IdentityBsp(Std.BspHolder* _Arg)
+	internal static unsafe Std.RuntimeClassTreeValue* IdentityBsp(Std.RuntimeClassTreeValue* _Arg)
 	{
 		return _Arg;
 	}
 
 	internal static unsafe Std.BoolNodeBlock* CreateCbhNode(Std.BoolNodeHandle* h, Std.NilTag nil, bool* _Val)
 	{
-		return AllocateBoolSetNode((Std.Block16_182*)h, _Val);
+		return AllocateBoolSetNode((Std.BoolSetTree*)h, _Val);
 	}
 
 	internal static unsafe Std.Block8_013* IdentityXk(Std.Block8_013* _Arg)
@@ -963,9 +963,9 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe Std.BdrNode* CreateBdqNode(Std.AwuBase* h, Std.NilTag nil, int* _Val)
+	internal static unsafe Std.IntSetNode* CreateBdqNode(Std.IntSetBase* h, Std.NilTag nil, int* _Val)
 	{
-		return AllocateIntSetNode((Std.Block16_20*)h, _Val);
+		return AllocateIntSetNode((Std.IntSetTree*)h, _Val);
 	}
 
 	internal static unsafe Std.Block8_015* IdentityXl(Std.Block8_015* _Arg)
@@ -978,9 +978,9 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe Std.CloNode* CreateCbgNode(Std.BxkBase* h, Std.NilTag nil, double* _Val)
+	internal static unsafe Std.DoubleSetNode* CreateCbgNode(Std.DoubleSetBase* h, Std.NilTag nil, double* _Val)
 	{
-		return AllocateDoubleSetNode((Std.Block16_192*)h, _Val);
+		return AllocateDoubleSetNode((Std.DoubleSetTree*)h, _Val);
 	}
 
 	internal static unsafe Std.Block8_014* IdentityXm(Std.Block8_014* _Arg)
@@ -993,9 +993,9 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe Std.BwlNode* CreateBwnNode(Std.AnyHandleTreeCursor* h, Std.NilTag nil, IFCAnyHandle* _Val)
+	internal static unsafe Std.AnyHandleSetNode* CreateBwnNode(Std.AnyHandleTreeCursor* h, Std.NilTag nil, IFCAnyHandle* _Val)
 	{
-		return AllocateAnyHandleSetNode((Std.Block16_112*)h, _Val);
+		return AllocateAnyHandleSetNode((Std.AnyHandleSetTree*)h, _Val);
 	}
 
 	internal static unsafe Std.Block8_007* IdentityXh(Std.Block8_007* _Arg)
@@ -1008,9 +1008,9 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe Std.CigNode* CreateCbsNode(Std.BxnBase* h, Std.NilTag nil, AString* _Val)
+	internal static unsafe Std.AStringSetNode* CreateCbsNode(Std.AStringSetBase* h, Std.NilTag nil, AString* _Val)
 	{
-		return AllocateAStringSetNode((Std.Block16_06*)h, _Val);
+		return AllocateAStringSetNode((Std.AStringSetTree*)h, _Val);
 	}
 
 	internal static unsafe Std.Block8_001* IdentityXn(Std.Block8_001* _Arg)
@@ -1027,138 +1027,138 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void DestroyCmxNodes(CmxAlloc* _Al, Std.CigNode** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyCmxNodes(AStringSetNodeAllocator* _Al, Std.AStringSetNode** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyCihNodes(CihAlloc* _Al, Std.CiiNode** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyCihNodes(AnyHandleKeyMapNodeAllocator* _Al, Std.AnyHandleKeyMapNode** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyClnNodes(ClnAlloc* _Al, Std.CloNode** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyClnNodes(DoubleSetNodeAllocator* _Al, Std.DoubleSetNode** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyClpNodes(ClpAlloc* _Al, Std.BoolNodeBlock** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyClpNodes(BoolSetNodeAllocator* _Al, Std.BoolNodeBlock** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyClrNodes(ClrAlloc* _Al, Std.BwiNode** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyClrNodes(IntKeyBoxNodeAllocator* _Al, Std.IntKeyBoxTreeNode** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyBpvNodes(BpvAlloc* _Al, Std.BdeBase** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyBpvNodes(IndexPlusPickMapNodeAllocator* _Al, Std.IndexPlusPickMapNode** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyBpwNodes(BpwAlloc* _Al, Std.BdkBase** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyBpwNodes(PickPlusIndexMapNodeAllocator* _Al, Std.PickPlusIndexMapNode** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyBpzNodes(BpzAlloc* _Al, Std.BdrNode** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyBpzNodes(IntSetNodeAllocator* _Al, Std.IntSetNode** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyBqaNodes(BqaAlloc* _Al, Std.BduBase** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyBqaNodes(ElementIdPlusIndexMapNodeAllocator* _Al, Std.ElementIdPlusIndexMapNode** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyBqbNodes(BqbAlloc* _Al, Std.NodeBox** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyBqbNodes(IndexPlusElementIdMapNodeAllocator* _Al, Std.NodeBox** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyCmmNodes(CmmAlloc* _Al, Std.CmkNode** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyCmmNodes(PickBoxNodeAllocator* _Al, Std.PickBoxTreeNode** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyCmnNodes(CmnAlloc* _Al, Std.BwlNode** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyCmnNodes(AnyHandleSetNodeAllocator* _Al, Std.AnyHandleSetNode** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyBqkNodes(BqkAlloc* _Al, Std.FloatNodeBox** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyBqkNodes(ElementIdSetNodeAllocator* _Al, Std.FloatNodeBox** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyCmxStringNodes(CmxAlloc* _Al, AString* _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyCmxStringNodes(AStringSetNodeAllocator* _Al, AString* _Ptr, Std.AllocTag tag)
 	{
 		AStringDestructor(_Ptr);
 	}
 
-	internal static unsafe void DestroyCihNodeKeys(CihAlloc* _Al, Std.NodeKeyBox* _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyCihNodeKeys(AnyHandleKeyMapNodeAllocator* _Al, Std.NodeKeyBox* _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyClnDoubleNodes(ClnAlloc* _Al, double* _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyClnDoubleNodes(DoubleSetNodeAllocator* _Al, double* _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyClpBoolNodes(ClpAlloc* _Al, bool* _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyClpBoolNodes(BoolSetNodeAllocator* _Al, bool* _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyClrIntKeyNodes(ClrAlloc* _Al, Std.IntKeyBox* _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyClrIntKeyNodes(IntKeyBoxNodeAllocator* _Al, Std.IntKeyBox* _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyCmmPickNodes(CmmAlloc* _Al, Std.PickBox* _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyCmmPickNodes(PickBoxNodeAllocator* _Al, Std.PickBox* _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyCmnAnyHandleNodes(CmnAlloc* _Al, IFCAnyHandle* _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyCmnAnyHandleNodes(AnyHandleSetNodeAllocator* _Al, IFCAnyHandle* _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe Std.BnvView* IdentityBnv(Std.BnvView* _Arg)
-	{
-		return _Arg;
-	}
-
-	internal static unsafe Std.BnyView* IdentityBny(Std.BnyView* _Arg)
+	internal static unsafe Std.IndexPlusPickMapNodeAllocView* IdentityBnv(Std.IndexPlusPickMapNodeAllocView* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe Std.BodView* IdentityBod(Std.BodView* _Arg)
+	internal static unsafe Std.PickPlusIndexMapNodeAllocView* IdentityBny(Std.PickPlusIndexMapNodeAllocView* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe Std.BogView* IdentityBog(Std.BogView* _Arg)
+	internal static unsafe Std.ElementIdPlusIndexMapNodeAllocView* IdentityBod(Std.ElementIdPlusIndexMapNodeAllocView* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe Std.BooView* IdentityBoo(Std.BooView* _Arg)
+	internal static unsafe Std.IndexPlusElementIdMapNodeAllocView* IdentityBog(Std.IndexPlusElementIdMapNodeAllocView* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe BpvAlloc* IdentityBpv(BpvAlloc* _Arg)
+	internal static unsafe Std.ElementIdSetNodeAllocView* IdentityBoo(Std.ElementIdSetNodeAllocView* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe BpwAlloc* IdentityBpw(BpwAlloc* _Arg)
+	internal static unsafe IndexPlusPickMapNodeAllocator* IdentityBpv(IndexPlusPickMapNodeAllocator* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe BqaAlloc* IdentityBqa(BqaAlloc* _Arg)
+	internal static unsafe PickPlusIndexMapNodeAllocator* IdentityBpw(PickPlusIndexMapNodeAllocator* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe BqbAlloc* IdentityBqb(BqbAlloc* _Arg)
+	internal static unsafe ElementIdPlusIndexMapNodeAllocator* IdentityBqa(ElementIdPlusIndexMapNodeAllocator* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe BqkAlloc* IdentityBqk(BqkAlloc* _Arg)
+	internal static unsafe IndexPlusElementIdMapNodeAllocator* IdentityBqb(IndexPlusElementIdMapNodeAllocator* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe Std.BbqTree* IdentityBbq(Std.BbqTree* _Arg)
+	internal static unsafe ElementIdSetNodeAllocator* IdentityBqk(ElementIdSetNodeAllocator* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe Std.IntSetCompare* IdentityBbq(Std.IntSetCompare* _Arg)
 	{
 		return _Arg;
 	}
@@ -1168,32 +1168,32 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe Std.BskRef* IdentityBsk(Std.BskRef* _Arg)
+	internal static unsafe Std.IndexPlusPickMapRef* IdentityBsk(Std.IndexPlusPickMapRef* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe Std.BslRef* IdentityBsl(Std.BslRef* _Arg)
+	internal static unsafe Std.PickPlusIndexMapRef* IdentityBsl(Std.PickPlusIndexMapRef* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe Std.BsmRef* IdentityBsm(Std.BsmRef* _Arg)
+	internal static unsafe Std.ElementIdPlusIndexMapRef* IdentityBsm(Std.ElementIdPlusIndexMapRef* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe Std.BsnRef* IdentityBsn(Std.BsnRef* _Arg)
+	internal static unsafe Std.IndexPlusElementIdMapRef* IdentityBsn(Std.IndexPlusElementIdMapRef* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe Std.BdeBase** IdentityBdeRef(Std.BdeBase** _Arg)
+	internal static unsafe Std.IndexPlusPickMapNode** IdentityBdeRef(Std.IndexPlusPickMapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe void CopyBdeRefFromBpv(BpvAlloc* _Al, Std.BdeBase** _Ptr, Std.BdeBase** h)
+	internal static unsafe void CopyBdeRefFromBpv(IndexPlusPickMapNodeAllocator* _Al, Std.IndexPlusPickMapNode** _Ptr, Std.IndexPlusPickMapNode** h)
 	{
 		if (_Ptr != null)
 		{
@@ -1201,12 +1201,12 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe Std.BdkBase** IdentityBdkRef(Std.BdkBase** _Arg)
+	internal static unsafe Std.PickPlusIndexMapNode** IdentityBdkRef(Std.PickPlusIndexMapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe void CopyBdkRefFromBpw(BpwAlloc* _Al, Std.BdkBase** _Ptr, Std.BdkBase** h)
+	internal static unsafe void CopyBdkRefFromBpw(PickPlusIndexMapNodeAllocator* _Al, Std.PickPlusIndexMapNode** _Ptr, Std.PickPlusIndexMapNode** h)
 	{
 		if (_Ptr != null)
 		{
@@ -1214,12 +1214,12 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe Std.BduBase** IdentityBduRef(Std.BduBase** _Arg)
+	internal static unsafe Std.ElementIdPlusIndexMapNode** IdentityBduRef(Std.ElementIdPlusIndexMapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe void CopyBduRefFromBqa(BqaAlloc* _Al, Std.BduBase** _Ptr, Std.BduBase** h)
+	internal static unsafe void CopyBduRefFromBqa(ElementIdPlusIndexMapNodeAllocator* _Al, Std.ElementIdPlusIndexMapNode** _Ptr, Std.ElementIdPlusIndexMapNode** h)
 	{
 		if (_Ptr != null)
 		{
@@ -1232,7 +1232,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void CopyBeaRefFromBqb(BqbAlloc* _Al, Std.NodeBox** _Ptr, Std.NodeBox** h)
+	internal static unsafe void CopyBeaRefFromBqb(IndexPlusElementIdMapNodeAllocator* _Al, Std.NodeBox** _Ptr, Std.NodeBox** h)
 	{
 		if (_Ptr != null)
 		{
@@ -1245,7 +1245,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void CopyBfoRefFromBqk(BqkAlloc* _Al, Std.FloatNodeBox** _Ptr, Std.FloatNodeBox** h)
+	internal static unsafe void CopyBfoRefFromBqk(ElementIdSetNodeAllocator* _Al, Std.FloatNodeBox** _Ptr, Std.FloatNodeBox** h)
 	{
 		if (_Ptr != null)
 		{
@@ -1258,11 +1258,11 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal static unsafe void ResetCwjRef(Std.CwjTree* h, Std.NodeHandle** _Ptr)
+	internal static unsafe void ResetCwjRef(Std.RuntimeClassTreeAllocatorView* h, Std.NodeHandle** _Ptr)
 	{
 	}
 
-	internal static unsafe void CopyBsxRefFromCwj(Std.CwjTree* h, Std.NodeHandle** _Ptr, Std.NodeHandle** n)
+	internal static unsafe void CopyBsxRefFromCwj(Std.RuntimeClassTreeAllocatorView* h, Std.NodeHandle** _Ptr, Std.NodeHandle** n)
 	{
 		if (_Ptr != null)
 		{
@@ -1270,31 +1270,31 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ClearCwjBsp(Std.CwjTree* h, Std.BspHolder* _Ptr)
+	internal static unsafe void ClearCwjBsp(Std.RuntimeClassTreeAllocatorView* h, Std.RuntimeClassTreeValue* _Ptr)
 	{
 	}
 
-	internal static unsafe uint CountClnInt(int ignored, ClnAlloc* _Al)
+	internal static unsafe uint CountClnInt(int ignored, DoubleSetNodeAllocator* _Al)
 	{
 		return MaxDoubleSetNodes(_Al);
 	}
 
-	internal static unsafe uint CountClpInt(int ignored, ClpAlloc* _Al)
+	internal static unsafe uint CountClpInt(int ignored, BoolSetNodeAllocator* _Al)
 	{
 		return MaxBoolSetNodes(_Al);
 	}
 
-	internal static unsafe uint CountBpzInt(int ignored, BpzAlloc* _Al)
+	internal static unsafe uint CountBpzInt(int ignored, IntSetNodeAllocator* _Al)
 	{
 		return MaxIntSetNodes(_Al);
 	}
 
-	internal static unsafe uint CountCmnInt(int ignored, CmnAlloc* _Al)
+	internal static unsafe uint CountCmnInt(int ignored, AnyHandleSetNodeAllocator* _Al)
 	{
 		return MaxAnyHandleSetNodes(_Al);
 	}
 
-	internal static unsafe uint CountCmxInt(int ignored, CmxAlloc* _Al)
+	internal static unsafe uint CountCmxInt(int ignored, AStringSetNodeAllocator* _Al)
 	{
 		return MaxAStringSetNodes(_Al);
 	}
@@ -1307,7 +1307,7 @@ internal partial class Module1
 
 	internal static unsafe uint CountCwkNodes(Std.RuntimeClassBase* h)
 	{
-		return MaxRuntimeClassTreeNodes((CwkAlloc*)h);
+		return MaxRuntimeClassTreeNodes((RuntimeClassTreeNodeAllocator*)h);
 	}
 
 	internal static unsafe Std.Block8_094* ClearXoTree(Std.Block8_094* h)
@@ -1321,19 +1321,19 @@ internal partial class Module1
 		return (Std.AnyHandleTree*)h;
 	}
 
-	internal static unsafe IFCAnyHandle* CastCsbToAnyHandle(Std.BycBase* h, Std.NodeKeyBox* _Val)
+	internal static unsafe IFCAnyHandle* CastCsbToAnyHandle(Std.AnyHandleKeyMapBase* h, Std.NodeKeyBox* _Val)
 	{
 		return (IFCAnyHandle*)_Val;
 	}
 
-	internal static unsafe uint CountCwjNil(Std.CwjTree* h, Std.NilTag nil)
+	internal static unsafe uint CountCwjNil(Std.RuntimeClassTreeAllocatorView* h, Std.NilTag nil)
 	{
-		return MaxRuntimeClassTreeNodes((CwkAlloc*)h);
+		return MaxRuntimeClassTreeNodes((RuntimeClassTreeNodeAllocator*)h);
 	}
 
-	internal static unsafe Std.CwjTree* CastBxxToCwjAlt(Std.NodeBase* h)
+	internal static unsafe Std.RuntimeClassTreeAllocatorView* CastBxxToCwjAlt(Std.NodeBase* h)
 	{
-		return (Std.CwjTree*)h;
+		return (Std.RuntimeClassTreeAllocatorView*)h;
 	}
 
 	internal static unsafe Std.AnyHandleTree* CastCcfToCtx(Std.CcfBase* h)
@@ -1347,116 +1347,116 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe Std.CiiNode* AllocateCiiNodes(Std.CgeView* h, uint _Count)
+	internal static unsafe Std.AnyHandleKeyMapNode* AllocateCiiNodes(Std.AnyHandleKeyMapAllocatorView* h, uint _Count)
 	{
-		return AllocateCihTreeNodes((CihAlloc*)h, _Count, null);
+		return AllocateCihTreeNodes((AnyHandleKeyMapNodeAllocator*)h, _Count, null);
 	}
 
-	internal static unsafe Std.CwjTree* CastCifToCwjAlt(Std.StdBlock16_31* h)
+	internal static unsafe Std.RuntimeClassTreeAllocatorView* CastCifToCwjAlt(Std.StdBlock16_31* h)
 	{
-		return (Std.CwjTree*)h;
+		return (Std.RuntimeClassTreeAllocatorView*)h;
 	}
 
-	internal static unsafe uint CountCwkAlloc(CwkAlloc* _Al)
+	internal static unsafe uint CountCwkAlloc(RuntimeClassTreeNodeAllocator* _Al)
 	{
 		return MaxRuntimeClassTreeNodes(_Al);
 	}
 
-	internal static unsafe void ResetCbgTree(Std.Block16_192* h)
+	internal static unsafe void ResetCbgTree(Std.DoubleSetTree* h)
 	{
 		*(long*)h = (long)AllocateDoubleSetHead(h);
 	}
 
-	internal static unsafe void ResetCbhTree(Std.Block16_182* h)
+	internal static unsafe void ResetCbhTree(Std.BoolSetTree* h)
 	{
 		*(long*)h = (long)AllocateBoolSetHead(h);
 	}
 
-	internal static unsafe void ResetBdqTree(Std.Block16_20* h)
+	internal static unsafe void ResetBdqTree(Std.IntSetTree* h)
 	{
 		*(long*)h = (long)AllocateIntSetHead(h);
 	}
 
-	internal static unsafe void ResetBwnTree(Std.Block16_112* h)
+	internal static unsafe void ResetBwnTree(Std.AnyHandleSetTree* h)
 	{
 		*(long*)h = (long)AllocateAnyHandleSetHead(h);
 	}
 
-	internal static unsafe void ResetCbsTree(Std.Block16_06* h)
+	internal static unsafe void ResetCbsTree(Std.AStringSetTree* h)
 	{
 		*(long*)h = (long)AllocateAStringSetHead(h);
 	}
 
-	internal static unsafe Std.CloNode* AllocateCloNodes(Std.ChiView* h, uint _Count)
+	internal static unsafe Std.DoubleSetNode* AllocateCloNodes(Std.DoubleSetAllocatorView* h, uint _Count)
 	{
-		return AllocateDoubleSetNodes((ClnAlloc*)h, _Count, null);
+		return AllocateDoubleSetNodes((DoubleSetNodeAllocator*)h, _Count, null);
 	}
 
 	internal static unsafe Std.BoolNodeBlock* AllocateClqNodes(Std.BoolCursor* h, uint _Count)
 	{
-		return AllocateBoolSetNodes((ClpAlloc*)h, _Count, null);
+		return AllocateBoolSetNodes((BoolSetNodeAllocator*)h, _Count, null);
 	}
 
-	internal static unsafe Std.BdrNode* AllocateBdrNodes(Std.BnzBase* h, uint _Count)
+	internal static unsafe Std.IntSetNode* AllocateBdrNodes(Std.IntSetNodeAllocView* h, uint _Count)
 	{
-		return AllocateIntSetNodes((BpzAlloc*)h, _Count, null);
+		return AllocateIntSetNodes((IntSetNodeAllocator*)h, _Count, null);
 	}
 
-	internal static unsafe Std.BwlNode* AllocateBwlNodes(Std.ChrView* h, uint _Count)
+	internal static unsafe Std.AnyHandleSetNode* AllocateBwlNodes(Std.AnyHandleSetAllocatorView* h, uint _Count)
 	{
-		return AllocateAnyHandleSetNodes((CmnAlloc*)h, _Count, null);
+		return AllocateAnyHandleSetNodes((AnyHandleSetNodeAllocator*)h, _Count, null);
 	}
 
-	internal static unsafe Std.CigNode* AllocateCigNodes(Std.CgdView* h, uint _Count)
+	internal static unsafe Std.AStringSetNode* AllocateCigNodes(Std.AStringSetAllocatorView* h, uint _Count)
 	{
-		return AllocateAStringSetNodes((CmxAlloc*)h, _Count, null);
+		return AllocateAStringSetNodes((AStringSetNodeAllocator*)h, _Count, null);
 	}
 
 	internal static unsafe void DeallocateCnhNodes(CnhBase* h, Std.BwoNode** p)
 	{
 	}
 
-	internal static unsafe void DeallocateCmxNodes(CmxAlloc* h, Std.CigNode** p)
+	internal static unsafe void DeallocateCmxNodes(AStringSetNodeAllocator* h, Std.AStringSetNode** p)
 	{
 	}
 
-	internal static unsafe void DeallocateCihNodes(CihAlloc* h, Std.CiiNode** p)
+	internal static unsafe void DeallocateCihNodes(AnyHandleKeyMapNodeAllocator* h, Std.AnyHandleKeyMapNode** p)
 	{
 	}
 
-	internal static unsafe void DeallocateClnNodes(ClnAlloc* h, Std.CloNode** p)
+	internal static unsafe void DeallocateClnNodes(DoubleSetNodeAllocator* h, Std.DoubleSetNode** p)
 	{
 	}
 
-	internal static unsafe void DeallocateClpNodes(ClpAlloc* h, Std.BoolNodeBlock** p)
+	internal static unsafe void DeallocateClpNodes(BoolSetNodeAllocator* h, Std.BoolNodeBlock** p)
 	{
 	}
 
-	internal static unsafe void DeallocateClrNodes(ClrAlloc* h, Std.BwiNode** p)
+	internal static unsafe void DeallocateClrNodes(IntKeyBoxNodeAllocator* h, Std.IntKeyBoxTreeNode** p)
 	{
 	}
 
-	internal static unsafe void DeallocateBpvNodes(BpvAlloc* h, Std.BdeBase** p)
+	internal static unsafe void DeallocateBpvNodes(IndexPlusPickMapNodeAllocator* h, Std.IndexPlusPickMapNode** p)
 	{
 	}
 
-	internal static unsafe void DeallocateBpwNodes(BpwAlloc* h, Std.BdkBase** p)
+	internal static unsafe void DeallocateBpwNodes(PickPlusIndexMapNodeAllocator* h, Std.PickPlusIndexMapNode** p)
 	{
 	}
 
-	internal static unsafe void DeallocateBpzNodes(BpzAlloc* h, Std.BdrNode** p)
+	internal static unsafe void DeallocateBpzNodes(IntSetNodeAllocator* h, Std.IntSetNode** p)
 	{
 	}
 
-	internal static unsafe void DeallocateBqaNodes(BqaAlloc* h, Std.BduBase** p)
+	internal static unsafe void DeallocateBqaNodes(ElementIdPlusIndexMapNodeAllocator* h, Std.ElementIdPlusIndexMapNode** p)
 	{
 	}
 
-	internal static unsafe void DeallocateBqbNodes(BqbAlloc* h, Std.NodeBox** p)
+	internal static unsafe void DeallocateBqbNodes(IndexPlusElementIdMapNodeAllocator* h, Std.NodeBox** p)
 	{
 	}
 
-	internal static unsafe void DeallocateCmmNodes(CmmAlloc* h, Std.CmkNode** p)
+	internal static unsafe void DeallocateCmmNodes(PickBoxNodeAllocator* h, Std.PickBoxTreeNode** p)
 	{
 	}
 }

@@ -49,7 +49,7 @@ unsafe internal partial class Module1
 	/// reads the handle's first pointer-sized slot. The Auh, Aui, Aut, Axi, Axk, Axx and Ayi
 	/// helpers below follow the same pattern.
 	/// </summary>
-	static internal Std.ByteStringHandle** AsoHandleToBmuPointer(NativeCore.AllocatorHandleRef* h) { return (Std.ByteStringHandle**)h; }
+	static internal Std.ByteStringHandle** AllocatorHandleRefToByteStringPointer(NativeCore.AllocatorHandleRef* h) { return (Std.ByteStringHandle**)h; }
 	/// <summary>
 	/// Every Release*Buffer helper has this shape. The allocator link h and the element count are
 	/// ignored, and p is passed whole to FreeNativeMemory. A count of 0 therefore still frees p.
@@ -66,64 +66,64 @@ unsafe internal partial class Module1
 	/// h. Example: if the first pointer-sized slot at h holds address A, the result is A, not h
 	/// itself. h must therefore be non-null and readable.
 	/// </summary>
-	static internal Std.BdeBase* ReadBdcPointer(Std.BdcHandle* h) { return *(Std.BdeBase**)((byte*)h); }
+	static internal Std.IndexPlusPickMapNode* ReadBdcPointer(Std.IndexPlusPickNodeRef* h) { return *(Std.IndexPlusPickMapNode**)((byte*)h); }
 	/// <summary>
 	/// Pure relabelling casts that return the same address under another view type. All views of
 	/// one object alias the same memory, so a write through one view is visible through the others.
 	/// </summary>
-	static internal Std.StdBlock16_20* BntToBnuPointer(Std.BntBase* h) { return (Std.StdBlock16_20*)h; }
-	static internal Std.BdfView* BnuToBdfPointer(Std.StdBlock16_20* h) { return (Std.BdfView*)h; }
-	static internal Std.BnvView* BnuToBnvPointer(Std.StdBlock16_20* h) { return (Std.BnvView*)h; }
+	static internal Std.StdBlock16_20* IndexPlusPickComparePairToAllocPair(Std.IndexPlusPickMapComparePair* h) { return (Std.StdBlock16_20*)h; }
+	static internal Std.IndexPlusPickMapHeadAndSize* IndexPlusPickAllocPairToHeadAndSize(Std.StdBlock16_20* h) { return (Std.IndexPlusPickMapHeadAndSize*)h; }
+	static internal Std.IndexPlusPickMapNodeAllocView* IndexPlusPickAllocPairToNodeAlloc(Std.StdBlock16_20* h) { return (Std.IndexPlusPickMapNodeAllocView*)h; }
 	/// <summary>
 	/// Treats the node's own address as the address of its first pointer field. Dereferencing the
 	/// result yields the pointer the node stores at offset 0, the node-side counterpart of the
 	/// Read*Pointer helpers.
 	/// </summary>
-	static internal Std.BdeBase** BdeNodeToPointerPointer(Std.BdeBase* _Pnode) { return (Std.BdeBase**)_Pnode; }
+	static internal Std.IndexPlusPickMapNode** IndexPlusPickMapNodeLeftSlot(Std.IndexPlusPickMapNode* _Pnode) { return (Std.IndexPlusPickMapNode**)_Pnode; }
 	static internal void ReleaseBiwBuffer(NativeCore.FloatAllocatorLink* h, void* p, uint count) { FreeNativeMemory(p); }
 	/// <summary>
 	/// The same offset-0 read as ReadBdcPointer for the Bdi family. The Bnw and Bnx casts that
 	/// follow mirror the Bnt group.
 	/// </summary>
-	static internal Std.BdkBase* ReadBdiPointer(Std.BdiHandle* h) { return *(Std.BdkBase**)((byte*)h); }
-	static internal Std.StdBlock16_21* BnwToBnxPointer(Std.BnwBase* h) { return (Std.StdBlock16_21*)h; }
-	static internal Std.BdlView* BnxToBdlPointer(Std.StdBlock16_21* h) { return (Std.BdlView*)h; }
-	static internal Std.BnyView* BnxToBnyPointer(Std.StdBlock16_21* h) { return (Std.BnyView*)h; }
-	static internal Std.BdkBase** BdkNodeToPointerPointer(Std.BdkBase* _Pnode) { return (Std.BdkBase**)_Pnode; }
+	static internal Std.PickPlusIndexMapNode* ReadBdiPointer(Std.PickPlusIndexNodeRef* h) { return *(Std.PickPlusIndexMapNode**)((byte*)h); }
+	static internal Std.StdBlock16_21* PickPlusIndexComparePairToAllocPair(Std.PickPlusIndexMapComparePair* h) { return (Std.StdBlock16_21*)h; }
+	static internal Std.PickPlusIndexMapHeadAndSize* PickPlusIndexAllocPairToHeadAndSize(Std.StdBlock16_21* h) { return (Std.PickPlusIndexMapHeadAndSize*)h; }
+	static internal Std.PickPlusIndexMapNodeAllocView* PickPlusIndexAllocPairToNodeAlloc(Std.StdBlock16_21* h) { return (Std.PickPlusIndexMapNodeAllocView*)h; }
+	static internal Std.PickPlusIndexMapNode** PickPlusIndexMapNodeLeftSlot(Std.PickPlusIndexMapNode* _Pnode) { return (Std.PickPlusIndexMapNode**)_Pnode; }
 	static internal void ReleaseBiuBuffer(NativeCore.FloatAllocatorAltLink* h, void* p, uint count) { FreeNativeMemory(p); }
 	/// <summary>
-	/// The Bpx group has no Read helper here. BpyToBnzPointer exposes a base type at the same
+	/// The Bpx group has no Read helper here. IntSetAllocPairToNodeAlloc exposes a base type at the same
 	/// address as the two views.
 	/// </summary>
-	static internal Std.StdBlock16_25* BpxToBpyPointer(Std.BpxBase* h) { return (Std.StdBlock16_25*)h; }
-	static internal Std.BoaView* BpyToBoaPointer(Std.StdBlock16_25* h) { return (Std.BoaView*)h; }
-	static internal Std.BnzBase* BpyToBnzPointer(Std.StdBlock16_25* h) { return (Std.BnzBase*)h; }
-	static internal Std.BdrNode** BdrNodeToPointerPointer(Std.BdrNode* _Pnode) { return (Std.BdrNode**)_Pnode; }
+	static internal Std.StdBlock16_25* IntSetComparePairToAllocPair(Std.IntSetComparePair* h) { return (Std.StdBlock16_25*)h; }
+	static internal Std.IntSetHeadAndSize* IntSetAllocPairToHeadAndSize(Std.StdBlock16_25* h) { return (Std.IntSetHeadAndSize*)h; }
+	static internal Std.IntSetNodeAllocView* IntSetAllocPairToNodeAlloc(Std.StdBlock16_25* h) { return (Std.IntSetNodeAllocView*)h; }
+	static internal Std.IntSetNode** IntSetNodeLeftSlot(Std.IntSetNode* _Pnode) { return (Std.IntSetNode**)_Pnode; }
 	/// <summary>
-	/// A second route into BoaView, starting from Block16_20 rather than StdBlock16_25. Both routes
+	/// A second route into IntSetHeadAndSize, starting from IntSetTree rather than StdBlock16_25. Both routes
 	/// are plain address casts.
 	/// </summary>
-	static internal Std.BoaView* BdqToBoaPointer(Std.Block16_20* h) { return (Std.BoaView*)h; }
+	static internal Std.IntSetHeadAndSize* IntSetToHeadAndSize(Std.IntSetTree* h) { return (Std.IntSetHeadAndSize*)h; }
 	static internal void ReleaseBipBuffer(NativeCore.IntAllocatorLink* h, void* p, uint count) { FreeNativeMemory(p); }
 	/// <summary>
 	/// Drops the type entirely for callers that need a void pointer, with the address unchanged.
 	/// </summary>
 	static internal void* AkxToVoidPointer(Std.AkxHandle* h) { return (void*)h; }
-	static internal Std.BduBase* ReadBdsPointer(Std.BdsHandle* h) { return *(Std.BduBase**)((byte*)h); }
-	static internal Std.StdBlock16_13* BobToBocPointer(Std.BobBase* h) { return (Std.StdBlock16_13*)h; }
-	static internal Std.BdvView* BocToBdvPointer(Std.StdBlock16_13* h) { return (Std.BdvView*)h; }
-	static internal Std.BodView* BocToBodPointer(Std.StdBlock16_13* h) { return (Std.BodView*)h; }
-	static internal Std.BduBase** BduNodeToPointerPointer(Std.BduBase* _Pnode) { return (Std.BduBase**)_Pnode; }
+	static internal Std.ElementIdPlusIndexMapNode* ReadBdsPointer(Std.ElementIdPlusIndexNodeRef* h) { return *(Std.ElementIdPlusIndexMapNode**)((byte*)h); }
+	static internal Std.StdBlock16_13* ElementIdPlusIndexComparePairToAllocPair(Std.ElementIdPlusIndexMapComparePair* h) { return (Std.StdBlock16_13*)h; }
+	static internal Std.ElementIdPlusIndexMapHeadAndSize* ElementIdPlusIndexAllocPairToHeadAndSize(Std.StdBlock16_13* h) { return (Std.ElementIdPlusIndexMapHeadAndSize*)h; }
+	static internal Std.ElementIdPlusIndexMapNodeAllocView* ElementIdPlusIndexAllocPairToNodeAlloc(Std.StdBlock16_13* h) { return (Std.ElementIdPlusIndexMapNodeAllocView*)h; }
+	static internal Std.ElementIdPlusIndexMapNode** ElementIdPlusIndexMapNodeLeftSlot(Std.ElementIdPlusIndexMapNode* _Pnode) { return (Std.ElementIdPlusIndexMapNode**)_Pnode; }
 	static internal void ReleaseBinBuffer(NativeCore.IntAllocatorAltLink* h, void* p, uint count) { FreeNativeMemory(p); }
 	/// <summary>
-	/// Same offset-0 read, here yielding a NodeBox pointer. BeaNodeToPointerPointer below is its
+	/// Same offset-0 read, here yielding a NodeBox pointer. IndexPlusElementIdMapNodeLeftSlot below is its
 	/// node-side partner.
 	/// </summary>
-	static internal Std.NodeBox* ReadBdyPointer(Std.BdyHandle* h) { return *(Std.NodeBox**)((byte*)h); }
-	static internal Std.StdBlock16_19* BoeToBofPointer(Std.BoeBase* h) { return (Std.StdBlock16_19*)h; }
-	static internal Std.BebView* BofToBebPointer(Std.StdBlock16_19* h) { return (Std.BebView*)h; }
-	static internal Std.BogView* BofToBogPointer(Std.StdBlock16_19* h) { return (Std.BogView*)h; }
-	static internal Std.NodeBox** BeaNodeToPointerPointer(Std.NodeBox* _Pnode) { return (Std.NodeBox**)_Pnode; }
+	static internal Std.NodeBox* ReadBdyPointer(Std.IndexPlusElementIdNodeRef* h) { return *(Std.NodeBox**)((byte*)h); }
+	static internal Std.StdBlock16_19* IndexPlusElementIdComparePairToAllocPair(Std.IndexPlusElementIdMapComparePair* h) { return (Std.StdBlock16_19*)h; }
+	static internal Std.IndexPlusElementIdMapHeadAndSize* IndexPlusElementIdAllocPairToHeadAndSize(Std.StdBlock16_19* h) { return (Std.IndexPlusElementIdMapHeadAndSize*)h; }
+	static internal Std.IndexPlusElementIdMapNodeAllocView* IndexPlusElementIdAllocPairToNodeAlloc(Std.StdBlock16_19* h) { return (Std.IndexPlusElementIdMapNodeAllocView*)h; }
+	static internal Std.NodeBox** IndexPlusElementIdMapNodeLeftSlot(Std.NodeBox* _Pnode) { return (Std.NodeBox**)_Pnode; }
 	static internal void ReleaseBilBuffer(NativeCore.IntAllocatorBaseLink* h, void* p, uint count) { FreeNativeMemory(p); }
 	static internal Std.AxiNodeHandle** AxiHandleToBhuPointer(NativeCore.AxiHandleBox* h) { return (Std.AxiNodeHandle**)h; }
 	static internal void ReleaseBhtBuffer(NativeCore.LongAllocatorLink* h, void* p, uint count) { FreeNativeMemory(p); }
@@ -133,23 +133,23 @@ unsafe internal partial class Module1
 	static internal void ReleaseBhfBuffer(NativeCore.NativeAllocatorHf* h, void* p, uint count) { FreeNativeMemory(p); }
 	static internal Std.ShortHandle** AyiHandleToBgrPointer(NativeCore.AyiHandle* h) { return (Std.ShortHandle**)h; }
 	static internal void ReleaseBgqBuffer(NativeCore.NativeAllocatorGq* h, void* p, uint count) { FreeNativeMemory(p); }
-	static internal Std.StdBlock16_12* BqiToBqjPointer(Std.BqiBase* h) { return (Std.StdBlock16_12*)h; }
-	static internal Std.BopView* BqjToBopPointer(Std.StdBlock16_12* h) { return (Std.BopView*)h; }
-	static internal Std.BooView* BqjToBooPointer(Std.StdBlock16_12* h) { return (Std.BooView*)h; }
-	static internal Std.FloatNodeBox** BfoNodeToPointerPointer(Std.FloatNodeBox* _Pnode) { return (Std.FloatNodeBox**)_Pnode; }
+	static internal Std.StdBlock16_12* ElementIdSetComparePairToAllocPair(Std.ElementIdSetComparePair* h) { return (Std.StdBlock16_12*)h; }
+	static internal Std.ElementIdSetHeadAndSize* ElementIdSetAllocPairToHeadAndSize(Std.StdBlock16_12* h) { return (Std.ElementIdSetHeadAndSize*)h; }
+	static internal Std.ElementIdSetNodeAllocView* ElementIdSetAllocPairToNodeAlloc(Std.StdBlock16_12* h) { return (Std.ElementIdSetNodeAllocView*)h; }
+	static internal Std.FloatNodeBox** ElementIdSetNodeLeftSlot(Std.FloatNodeBox* _Pnode) { return (Std.FloatNodeBox**)_Pnode; }
 	/// <summary>
-	/// A second route into BopView from Block16_07, parallel to BqjToBopPointer.
+	/// A second route into ElementIdSetHeadAndSize from Block16_07, parallel to ElementIdSetAllocPairToHeadAndSize.
 	/// </summary>
-	static internal Std.BopView* BfnToBopPointer(Std.Block16_07* h) { return (Std.BopView*)h; }
+	static internal Std.ElementIdSetHeadAndSize* ElementIdSetToHeadAndSize(Std.Block16_07* h) { return (Std.ElementIdSetHeadAndSize*)h; }
 	static internal void ReleaseBgdBuffer(NativeCore.CharAllocatorLink* h, void* p, uint count) { FreeNativeMemory(p); }
 	/// <summary>
-	/// These four have exactly the same bodies as BpxToBpyPointer, BpyToBoaPointer, BqiToBqjPointer
-	/// and BqjToBopPointer, so either name yields the same address.
+	/// These four have exactly the same bodies as IntSetComparePairToAllocPair, IntSetAllocPairToHeadAndSize, ElementIdSetComparePairToAllocPair
+	/// and ElementIdSetAllocPairToHeadAndSize, so either name yields the same address.
 	/// </summary>
-	static internal Std.StdBlock16_25* BpxToBpyCast(Std.BpxBase* h) { return (Std.StdBlock16_25*)h; }
-	static internal Std.BoaView* BpyToBoaCast(Std.StdBlock16_25* h) { return (Std.BoaView*)h; }
-	static internal Std.StdBlock16_12* BqiToBqjCast(Std.BqiBase* h) { return (Std.StdBlock16_12*)h; }
-	static internal Std.BopView* BqjToBopCast(Std.StdBlock16_12* h) { return (Std.BopView*)h; }
+	static internal Std.StdBlock16_25* IntSetComparePairToAllocPairAlt(Std.IntSetComparePair* h) { return (Std.StdBlock16_25*)h; }
+	static internal Std.IntSetHeadAndSize* IntSetAllocPairToHeadAndSizeAlt(Std.StdBlock16_25* h) { return (Std.IntSetHeadAndSize*)h; }
+	static internal Std.StdBlock16_12* ElementIdSetComparePairToAllocPairAlt(Std.ElementIdSetComparePair* h) { return (Std.StdBlock16_12*)h; }
+	static internal Std.ElementIdSetHeadAndSize* ElementIdSetAllocPairToHeadAndSizeAlt(Std.StdBlock16_12* h) { return (Std.ElementIdSetHeadAndSize*)h; }
 	/// <summary>
 	/// Null test for a native handle. It reads the first eight bytes of x as one 64-bit integer and
 	/// returns true only when all eight are zero; the second argument is never read. MarshalAs U1
@@ -161,7 +161,7 @@ unsafe internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	static internal bool IsNullAar(NativeCurveLoopHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
 	[return: MarshalAs(UnmanagedType.U1)]
-	static internal bool IsNullAas(NativeBlock080* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
+	static internal bool IsNullAas(TrfHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
 	[return: MarshalAs(UnmanagedType.U1)]
 	static internal bool IsNullAaq(CurveHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -177,19 +177,19 @@ unsafe internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	static internal bool IsNullAcn(NativeTransformSetterHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
 	[return: MarshalAs(UnmanagedType.U1)]
-	static internal bool IsNullAcr(NativeBlock004* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
+	static internal bool IsNullAcr(IfcLegacyStairOrRampHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
 	[return: MarshalAs(UnmanagedType.U1)]
-	static internal bool IsNullAcs(NativeBlock005* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
+	static internal bool IsNullAcs(IfcLevelInfoHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
 	[return: MarshalAs(UnmanagedType.U1)]
-	static internal bool IsNullAct(NativeBlock006* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
+	static internal bool IsNullAct(IfcOpeningDataHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
 	[return: MarshalAs(UnmanagedType.U1)]
-	static internal bool IsNullAbc(NativeBlock049* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
+	static internal bool IsNullAbc(PlaneHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
 	/// <summary>
 	/// Same test again. MarshalRoofComponentsFromNative takes this handle type but does no null
 	/// check of its own.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	static internal bool IsNullAde(NativeBlock057* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
+	static internal bool IsNullAde(RoofComponentsHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
 	/// <summary>
 	/// Scalar to-native copies write straight into caller-provided storage and ignore convParam.
 	/// The cast is an identity conversion.
@@ -213,9 +213,9 @@ unsafe internal partial class Module1
 	/// distinct from the three-argument single-object helper further down. The tag argument is what
 	/// separates the two.
 	/// </summary>
-	static internal void MarshalGeometryObjectListToNative(ref IList<GeometryObjectProxy> managedObj, AdiHandle* nativeObj, ManagedProxyToNativeParameter convParam) { _api_proxytype_tag_arr h; MarshalGeometryObjectToNative(ref managedObj, nativeObj, convParam, h); }
+	static internal void MarshalGeometryObjectListToNative(ref IList<GeometryObjectProxy> managedObj, NativeGeometryObjectListHandle* nativeObj, ManagedProxyToNativeParameter convParam) { _api_proxytype_tag_arr h; MarshalGeometryObjectToNative(ref managedObj, nativeObj, convParam, h); }
 	static internal void MarshalIfcExtrusionCreationDataToNative(ref IFCExtrusionCreationDataProxy managedObj, IFCExportBodyParams** nativeObj, ManagedProxyToNativeParameter convParam) { ExtrusionCreationDataToNative(managedObj, nativeObj, convParam); }
-	static internal void MarshalTransformFromNative(NativeBlock080* nativeObj, ref TransformProxy managedObj) { _api_proxytype_tag_owner h; MarshalTransformToManaged(nativeObj, ref managedObj, h); }
+	static internal void MarshalTransformFromNative(TrfHandle* nativeObj, ref TransformProxy managedObj) { _api_proxytype_tag_owner h; MarshalTransformToManaged(nativeObj, ref managedObj, h); }
 	static internal void MarshalTransformToNative(ref TransformProxy managedObj, Trf** nativeObj, ManagedProxyToNativeParameter convParam) { TransformToNative(managedObj, nativeObj, convParam); }
 	static internal void MarshalIntFromNative(int* nativeObj, ref int managedObj) { managedObj = (int)*((int*)nativeObj); }
 	/// <summary>
@@ -239,44 +239,44 @@ unsafe internal partial class Module1
 	/// later native changes to that id are not seen by the proxy.
 	/// </summary>
 	static internal void MarshalElementIdFromNative(ElementId* nativeObj, ref ElementIdProxy managedObj) { int h = *(int*)nativeObj; managedObj = new ElementIdProxy(h); }
-	static internal void MarshalIfcExtrusionDataListFromNative(AdkHandle* nativeObj, ref IList<IFCExtrusionDataProxy> managedObj) { _api_proxytype_tag_arr h; IFCExtrusionDataSetter(nativeObj, ref managedObj, h); }
+	static internal void MarshalIfcExtrusionDataListFromNative(NativeExtrusionDataListHandle* nativeObj, ref IList<IFCExtrusionDataProxy> managedObj) { _api_proxytype_tag_arr h; IFCExtrusionDataSetter(nativeObj, ref managedObj, h); }
 	/// <summary>
 	/// Reads a single byte and treats any nonzero value as true. A native byte of 2 therefore
 	/// becomes true, whatever encoding the native side used.
 	/// </summary>
 	static internal void MarshalBoolFromNative(bool* nativeObj, ref bool managedObj) { managedObj = *(byte*)nativeObj != 0; }
-	static internal void MarshalGeometryObjectNestedListFromNative(AdmHandle* nativeObj, ref IList<IList<GeometryObjectProxy>> managedObj) { _api_proxytype_tag_arr h; MarshalGeometryObjectNestedListToManaged(nativeObj, ref managedObj, h); }
-	static internal void MarshalGeometryObjectListFromNative(AdiHandle* nativeObj, ref IList<GeometryObjectProxy> managedObj) { _api_proxytype_tag_arr h; MarshalGeometryObjectListToManaged(nativeObj, ref managedObj, h); }
-	static internal void MarshalIntListFromNative(AcyHandle* nativeObj, ref IList<int> managedObj) { _api_proxytype_tag_arr h; MarshalIntToManaged(nativeObj, ref managedObj, h); }
+	static internal void MarshalGeometryObjectNestedListFromNative(NativeGeometryObjectNestedListHandle* nativeObj, ref IList<IList<GeometryObjectProxy>> managedObj) { _api_proxytype_tag_arr h; MarshalGeometryObjectNestedListToManaged(nativeObj, ref managedObj, h); }
+	static internal void MarshalGeometryObjectListFromNative(NativeGeometryObjectListHandle* nativeObj, ref IList<GeometryObjectProxy> managedObj) { _api_proxytype_tag_arr h; MarshalGeometryObjectListToManaged(nativeObj, ref managedObj, h); }
+	static internal void MarshalIntListFromNative(NativeIntListHandle* nativeObj, ref IList<int> managedObj) { _api_proxytype_tag_arr h; MarshalIntToManaged(nativeObj, ref managedObj, h); }
 	static internal void MarshalDoubleListFromNative(HandleNativeValue* nativeObj, ref IList<double> managedObj) { _api_proxytype_tag_arr h; MarshalDoubleToManaged(nativeObj, ref managedObj, h); }
-	static internal void MarshalCurveLoopListFromNative(AdnHandle* nativeObj, ref IList<CurveLoopProxy> managedObj) { _api_proxytype_tag_arr h; MarshalCurveLoopListToManaged(nativeObj, ref managedObj, h); }
-	static internal void MarshalCurveNestedListFromNative(AdoHandle* nativeObj, ref IList<IList<CurveProxy>> managedObj) { _api_proxytype_tag_arr h; MarshalCurveNestedListToManaged(nativeObj, ref managedObj, h); }
+	static internal void MarshalCurveLoopListFromNative(NativeCurveLoopListHandle* nativeObj, ref IList<CurveLoopProxy> managedObj) { _api_proxytype_tag_arr h; MarshalCurveLoopListToManaged(nativeObj, ref managedObj, h); }
+	static internal void MarshalCurveNestedListFromNative(NativeCurveNestedListHandle* nativeObj, ref IList<IList<CurveProxy>> managedObj) { _api_proxytype_tag_arr h; MarshalCurveNestedListToManaged(nativeObj, ref managedObj, h); }
 	static internal void MarshalFaceFromNative(GFace* nativeObj, ref FaceProxy managedObj) { ReadFaceFromNative(nativeObj, ref managedObj); }
 	/// <summary>
 	/// Unlike most from-native helpers, this checks the handle's first eight bytes and sets the
 	/// proxy to null when they are zero, instead of wrapping an empty handle. It applies the same
 	/// test as IsNullAbc.
 	/// </summary>
-	static internal void MarshalPlaneFromNative(NativeBlock049* nativeObj, ref PlaneProxy managedObj) { if (*(long*)nativeObj == 0) managedObj = null; else ReadPlaneFromNative(nativeObj, ref managedObj); }
+	static internal void MarshalPlaneFromNative(PlaneHandle* nativeObj, ref PlaneProxy managedObj) { if (*(long*)nativeObj == 0) managedObj = null; else ReadPlaneFromNative(nativeObj, ref managedObj); }
 	/// <summary>
 	/// Same null-first rule as the plane, using the layout IsNullAar tests.
 	/// </summary>
 	static internal void MarshalCurveLoopFromNative(NativeCurveLoopHandle* nativeObj, ref CurveLoopProxy managedObj) { if (*(long*)nativeObj == 0) managedObj = null; else ReadCurveLoopFromNative(nativeObj, ref managedObj); }
-	static internal void MarshalXyzListFromNative(AdpHandle* nativeObj, ref IList<XYZProxy> managedObj) { _api_proxytype_tag_arr h; MarshalXyzListToManaged(nativeObj, ref managedObj, h); }
-	static internal void MarshalFaceListFromNative(AdqHandle* nativeObj, ref IList<FaceProxy> managedObj) { _api_proxytype_tag_arr h; MarshalFaceListToManaged(nativeObj, ref managedObj, h); }
-	static internal void MarshalIfcExtrusionDataTableFromNative(AdtHandle* nativeObj, ref IList<IFCExtrusionDataProxy> managedObj) { _api_proxytype_tag_arr h; MarshalExtrusionDataTableToManaged(nativeObj, ref managedObj, h); }
-	static internal void MarshalSolidListFromNative(AduHandle* nativeObj, ref IList<SolidProxy> managedObj) { _api_proxytype_tag_arr h; MarshalSolidListToManaged(nativeObj, ref managedObj, h); }
+	static internal void MarshalXyzListFromNative(NativeXyzListHandle* nativeObj, ref IList<XYZProxy> managedObj) { _api_proxytype_tag_arr h; MarshalXyzListToManaged(nativeObj, ref managedObj, h); }
+	static internal void MarshalFaceListFromNative(NativeFaceListHandle* nativeObj, ref IList<FaceProxy> managedObj) { _api_proxytype_tag_arr h; MarshalFaceListToManaged(nativeObj, ref managedObj, h); }
+	static internal void MarshalIfcExtrusionDataTableFromNative(NativeExtrusionDataTableHandle* nativeObj, ref IList<IFCExtrusionDataProxy> managedObj) { _api_proxytype_tag_arr h; MarshalExtrusionDataTableToManaged(nativeObj, ref managedObj, h); }
+	static internal void MarshalSolidListFromNative(NativeSolidListHandle* nativeObj, ref IList<SolidProxy> managedObj) { _api_proxytype_tag_arr h; MarshalSolidListToManaged(nativeObj, ref managedObj, h); }
 	static internal void MarshalElementToNative(ref ElementProxy managedObj, Element** nativeObj, ManagedProxyToNativeParameter convParam) { ConvertElementToNative(managedObj, nativeObj, convParam); }
 	static internal void MarshalRoofBaseToNative(ref RoofBaseProxy managedObj, RoofBase** nativeObj, ManagedProxyToNativeParameter convParam) { RoofBaseToNative(managedObj, nativeObj, convParam); }
-	static internal void MarshalRoofComponentsFromNative(NativeBlock057* nativeObj, ref RoofComponentsProxy managedObj) { _api_proxytype_tag_owner h; MarshalRoofComponentsToManaged(nativeObj, ref managedObj, h); }
+	static internal void MarshalRoofComponentsFromNative(RoofComponentsHandle* nativeObj, ref RoofComponentsProxy managedObj) { _api_proxytype_tag_owner h; MarshalRoofComponentsToManaged(nativeObj, ref managedObj, h); }
 	static internal void MarshalHostObjectToNative(ref HostObjectProxy managedObj, HostObj** nativeObj, ManagedProxyToNativeParameter convParam) { HostObjectToNative(managedObj, nativeObj, convParam); }
 	/// <summary>
 	/// Owner-array tag. MarshalCurveLoopListFromNativeArray and MarshalIfcOpeningDataListFromNative
 	/// use the same tag type.
 	/// </summary>
-	static internal void MarshalHostObjectSubcomponentListFromNative(NativeBlock121* nativeObj, ref IList<HostObjectSubcomponentInfoProxy> managedObj) { _api_proxytype_tag_ownerarr h; UnwrapHostObjectSubcomponentInfo(nativeObj, ref managedObj, h); }
+	static internal void MarshalHostObjectSubcomponentListFromNative(SubcomponentInfoOwnerArray* nativeObj, ref IList<HostObjectSubcomponentInfoProxy> managedObj) { _api_proxytype_tag_ownerarr h; UnwrapHostObjectSubcomponentInfo(nativeObj, ref managedObj, h); }
 	static internal void MarshalFamilyToNative(ref FamilyProxy managedObj, Family** nativeObj, ManagedProxyToNativeParameter convParam) { ConvertFamilyToNative(managedObj, nativeObj, convParam); }
-	static internal void MarshalArcListFromNative(AdwHandle* nativeObj, ref IList<ArcProxy> managedObj) { _api_proxytype_tag_arr h; MarshalArcListToManaged(nativeObj, ref managedObj, h); }
+	static internal void MarshalArcListFromNative(NativeArcListHandle* nativeObj, ref IList<ArcProxy> managedObj) { _api_proxytype_tag_arr h; MarshalArcListToManaged(nativeObj, ref managedObj, h); }
 	static internal void MarshalDocumentToNative(ref DocumentProxy managedObj, ADocument** nativeObj, ManagedProxyToNativeParameter convParam) { ConvertDocumentToNative(managedObj, nativeObj, convParam); }
 	static internal void MarshalWallToNative(ref WallProxy managedObj, VWall** nativeObj, ManagedProxyToNativeParameter convParam) { WallToNative(managedObj, nativeObj, convParam); }
 	static internal void MarshalFamilyInstanceToNative(ref FamilyInstanceProxy managedObj, FamilyInstance** nativeObj, ManagedProxyToNativeParameter convParam) { ConvertFamilyInstanceToNative(managedObj, nativeObj, convParam); }
@@ -292,20 +292,20 @@ unsafe internal partial class Module1
 	static internal void MarshalIfcProjectLevelGuidTypeToNative(ref IFCProjectLevelGUIDTypeProxy managedObj, IFCProjectLevelGUIDType.Enum* nativeObj, ManagedProxyToNativeParameter convParam) { *(int*)nativeObj = (int)managedObj; }
 	static internal void MarshalIntToNative(ref int managedObj, int* nativeObj, ManagedProxyToNativeParameter convParam) { *nativeObj = managedObj; }
 	static internal void MarshalElementTypeToNative(ref ElementTypeProxy managedObj, ElementType** nativeObj, ManagedProxyToNativeParameter convParam) { ConvertElementTypeToNative(managedObj, nativeObj, convParam); }
-	static internal void MarshalCurveLoopListToNative(ref IList<CurveLoopProxy> managedObj, AdnHandle* nativeObj, ManagedProxyToNativeParameter convParam) { _api_proxytype_tag_arr h; MarshalCurveLoopToNative(ref managedObj, nativeObj, convParam, h); }
-	static internal void MarshalLegacyStairOrRampFromNative(NativeBlock004* nativeObj, ref IFCLegacyStairOrRampProxy managedObj) { _api_proxytype_tag_owner h; WrapLegacyStairOrRampHandle(nativeObj, ref managedObj, h); }
+	static internal void MarshalCurveLoopListToNative(ref IList<CurveLoopProxy> managedObj, NativeCurveLoopListHandle* nativeObj, ManagedProxyToNativeParameter convParam) { _api_proxytype_tag_arr h; MarshalCurveLoopToNative(ref managedObj, nativeObj, convParam, h); }
+	static internal void MarshalLegacyStairOrRampFromNative(IfcLegacyStairOrRampHandle* nativeObj, ref IFCLegacyStairOrRampProxy managedObj) { _api_proxytype_tag_owner h; WrapLegacyStairOrRampHandle(nativeObj, ref managedObj, h); }
 	/// <summary>
 	/// Reuses the name of the two-argument curve-loop list helper, but the three-argument call with
-	/// the arr tag resolves to an overload taking AdxHandle and a list of lists.
+	/// the arr tag resolves to an overload taking NativeCurveLoopNestedListHandle and a list of lists.
 	/// </summary>
-	static internal void MarshalCurveLoopNestedListFromNative(AdxHandle* nativeObj, ref IList<IList<CurveLoopProxy>> managedObj) { _api_proxytype_tag_arr h; MarshalCurveLoopListFromNative(nativeObj, ref managedObj, h); }
+	static internal void MarshalCurveLoopNestedListFromNative(NativeCurveLoopNestedListHandle* nativeObj, ref IList<IList<CurveLoopProxy>> managedObj) { _api_proxytype_tag_arr h; MarshalCurveLoopListFromNative(nativeObj, ref managedObj, h); }
 	static internal void MarshalCurveLoopToNative(ref CurveLoopProxy managedObj, CurveLoop** nativeObj, ManagedProxyToNativeParameter convParam) { ConvertCurveLoopToNative(managedObj, nativeObj, convParam); }
 	static internal void MarshalXyzToNative(ref XYZProxy managedObj, XYZ* nativeObj, ManagedProxyToNativeParameter convParam) { XyzToNative(managedObj, nativeObj, convParam); }
 	/// <summary>
-	/// NativeBlock107 reaches a curve-loop list through CurveLoopSetter under the owner-array tag.
-	/// This is a separate route from the AdnHandle list helper.
+	/// CurveLoopOwnerArray reaches a curve-loop list through CurveLoopSetter under the owner-array tag.
+	/// This is a separate route from the NativeCurveLoopListHandle list helper.
 	/// </summary>
-	static internal void MarshalCurveLoopListFromNativeArray(NativeBlock107* nativeObj, ref IList<CurveLoopProxy> managedObj) { _api_proxytype_tag_ownerarr h; CurveLoopSetter(nativeObj, ref managedObj, h); }
+	static internal void MarshalCurveLoopListFromNativeArray(CurveLoopOwnerArray* nativeObj, ref IList<CurveLoopProxy> managedObj) { _api_proxytype_tag_ownerarr h; CurveLoopSetter(nativeObj, ref managedObj, h); }
 	static internal void MarshalIfcGeometryInfoToNative(ref IFCGeometryInfoProxy managedObj, IFCAPIGeometryInfo** nativeObj, ManagedProxyToNativeParameter convParam) { GeometryInfoToNative(managedObj, nativeObj, convParam); }
 	static internal void MarshalGeometryObjectToNative(ref GeometryObjectProxy managedObj, GNode** nativeObj, ManagedProxyToNativeParameter convParam) { GeometryObjectToNative(managedObj, nativeObj, convParam); }
 	static internal void MarshalFamilySymbolToNative(ref FamilySymbolProxy managedObj, FamilySymbol** nativeObj, ManagedProxyToNativeParameter convParam) { ConvertFamilySymbolToNative(managedObj, nativeObj, convParam); }
@@ -317,7 +317,7 @@ unsafe internal partial class Module1
 	static internal void MarshalCurveFromNative(CurveHandle* nativeObj, ref CurveProxy managedObj) { if (*(long*)nativeObj == 0) managedObj = null; else CurveFromNative(nativeObj, ref managedObj); }
 	static internal void MarshalGeometryElementFromNative(GRep* nativeObj, ref GeometryElementProxy managedObj) { GeometryElementFromNative(nativeObj, ref managedObj); }
 	static internal void MarshalCurveToNative(ref CurveProxy managedObj, GCurve** nativeObj, ManagedProxyToNativeParameter convParam) { CurveToNative(managedObj, nativeObj, convParam); }
-	static internal void MarshalIfcOpeningDataListFromNative(AdyHandle* nativeObj, ref IList<IFCOpeningDataProxy> managedObj) { _api_proxytype_tag_ownerarr h; UnwrapIfcOpeningData(nativeObj, ref managedObj, h); }
+	static internal void MarshalIfcOpeningDataListFromNative(NativeOpeningDataListHandle* nativeObj, ref IList<IFCOpeningDataProxy> managedObj) { _api_proxytype_tag_ownerarr h; UnwrapIfcOpeningData(nativeObj, ref managedObj, h); }
 	/// <summary>
 	/// Unlike the inline int read in MarshalElementIdFromNative, this hands off to
 	/// ConvertElementIdToNative. It writes into single-pointer id storage rather than a pointer
@@ -327,19 +327,19 @@ unsafe internal partial class Module1
 	static internal void MarshalGeometryElementToNative(ref GeometryElementProxy managedObj, GRep** nativeObj, ManagedProxyToNativeParameter convParam) { GeometryElementToNative(managedObj, nativeObj, convParam); }
 	static internal void MarshalIfcTransformSetterToNative(ref IFCTransformSetterProxy managedObj, IFCAPITmpTrfSetter** nativeObj, ManagedProxyToNativeParameter convParam) { TransformSetterToNative(managedObj, nativeObj, convParam); }
 	static internal void MarshalPlaneToNative(ref PlaneProxy managedObj, Plane** nativeObj, ManagedProxyToNativeParameter convParam) { PlaneToNative(managedObj, nativeObj, convParam); }
-	static internal void MarshalIfcAnyHandleListFromNative(AdzHandle* nativeObj, ref IList<IFCAnyHandleProxy> managedObj) { _api_proxytype_tag_arr h; MarshalAnyHandleToManaged(nativeObj, ref managedObj, h); }
+	static internal void MarshalIfcAnyHandleListFromNative(NativeAnyHandleListHandle* nativeObj, ref IList<IFCAnyHandleProxy> managedObj) { _api_proxytype_tag_arr h; MarshalAnyHandleToManaged(nativeObj, ref managedObj, h); }
 	/// <summary>
 	/// Name reuse again: the three-argument call selects a list-of-lists overload of
-	/// MarshalCurveLoopListFromNativeArray, distinct from the two-argument NativeBlock107 form.
+	/// MarshalCurveLoopListFromNativeArray, distinct from the two-argument CurveLoopOwnerArray form.
 	/// </summary>
-	static internal void MarshalCurveLoopGroupListFromNative(AeaHandle* nativeObj, ref IList<IList<CurveLoopProxy>> managedObj) { _api_proxytype_tag_arr h; MarshalCurveLoopListFromNativeArray(nativeObj, ref managedObj, h); }
-	static internal void MarshalIfcExtrusionCreationDataListFromNative(AebHandle* nativeObj, ref IList<IFCExtrusionCreationDataProxy> managedObj) { _api_proxytype_tag_arr h; MarshalExtrusionCreationDataToManaged(nativeObj, ref managedObj, h); }
-	static internal void MarshalIfcAnyHandleListToNative(ref IList<IFCAnyHandleProxy> managedObj, AdzHandle* nativeObj, ManagedProxyToNativeParameter convParam) { _api_proxytype_tag_arr h; MarshalAnyHandleToNative(ref managedObj, nativeObj, convParam, h); }
+	static internal void MarshalCurveLoopGroupListFromNative(NativeCurveLoopGroupListHandle* nativeObj, ref IList<IList<CurveLoopProxy>> managedObj) { _api_proxytype_tag_arr h; MarshalCurveLoopListFromNativeArray(nativeObj, ref managedObj, h); }
+	static internal void MarshalIfcExtrusionCreationDataListFromNative(NativeExtrusionCreationDataListHandle* nativeObj, ref IList<IFCExtrusionCreationDataProxy> managedObj) { _api_proxytype_tag_arr h; MarshalExtrusionCreationDataToManaged(nativeObj, ref managedObj, h); }
+	static internal void MarshalIfcAnyHandleListToNative(ref IList<IFCAnyHandleProxy> managedObj, NativeAnyHandleListHandle* nativeObj, ManagedProxyToNativeParameter convParam) { _api_proxytype_tag_arr h; MarshalAnyHandleToNative(ref managedObj, nativeObj, convParam, h); }
 	/// <summary>
 	/// The nested list goes out through a three-argument... rather, a four-argument
 	/// MarshalCurveLoopListToNative overload chosen by the arr tag.
 	/// </summary>
-	static internal void MarshalCurveLoopNestedListToNative(ref IList<IList<CurveLoopProxy>> managedObj, AdxHandle* nativeObj, ManagedProxyToNativeParameter convParam) { _api_proxytype_tag_arr h; MarshalCurveLoopListToNative(ref managedObj, nativeObj, convParam, h); }
+	static internal void MarshalCurveLoopNestedListToNative(ref IList<IList<CurveLoopProxy>> managedObj, NativeCurveLoopNestedListHandle* nativeObj, ManagedProxyToNativeParameter convParam) { _api_proxytype_tag_arr h; MarshalCurveLoopListToNative(ref managedObj, nativeObj, convParam, h); }
 	static internal void MarshalSpatialElementToNative(ref SpatialElementProxy managedObj, RoomElem** nativeObj, ManagedProxyToNativeParameter convParam) { RoomElemToNative(managedObj, nativeObj, convParam); }
 	static internal void MarshalSpatialElementBoundaryOptionsToNative(ref SpatialElementBoundaryOptionsProxy managedObj, SpatialElementBoundaryOptions** nativeObj, ManagedProxyToNativeParameter convParam) { SpatialBoundaryOptionsToNative(managedObj, nativeObj, convParam); }
 	/// <summary>
@@ -347,8 +347,8 @@ unsafe internal partial class Module1
 	/// value n.
 	/// </summary>
 	static internal void MarshalIfcConnectedWallDataLocationToNative(ref IFCConnectedWallDataLocationProxy managedObj, IFCConnectedWallDataLocation.Enum* nativeObj, ManagedProxyToNativeParameter convParam) { *(int*)nativeObj = (int)managedObj; }
-	static internal void MarshalIfcConnectedWallDataListFromNative(AecHandle* nativeObj, ref IList<IFCConnectedWallDataProxy> managedObj) { _api_proxytype_tag_arr h; IFCConnectedWallSetter(nativeObj, ref managedObj, h); }
-	static internal void MarshalFamilyInstanceListFromNative(AedHandle* nativeObj, ref IList<FamilyInstanceProxy> managedObj) { _api_proxytype_tag_arr h; MarshalFamilyInstanceListToManaged(nativeObj, ref managedObj, h); }
+	static internal void MarshalIfcConnectedWallDataListFromNative(NativeConnectedWallDataListHandle* nativeObj, ref IList<IFCConnectedWallDataProxy> managedObj) { _api_proxytype_tag_arr h; IFCConnectedWallSetter(nativeObj, ref managedObj, h); }
+	static internal void MarshalFamilyInstanceListFromNative(NativeFamilyInstanceListHandle* nativeObj, ref IList<FamilyInstanceProxy> managedObj) { _api_proxytype_tag_arr h; MarshalFamilyInstanceListToManaged(nativeObj, ref managedObj, h); }
 	/// <summary>
 	/// Element id sets arrive as an ICollection through the set-tagged overload. The tag is the
 	/// same one the any-handle collection uses.
@@ -365,7 +365,7 @@ unsafe internal partial class Module1
 	/// A three-argument call with the arr tag selects a list-of-collections overload of
 	/// MarshalIfcAnyHandleCollectionFromNative, not the two-argument set helper.
 	/// </summary>
-	static internal void MarshalIfcAnyHandleCollectionListFromNative(AeeHandle* nativeObj, ref IList<ICollection<IFCAnyHandleProxy>> managedObj) { _api_proxytype_tag_arr h; MarshalIfcAnyHandleCollectionFromNative(nativeObj, ref managedObj, h); }
+	static internal void MarshalIfcAnyHandleCollectionListFromNative(NativeAnyHandleSetListHandle* nativeObj, ref IList<ICollection<IFCAnyHandleProxy>> managedObj) { _api_proxytype_tag_arr h; MarshalIfcAnyHandleCollectionFromNative(nativeObj, ref managedObj, h); }
 	/// <summary>
 	/// Same eight-byte zero test as the other IsNull helpers, applied to a file handle.
 	/// </summary>

@@ -276,7 +276,7 @@ internal unsafe partial class Module1
         }
         return self;
     }
-    internal unsafe static void ReleaseImportObjectStyleHandle(NativeBlock014 *self)
+    internal unsafe static void ReleaseImportObjectStyleHandle(ImportObjectStyleHandle *self)
     {
         ImportObjectStyle* ptr = *(ImportObjectStyle**)self;
         if (ptr != null)
@@ -286,7 +286,7 @@ internal unsafe partial class Module1
         }
         *(long*)self = 0L;
     }
-    internal unsafe static NativeBlock014* ClearImportObjectStyleHandle(NativeBlock014 *self)
+    internal unsafe static ImportObjectStyleHandle* ClearImportObjectStyleHandle(ImportObjectStyleHandle *self)
     {
         *(long*)self = 0L;
         return self;
@@ -314,14 +314,14 @@ internal unsafe partial class Module1
         *(long*)self = GCHandle.ToIntPtr(GCHandle.Alloc(target)).ToInt64();
         return self;
     }
-    internal unsafe static IFCOpeningData* TakeIfcOpeningData(NativeBlock006 *self)
+    internal unsafe static IFCOpeningData* TakeIfcOpeningData(IfcOpeningDataHandle *self)
     {
         IFCOpeningData* ptr;
         ptr = *(IFCOpeningData**)self;
         *(long*)self = 0L;
         return ptr;
     }
-    internal unsafe static IFCOpeningData* PeekIfcOpeningData(NativeBlock006 *self)
+    internal unsafe static IFCOpeningData* PeekIfcOpeningData(IfcOpeningDataHandle *self)
     {
         return *(IFCOpeningData**)self;
     }
@@ -414,19 +414,19 @@ internal unsafe partial class Module1
         }
         *(long*)self = 0L;
     }
-    internal unsafe static AdxHandle* ClearAdxHandle(AdxHandle *self)
+    internal unsafe static NativeCurveLoopNestedListHandle* ClearAdxHandle(NativeCurveLoopNestedListHandle *self)
     {
         *(long*)self = 0L;
         return self;
     }
-    internal unsafe static IFCLegacyStairOrRamp* TakeIfcLegacyStairOrRamp(NativeBlock004 *self)
+    internal unsafe static IFCLegacyStairOrRamp* TakeIfcLegacyStairOrRamp(IfcLegacyStairOrRampHandle *self)
     {
         IFCLegacyStairOrRamp* ptr;
         ptr = *(IFCLegacyStairOrRamp**)self;
         *(long*)self = 0L;
         return ptr;
     }
-    internal unsafe static void ReleaseIfcLegacyStairOrRamp(NativeBlock004 *self)
+    internal unsafe static void ReleaseIfcLegacyStairOrRamp(IfcLegacyStairOrRampHandle *self)
     {
         IFCLegacyStairOrRamp* ptr = *(IFCLegacyStairOrRamp**)self;
         if (ptr != null)
@@ -436,18 +436,18 @@ internal unsafe partial class Module1
         }
         *(long*)self = 0L;
     }
-    internal unsafe static RoofComponents* TakeRoofComponents(NativeBlock057 *self)
+    internal unsafe static RoofComponents* TakeRoofComponents(RoofComponentsHandle *self)
     {
         RoofComponents* ptr;
         ptr = *(RoofComponents**)self;
         *(long*)self = 0L;
         return ptr;
     }
-    internal unsafe static RoofComponents* PeekRoofComponents(NativeBlock057 *self)
+    internal unsafe static RoofComponents* PeekRoofComponents(RoofComponentsHandle *self)
     {
         return *(RoofComponents**)self;
     }
-    internal unsafe static void ReleaseRoofComponents(NativeBlock057 *self)
+    internal unsafe static void ReleaseRoofComponents(RoofComponentsHandle *self)
     {
         RoofComponents* ptr = *(RoofComponents**)self;
         if (ptr != null)
@@ -521,28 +521,28 @@ internal unsafe partial class Module1
         }
         *(long*)self = 0L;
     }
-    internal unsafe static AebHandle* ClearAebHandle(AebHandle *self)
+    internal unsafe static NativeExtrusionCreationDataListHandle* ClearAebHandle(NativeExtrusionCreationDataListHandle *self)
     {
         *(long*)self = 0L;
         return self;
     }
-    internal unsafe static AeaHandle* ClearAeaHandle(AeaHandle *self)
+    internal unsafe static NativeCurveLoopGroupListHandle* ClearAeaHandle(NativeCurveLoopGroupListHandle *self)
     {
         *(long*)self = 0L;
         return self;
     }
-    internal unsafe static IFCLevelInfo* TakeIfcLevelInfo(NativeBlock005 *self)
+    internal unsafe static IFCLevelInfo* TakeIfcLevelInfo(IfcLevelInfoHandle *self)
     {
         IFCLevelInfo* ptr;
         ptr = *(IFCLevelInfo**)self;
         *(long*)self = 0L;
         return ptr;
     }
-    internal unsafe static IFCLevelInfo* PeekIfcLevelInfo(NativeBlock005 *self)
+    internal unsafe static IFCLevelInfo* PeekIfcLevelInfo(IfcLevelInfoHandle *self)
     {
         return *(IFCLevelInfo**)self;
     }
-    internal unsafe static void ReleaseIfcLevelInfo(NativeBlock005 *self)
+    internal unsafe static void ReleaseIfcLevelInfo(IfcLevelInfoHandle *self)
     {
         IFCLevelInfo* ptr = *(IFCLevelInfo**)self;
         if (ptr != null)
@@ -552,7 +552,7 @@ internal unsafe partial class Module1
         }
         *(long*)self = 0L;
     }
-    internal unsafe static AdiHandle* ClearAdiHandle(AdiHandle *self)
+    internal unsafe static NativeGeometryObjectListHandle* ClearAdiHandle(NativeGeometryObjectListHandle *self)
     {
         *(long*)self = 0L;
         return self;
@@ -577,39 +577,39 @@ internal unsafe partial class Module1
         *(long*)self = 0L;
         return self;
     }
-    internal unsafe static Trf* TakeTrf(NativeBlock080 *self)
+    internal unsafe static Trf* TakeTrf(TrfHandle *self)
     {
         Trf* ptr;
         ptr = *(Trf**)self;
         *(long*)self = 0L;
         return ptr;
     }
-    internal unsafe static Trf* PeekTrf(NativeBlock080 *self)
+    internal unsafe static Trf* PeekTrf(TrfHandle *self)
     {
         return *(Trf**)self;
     }
-    internal unsafe static void ReleaseTrf(NativeBlock080 *self)
+    internal unsafe static void ReleaseTrf(TrfHandle *self)
     {
         DeleteTrf(*(Trf**)self);
         *(long*)self = 0L;
     }
-    internal unsafe static NativeBlock080* SetTrf(NativeBlock080 *self, Trf *value)
+    internal unsafe static TrfHandle* SetTrf(TrfHandle *self, Trf *value)
     {
         *(Trf**)self = value;
         return self;
     }
-    internal unsafe static Plane* TakePlane(NativeBlock049 *self)
+    internal unsafe static Plane* TakePlane(PlaneHandle *self)
     {
         Plane* ptr;
         ptr = *(Plane**)self;
         *(long*)self = 0L;
         return ptr;
     }
-    internal unsafe static Plane* PeekPlane(NativeBlock049 *self)
+    internal unsafe static Plane* PeekPlane(PlaneHandle *self)
     {
         return *(Plane**)self;
     }
-    internal unsafe static void ReleasePlane(NativeBlock049 *self)
+    internal unsafe static void ReleasePlane(PlaneHandle *self)
     {
         Plane* ptr = *(Plane**)self;
         if (ptr != null)
@@ -640,7 +640,7 @@ internal unsafe partial class Module1
         }
         *(long*)self = 0L;
     }
-    internal unsafe static AeyHandle* ClearAeyHandle(AeyHandle *self)
+    internal unsafe static NativeBoolListHandle* ClearAeyHandle(NativeBoolListHandle *self)
     {
         *(long*)self = 0L;
         return self;
@@ -695,7 +695,7 @@ internal unsafe partial class Module1
         *(EDMSelect**)self = value;
         return self;
     }
-    internal unsafe static AdzHandle* ClearAdzHandle(AdzHandle *self)
+    internal unsafe static NativeAnyHandleListHandle* ClearAdzHandle(NativeAnyHandleListHandle *self)
     {
         *(long*)self = 0L;
         return self;
@@ -720,7 +720,7 @@ internal unsafe partial class Module1
         *(long*)self = 0L;
         return self;
     }
-    internal unsafe static AexHandle* ClearAexHandle(AexHandle *self)
+    internal unsafe static NativeStringListHandle* ClearAexHandle(NativeStringListHandle *self)
     {
         *(long*)self = 0L;
         return self;
@@ -739,17 +739,17 @@ internal unsafe partial class Module1
     {
         return self;
     }
-    internal unsafe static AdqHandle* ClearAdqHandle(AdqHandle *self)
+    internal unsafe static NativeFaceListHandle* ClearAdqHandle(NativeFaceListHandle *self)
     {
         *(long*)self = 0L;
         return self;
     }
-    internal unsafe static AdkHandle* ClearAdkHandle(AdkHandle *self)
+    internal unsafe static NativeExtrusionDataListHandle* ClearAdkHandle(NativeExtrusionDataListHandle *self)
     {
         *(long*)self = 0L;
         return self;
     }
-    internal unsafe static AdnHandle* ClearAdnHandle(AdnHandle *self)
+    internal unsafe static NativeCurveLoopListHandle* ClearAdnHandle(NativeCurveLoopListHandle *self)
     {
         *(long*)self = 0L;
         return self;
@@ -780,7 +780,7 @@ internal unsafe partial class Module1
         *(long*)self = 0L;
         return self;
     }
-    internal unsafe static AcyHandle* ClearAcyHandle(AcyHandle *self)
+    internal unsafe static NativeIntListHandle* ClearAcyHandle(NativeIntListHandle *self)
     {
         *(long*)self = 0L;
         return self;

@@ -297,7 +297,7 @@ internal partial class Module1
     *nativeObj = (IFCExtrusionData*)managedObj.getNativeObjectAsIFCExtrusionData();
   }
 
-  internal unsafe static void LegacyStairOrRampFromNative(NativeBlock004* nativeObj, ref IFCLegacyStairOrRampProxy managedObj)
+  internal unsafe static void LegacyStairOrRampFromNative(IfcLegacyStairOrRampHandle* nativeObj, ref IFCLegacyStairOrRampProxy managedObj)
   {
     long nativePtr = *(long*)nativeObj;
     if (nativePtr == 0L)
@@ -312,7 +312,7 @@ internal partial class Module1
     }
   }
 
-  internal unsafe static void LevelInfoFromNative(NativeBlock005* nativeObj, ref IFCLevelInfoProxy managedObj)
+  internal unsafe static void LevelInfoFromNative(IfcLevelInfoHandle* nativeObj, ref IFCLevelInfoProxy managedObj)
   {
     long nativePtr = *(long*)nativeObj;
     if (nativePtr == 0L)
@@ -352,7 +352,7 @@ internal partial class Module1
     *nativeObj = (IFCLevelInfo*)managedObj.getNativeObjectAsIFCLevelInfo();
   }
 
-  internal unsafe static void OpeningDataFromNative(NativeBlock006* nativeObj, ref IFCOpeningDataProxy managedObj)
+  internal unsafe static void OpeningDataFromNative(IfcOpeningDataHandle* nativeObj, ref IFCOpeningDataProxy managedObj)
   {
     long nativePtr = *(long*)nativeObj;
     if (nativePtr == 0L)
@@ -418,7 +418,7 @@ internal partial class Module1
     *nativeObj = (RoofBase*)managedObj.getNativeObjectAsRoofBase();
   }
 
-  internal unsafe static void RoofComponentsFromNative(NativeBlock057* nativeObj, ref RoofComponentsProxy managedObj)
+  internal unsafe static void RoofComponentsFromNative(RoofComponentsHandle* nativeObj, ref RoofComponentsProxy managedObj)
   {
     long nativePtr = *(long*)nativeObj;
     if (nativePtr == 0L)

@@ -1,6 +1,6 @@
 internal partial class Module1
 {
-    internal unsafe static void MarshalLevelInfoOwnerToManaged(NativeBlock005* nativeObj, ref Autodesk.Revit.Proxy.DB.IFC.IFCLevelInfoProxy managedObj)
+    internal unsafe static void MarshalLevelInfoOwnerToManaged(IfcLevelInfoHandle* nativeObj, ref Autodesk.Revit.Proxy.DB.IFC.IFCLevelInfoProxy managedObj)
     {
         _api_proxytype_tag_owner t;
         WrapIfcLevelInfoHandle(nativeObj, ref managedObj, t);
@@ -137,13 +137,13 @@ internal partial class Module1
         WriteIfcAggregateToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void MarshalStringListToNative(ref System.Collections.Generic.IList<string> managedObj, AexHandle* nativeObj, ManagedProxyToNativeParameter convParam)
+    internal unsafe static void MarshalStringListToNative(ref System.Collections.Generic.IList<string> managedObj, NativeStringListHandle* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         _api_proxytype_tag_arr t;
         StringListToNative(ref managedObj, nativeObj, convParam, t);
     }
 
-    internal unsafe static void MarshalStringListToManaged(AexHandle* nativeObj, ref System.Collections.Generic.IList<string> managedObj)
+    internal unsafe static void MarshalStringListToManaged(NativeStringListHandle* nativeObj, ref System.Collections.Generic.IList<string> managedObj)
     {
         _api_proxytype_tag_arr t;
         StringListToManaged(nativeObj, ref managedObj, t);
@@ -182,13 +182,13 @@ internal partial class Module1
         DoubleListToNative(ref managedObj, nativeObj, convParam, t);
     }
 
-    internal unsafe static void MarshalIntListToNative(ref System.Collections.Generic.IList<int> managedObj, AcyHandle* nativeObj, ManagedProxyToNativeParameter convParam)
+    internal unsafe static void MarshalIntListToNative(ref System.Collections.Generic.IList<int> managedObj, NativeIntListHandle* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         _api_proxytype_tag_arr t;
         IntListToNative(ref managedObj, nativeObj, convParam, t);
     }
 
-    internal unsafe static void MarshalBoolListToNative(ref System.Collections.Generic.IList<bool> managedObj, AeyHandle* nativeObj, ManagedProxyToNativeParameter convParam)
+    internal unsafe static void MarshalBoolListToNative(ref System.Collections.Generic.IList<bool> managedObj, NativeBoolListHandle* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         _api_proxytype_tag_arr t;
         BoolListToNative(ref managedObj, nativeObj, convParam, t);
@@ -285,7 +285,7 @@ internal partial class Module1
         ConvertExtrusionInfoToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void MarshalFaceListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.FaceProxy> managedObj, AdqHandle* nativeObj, ManagedProxyToNativeParameter convParam)
+    internal unsafe static void MarshalFaceListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.FaceProxy> managedObj, NativeFaceListHandle* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         _api_proxytype_tag_arr t;
         FaceListToNative(ref managedObj, nativeObj, convParam, t);
@@ -299,12 +299,12 @@ internal partial class Module1
 
     internal unsafe static void DeallocateNodeBufferA(NativeCore.ByteStringDestroyer* _Al, Std.ByteStringHandle* _Ptr)
     {
-        FreeByteStringNodes((Std.BycBase*)_Ptr);
+        FreeByteStringNodes((Std.AnyHandleKeyMapBase*)_Ptr);
     }
 
     internal unsafe static void DeallocateNodeBufferB(NativeCore.IterAllocatorLink* _Al, Std.Block16_38* _Ptr)
     {
-        FreeIterNodes((Std.BxkBase*)_Ptr);
+        FreeIterNodes((Std.DoubleSetBase*)_Ptr);
     }
 
     internal unsafe static void DeallocateNodeBufferC(NativeCore.ByteStringAllocatorLink* _Al, Std.Block16_37* _Ptr)
@@ -322,14 +322,14 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static void DestroyIndexPlusPick(Std.BnvView* allocator, IndexPlusPick* _Ptr)
+    internal unsafe static void DestroyIndexPlusPick(Std.IndexPlusPickMapNodeAllocView* allocator, IndexPlusPick* _Ptr)
     {
         DestroyIndexPlusPickValue(_Ptr);
     }
 
     internal unsafe static void DeallocatePickBufferA(NativeCore.FloatAllocatorLink* _Al, Std.Block16_34* _Ptr)
     {
-        FreeFloatNodes((Std.BskHolder*)_Ptr);
+        FreeFloatNodes((Std.IndexPlusPickMapHolder*)_Ptr);
     }
 
     internal unsafe static PickPlusIndex* ReturnPickPlusIndexPointer(PickPlusIndex* _Val)
@@ -337,14 +337,14 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static void DestroyPickPlusIndex(Std.BnyView* allocator, PickPlusIndex* _Ptr)
+    internal unsafe static void DestroyPickPlusIndex(Std.PickPlusIndexMapNodeAllocView* allocator, PickPlusIndex* _Ptr)
     {
         DestroyPickPlusIndexValue(_Ptr);
     }
 
     internal unsafe static void DeallocatePickBufferB(NativeCore.FloatAllocatorAltLink* _Al, Std.Block16_35* _Ptr)
     {
-        FreeFloatAltNodes((Std.BslHolder*)_Ptr);
+        FreeFloatAltNodes((Std.PickPlusIndexMapHolder*)_Ptr);
     }
 
     internal unsafe static int* ReturnIntPointer(int* _Val)
@@ -352,13 +352,13 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static void DestroyIntPointer(Std.BnzBase* allocator, int* _Ptr)
+    internal unsafe static void DestroyIntPointer(Std.IntSetNodeAllocView* allocator, int* _Ptr)
     {
     }
 
     internal unsafe static void DeallocateIntBuffer(NativeCore.IntAllocatorLink* _Al, Std.Block16_39* _Ptr)
     {
-        FreeIntNodes((Std.AwuBase*)_Ptr);
+        FreeIntNodes((Std.IntSetBase*)_Ptr);
     }
 
     internal unsafe static ElementIdPlusIndex* ReturnElementIdPlusIndexPointer(ElementIdPlusIndex* _Val)
@@ -366,14 +366,14 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static void DestroyElementIdPlusIndex(Std.BodView* allocator, ElementIdPlusIndex* _Ptr)
+    internal unsafe static void DestroyElementIdPlusIndex(Std.ElementIdPlusIndexMapNodeAllocView* allocator, ElementIdPlusIndex* _Ptr)
     {
         DestroyElementIdPlusIndexValue(_Ptr);
     }
 
     internal unsafe static void DeallocateElementIdPlusIndexBuffer(NativeCore.IntAllocatorAltLink* _Al, Std.Block16_27* _Ptr)
     {
-        FreeIntAltNodes((Std.BsmHolder*)_Ptr);
+        FreeIntAltNodes((Std.ElementIdPlusIndexMapHolder*)_Ptr);
     }
 
     internal unsafe static IndexPlusElementId* ReturnIndexPlusElementIdPointer(IndexPlusElementId* _Val)
@@ -381,14 +381,14 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static void DestroyIndexPlusElementId(Std.BogView* allocator, IndexPlusElementId* _Ptr)
+    internal unsafe static void DestroyIndexPlusElementId(Std.IndexPlusElementIdMapNodeAllocView* allocator, IndexPlusElementId* _Ptr)
     {
         DestroyIndexPlusElementIdValue(_Ptr);
     }
 
     internal unsafe static void DeallocateIndexPlusElementIdBuffer(NativeCore.IntAllocatorBaseLink* _Al, Std.Block16_33* _Ptr)
     {
-        FreeIntBaseNodes((Std.BsnHolder*)_Ptr);
+        FreeIntBaseNodes((Std.IndexPlusElementIdMapHolder*)_Ptr);
     }
 
     internal unsafe static void DeallocateNodeBufferE(NativeCore.LongAllocatorLink* _Al, Std.AxiNodeHandle* _Ptr)
@@ -403,7 +403,7 @@ internal partial class Module1
 
     internal unsafe static void DeallocateNodeBufferG(NativeCore.NativeAllocatorHf* _Al, Std.Block16_24* _Ptr)
     {
-        FreeNodesHf((Std.BxnBase*)_Ptr);
+        FreeNodesHf((Std.AStringSetBase*)_Ptr);
     }
 
     internal unsafe static void DeallocateNodeBufferH(NativeCore.NativeAllocatorGq* _Al, Std.ShortHandle* _Ptr)
@@ -416,13 +416,13 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static void DestroyElementId(Std.BooView* allocator, ElementId* _Ptr)
+    internal unsafe static void DestroyElementId(Std.ElementIdSetNodeAllocView* allocator, ElementId* _Ptr)
     {
     }
 
     internal unsafe static void DeallocateElementIdBuffer(NativeCore.CharAllocatorLink* _Al, Std.Block16_26* _Ptr)
     {
-        FreeCharNodes((Std.BquHolder*)_Ptr);
+        FreeCharNodes((Std.ElementIdSetTreeHolder*)_Ptr);
     }
 
     internal unsafe static Std.Block16_26* AllocateNodeBuffer(NativeCore.CharAllocatorLink* _Al, uint _Count)
@@ -455,7 +455,7 @@ internal partial class Module1
         return (IFCAPIGeometryInfo*)(*((long*)handle));
     }
 
-    internal unsafe static IFCLegacyStairOrRamp* GetStairOrRampFromNative(NativeBlock004* handle)
+    internal unsafe static IFCLegacyStairOrRamp* GetStairOrRampFromNative(IfcLegacyStairOrRampHandle* handle)
     {
         return (IFCLegacyStairOrRamp*)(*((long*)handle));
     }
@@ -476,9 +476,9 @@ internal partial class Module1
         return handle;
     }
 
-    internal unsafe static Std.BquRef* ConvertToNodeHead(Std.Block16_07* handle)
+    internal unsafe static Std.ElementIdSetTreeRef* ConvertToNodeHead(Std.Block16_07* handle)
     {
-        return (Std.BquRef*)handle;
+        return (Std.ElementIdSetTreeRef*)handle;
     }
 
     internal unsafe static Std.NodeBase* GetNodeFromHandle(NativeCore.NativeNodeHandle* handle)
@@ -492,9 +492,9 @@ internal partial class Module1
         return handle;
     }
 
-    internal unsafe static Std.BskRef* ConvertToMapHead(Std.Block16_15* handle)
+    internal unsafe static Std.IndexPlusPickMapRef* ConvertToMapHead(Std.Block16_15* handle)
     {
-        return (Std.BskRef*)handle;
+        return (Std.IndexPlusPickMapRef*)handle;
     }
 
     internal unsafe static Std.Block16_34* AllocateNodeBufferWithHint(NativeCore.FloatAllocatorLink* handle, uint nObjects, void* hint)
@@ -502,9 +502,9 @@ internal partial class Module1
         return (Std.Block16_34*)AllocateBlocks(nObjects, 16ul, hint);
     }
 
-    internal unsafe static Std.BslRef* ConvertToListHeadAlt(Std.Block16_16* handle)
+    internal unsafe static Std.PickPlusIndexMapRef* ConvertToListHeadAlt(Std.Block16_16* handle)
     {
-        return (Std.BslRef*)handle;
+        return (Std.PickPlusIndexMapRef*)handle;
     }
 
     internal unsafe static Std.Block16_35* AllocateListBufferWithHint(NativeCore.FloatAllocatorAltLink* handle, uint nObjects, void* hint)
@@ -512,9 +512,9 @@ internal partial class Module1
         return (Std.Block16_35*)AllocateBlocks(nObjects, 16ul, hint);
     }
 
-    internal unsafe static Std.BsmRef* ConvertToSetHead(Std.Block16_08* handle)
+    internal unsafe static Std.ElementIdPlusIndexMapRef* ConvertToSetHead(Std.Block16_08* handle)
     {
-        return (Std.BsmRef*)handle;
+        return (Std.ElementIdPlusIndexMapRef*)handle;
     }
 
     internal unsafe static Std.Block16_27* AllocatePickBufferWithHint(NativeCore.IntAllocatorAltLink* handle, uint nObjects, void* hint)
@@ -522,9 +522,9 @@ internal partial class Module1
         return (Std.Block16_27*)AllocateBlocks(nObjects, 16ul, hint);
     }
 
-    internal unsafe static Std.BsnRef* ConvertToVectorHead(Std.Block16_142* handle)
+    internal unsafe static Std.IndexPlusElementIdMapRef* ConvertToVectorHead(Std.Block16_142* handle)
     {
-        return (Std.BsnRef*)handle;
+        return (Std.IndexPlusElementIdMapRef*)handle;
     }
 
     internal unsafe static Std.Block16_33* AllocateIndexBufferWithHint(NativeCore.IntAllocatorBaseLink* handle, uint nObjects, void* hint)
@@ -532,9 +532,9 @@ internal partial class Module1
         return (Std.Block16_33*)AllocateBlocks(nObjects, 16ul, hint);
     }
 
-    internal unsafe static Std.BquRef* ConvertToListHead(Std.BqiBase* handle)
+    internal unsafe static Std.ElementIdSetTreeRef* ConvertToListHead(Std.ElementIdSetComparePair* handle)
     {
-        return (Std.BquRef*)handle;
+        return (Std.ElementIdSetTreeRef*)handle;
     }
 
     internal unsafe static Std.Block16_26* AllocateNodeBufferWithCount(NativeCore.CharAllocatorLink* handle, uint nObjects, void* hint)
@@ -542,9 +542,9 @@ internal partial class Module1
         return (Std.Block16_26*)AllocateBlocks(nObjects, 16ul, hint);
     }
 
-    internal unsafe static Std.BspHolder* GetSentinelNode(Std.Block8_074* handle)
+    internal unsafe static Std.RuntimeClassTreeValue* GetSentinelNode(Std.Block8_074* handle)
     {
-        return (Std.BspHolder*)(*((long*)handle) + 32L);
+        return (Std.RuntimeClassTreeValue*)(*((long*)handle) + 32L);
     }
 
     internal unsafe static Std.NodeBase** GetNodeHandleSlot(NativeCore.NativeNodeHandle* handle)
@@ -552,39 +552,39 @@ internal partial class Module1
         return (Std.NodeBase**)handle;
     }
 
-    internal unsafe static Std.BskRef* ConvertToMapNode(Std.BntBase* handle)
+    internal unsafe static Std.IndexPlusPickMapRef* ConvertToMapNode(Std.IndexPlusPickMapComparePair* handle)
     {
-        return (Std.BskRef*)handle;
+        return (Std.IndexPlusPickMapRef*)handle;
     }
 
-    internal unsafe static Std.BslRef* ConvertToListNode(Std.BnwBase* handle)
+    internal unsafe static Std.PickPlusIndexMapRef* ConvertToListNode(Std.PickPlusIndexMapComparePair* handle)
     {
-        return (Std.BslRef*)handle;
+        return (Std.PickPlusIndexMapRef*)handle;
     }
 
-    internal unsafe static Std.BsmRef* ConvertToSetNode(Std.BobBase* handle)
+    internal unsafe static Std.ElementIdPlusIndexMapRef* ConvertToSetNode(Std.ElementIdPlusIndexMapComparePair* handle)
     {
-        return (Std.BsmRef*)handle;
+        return (Std.ElementIdPlusIndexMapRef*)handle;
     }
 
-    internal unsafe static Std.BsnRef* ConvertToVectorNode(Std.BoeBase* handle)
+    internal unsafe static Std.IndexPlusElementIdMapRef* ConvertToVectorNode(Std.IndexPlusElementIdMapComparePair* handle)
     {
-        return (Std.BsnRef*)handle;
+        return (Std.IndexPlusElementIdMapRef*)handle;
     }
 
-    internal unsafe static Std.BspHolder* GetSentinelNodeAlt(Std.Block8_074* handle)
+    internal unsafe static Std.RuntimeClassTreeValue* GetSentinelNodeAlt(Std.Block8_074* handle)
     {
-        return (Std.BspHolder*)(*((long*)handle) + 32L);
+        return (Std.RuntimeClassTreeValue*)(*((long*)handle) + 32L);
     }
 
-    internal unsafe static Std.BspHolder* IdentityStdPointer(Std.BspHolder* _Val)
+    internal unsafe static Std.RuntimeClassTreeValue* IdentityStdPointer(Std.RuntimeClassTreeValue* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static Std.BspHolder* GetSentinelNodeFromHandle(Std.Block8_021* handle)
+    internal unsafe static Std.RuntimeClassTreeValue* GetSentinelNodeFromHandle(Std.Block8_021* handle)
     {
-        return (Std.BspHolder*)(*((long*)handle) + 32L);
+        return (Std.RuntimeClassTreeValue*)(*((long*)handle) + 32L);
     }
 
     internal unsafe static void MarshalDoubleToNative(ref double managedObj, double* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_implicit tag)
@@ -698,7 +698,7 @@ internal partial class Module1
         ReadFaceFromNative(nativeObj, ref managedObj);
     }
 
-    internal unsafe static void MarshalPlaneToManaged(NativeBlock049* nativeObj, ref Autodesk.Revit.Proxy.DB.PlaneProxy managedObj, _api_proxytype_tag_owner tag)
+    internal unsafe static void MarshalPlaneToManaged(PlaneHandle* nativeObj, ref Autodesk.Revit.Proxy.DB.PlaneProxy managedObj, _api_proxytype_tag_owner tag)
     {
         if ((((*((long*)nativeObj)) 
                     == 0)))
@@ -730,7 +730,7 @@ internal partial class Module1
         RoofBaseToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void MarshalRoofComponentsToManaged(NativeBlock057* nativeObj, ref Autodesk.Revit.Proxy.DB.IFC.RoofComponentsProxy managedObj, _api_proxytype_tag_owner tag)
+    internal unsafe static void MarshalRoofComponentsToManaged(RoofComponentsHandle* nativeObj, ref Autodesk.Revit.Proxy.DB.IFC.RoofComponentsProxy managedObj, _api_proxytype_tag_owner tag)
     {
         long native 
             = *((long*)nativeObj);

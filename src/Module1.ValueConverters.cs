@@ -1,6 +1,6 @@
 internal partial class Module1
 {
-    internal unsafe static void WrapLegacyStairOrRampHandle(NativeBlock004* nativeObj, ref Autodesk.Revit.Proxy.DB.IFC.IFCLegacyStairOrRampProxy managedObj, _api_proxytype_tag_owner param2)
+    internal unsafe static void WrapLegacyStairOrRampHandle(IfcLegacyStairOrRampHandle* nativeObj, ref Autodesk.Revit.Proxy.DB.IFC.IFCLegacyStairOrRampProxy managedObj, _api_proxytype_tag_owner param2)
     {
         var val = *(long*)nativeObj;
         if (val == 0L)
@@ -142,7 +142,7 @@ internal partial class Module1
         ExtrusionDataToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void WrapIfcLevelInfoHandle(NativeBlock005* nativeObj, ref Autodesk.Revit.Proxy.DB.IFC.IFCLevelInfoProxy managedObj, _api_proxytype_tag_owner param2)
+    internal unsafe static void WrapIfcLevelInfoHandle(IfcLevelInfoHandle* nativeObj, ref Autodesk.Revit.Proxy.DB.IFC.IFCLevelInfoProxy managedObj, _api_proxytype_tag_owner param2)
     {
         var val = *(long*)nativeObj;
         if (val == 0L)
@@ -427,12 +427,12 @@ internal partial class Module1
 
     internal unsafe static void DeallocateStdBycNode(NativeCore.ByteStringDestroyer* _Al, Std.ByteStringHandle* _Ptr, Std.AllocTag param3)
     {
-        DestroyStdBycNode((Std.BycBase*)_Ptr);
+        DestroyStdBycNode((Std.AnyHandleKeyMapBase*)_Ptr);
     }
 
     internal unsafe static void DeallocateStdBxkNode(NativeCore.IterAllocatorLink* _Al, Std.Block16_38* _Ptr, Std.AllocTag param3)
     {
-        DestroyStdBxkNode((Std.BxkBase*)_Ptr);
+        DestroyStdBxkNode((Std.DoubleSetBase*)_Ptr);
     }
 
     internal unsafe static void DeallocateStdBxhNode(NativeCore.ByteStringAllocatorLink* _Al, Std.Block16_37* _Ptr, Std.AllocTag param3)
@@ -445,53 +445,53 @@ internal partial class Module1
         DestroyStdBvtNode((Std.BvtBase*)_Ptr);
     }
 
-    internal unsafe static void DestroyIndexPlusPick(BpvAlloc* _Al, IndexPlusPick* _Ptr)
+    internal unsafe static void DestroyIndexPlusPick(IndexPlusPickMapNodeAllocator* _Al, IndexPlusPick* _Ptr)
     {
         IndexPlusPickDestructor(_Ptr);
     }
 
     internal unsafe static void DeallocateStdZqNode(NativeCore.FloatAllocatorLink* _Al, Std.Block16_34* _Ptr, Std.AllocTag param3)
     {
-        DestroyStdZqNode((Std.BskHolder*)_Ptr);
+        DestroyStdZqNode((Std.IndexPlusPickMapHolder*)_Ptr);
     }
 
-    internal unsafe static void DestroyPickPlusIndex(BpwAlloc* _Al, PickPlusIndex* _Ptr)
+    internal unsafe static void DestroyPickPlusIndex(PickPlusIndexMapNodeAllocator* _Al, PickPlusIndex* _Ptr)
     {
         PickPlusIndexDestructor(_Ptr);
     }
 
     internal unsafe static void DeallocateStdZrNode(NativeCore.FloatAllocatorAltLink* _Al, Std.Block16_35* _Ptr, Std.AllocTag param3)
     {
-        DestroyStdZrNode((Std.BslHolder*)_Ptr);
+        DestroyStdZrNode((Std.PickPlusIndexMapHolder*)_Ptr);
     }
 
-    internal unsafe static void DestroyIntSlot(BpzAlloc* _Al, int* _Ptr)
+    internal unsafe static void DestroyIntSlot(IntSetNodeAllocator* _Al, int* _Ptr)
     {
     }
 
     internal unsafe static void DeallocateStdAwuNode(NativeCore.IntAllocatorLink* _Al, Std.Block16_39* _Ptr, Std.AllocTag param3)
     {
-        DestroyStdAwuNode((Std.AwuBase*)_Ptr);
+        DestroyStdAwuNode((Std.IntSetBase*)_Ptr);
     }
 
-    internal unsafe static void DestroyElementIdPlusIndex(BqaAlloc* _Al, ElementIdPlusIndex* _Ptr)
+    internal unsafe static void DestroyElementIdPlusIndex(ElementIdPlusIndexMapNodeAllocator* _Al, ElementIdPlusIndex* _Ptr)
     {
         ElementIdPlusIndexDestructor(_Ptr);
     }
 
     internal unsafe static void DeallocateStdZsNode(NativeCore.IntAllocatorAltLink* _Al, Std.Block16_27* _Ptr, Std.AllocTag param3)
     {
-        DestroyStdZsNode((Std.BsmHolder*)_Ptr);
+        DestroyStdZsNode((Std.ElementIdPlusIndexMapHolder*)_Ptr);
     }
 
-    internal unsafe static void DestroyIndexPlusElementId(BqbAlloc* _Al, IndexPlusElementId* _Ptr)
+    internal unsafe static void DestroyIndexPlusElementId(IndexPlusElementIdMapNodeAllocator* _Al, IndexPlusElementId* _Ptr)
     {
         IndexPlusElementIdDestructor(_Ptr);
     }
 
     internal unsafe static void DeallocateStdZtNode(NativeCore.IntAllocatorBaseLink* _Al, Std.Block16_33* _Ptr, Std.AllocTag param3)
     {
-        DestroyStdZtNode((Std.BsnHolder*)_Ptr);
+        DestroyStdZtNode((Std.IndexPlusElementIdMapHolder*)_Ptr);
     }
 
     internal unsafe static void DeallocateStdBzlNode(NativeCore.LongAllocatorLink* _Al, Std.AxiNodeHandle* _Ptr, Std.AllocTag param3)
@@ -506,7 +506,7 @@ internal partial class Module1
 
     internal unsafe static void DeallocateStdBxnNode(NativeCore.NativeAllocatorHf* _Al, Std.Block16_24* _Ptr, Std.AllocTag param3)
     {
-        DestroyStdBxnNode((Std.BxnBase*)_Ptr);
+        DestroyStdBxnNode((Std.AStringSetBase*)_Ptr);
     }
 
     internal unsafe static void DeallocateStdBwbNode(NativeCore.NativeAllocatorGq* _Al, Std.ShortHandle* _Ptr, Std.AllocTag param3)
@@ -514,22 +514,22 @@ internal partial class Module1
         DestroyStdBwbNode((Std.BwbBase*)_Ptr);
     }
 
-    internal unsafe static void DestroyElementId(BqkAlloc* _Al, ElementId* _Ptr)
+    internal unsafe static void DestroyElementId(ElementIdSetNodeAllocator* _Al, ElementId* _Ptr)
     {
     }
 
     internal unsafe static void DeallocateStdZuNode(NativeCore.CharAllocatorLink* _Al, Std.Block16_26* _Ptr, Std.AllocTag param3)
     {
-        DestroyStdZuNode((Std.BquHolder*)_Ptr);
+        DestroyStdZuNode((Std.ElementIdSetTreeHolder*)_Ptr);
     }
 
-    internal unsafe static Std.Block16_18* InsertKeyValueNode(Std.BseNode* h, Std.Block16_18* n, ARuntimeClass** _Keyval)
+    internal unsafe static Std.RuntimeClassKeyValuePair* InsertKeyValueNode(Std.BseNode* h, Std.RuntimeClassKeyValuePair* n, ARuntimeClass** _Keyval)
     {
         ConstructKeyValueNode(h, n, _Keyval);
         return n;
     }
 
-    internal unsafe static Std.BspHolder* PassThroughStdBspPointer(Std.BspHolder* _Val)
+    internal unsafe static Std.RuntimeClassTreeValue* PassThroughStdBspPointer(Std.RuntimeClassTreeValue* _Val)
     {
         return _Val;
     }
@@ -629,149 +629,149 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsNotEqualStd70BufIterator(Layouts70.Block8_8* h, Layouts70.Block8_8* _Right)
+    internal unsafe static bool IsNotEqualStd70BufIterator(Layouts70.FamilyInstanceIterator* h, Layouts70.FamilyInstanceIterator* _Right)
     {
         return *(long*)h != *(long*)_Right;
     }
 
-    internal unsafe static Layouts70.Block8_8* AdvanceStd70BufIterator(Layouts70.Block8_8* h)
+    internal unsafe static Layouts70.FamilyInstanceIterator* AdvanceStd70BufIterator(Layouts70.FamilyInstanceIterator* h)
     {
         *(long*)h += 8L;
         return h;
     }
 
-    internal unsafe static FamilyInstance** DerefFamilyInstanceIterator(Layouts70.Block8_8* h)
+    internal unsafe static FamilyInstance** DerefFamilyInstanceIterator(Layouts70.FamilyInstanceIterator* h)
     {
         return (FamilyInstance**)(*(long*)h);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsNotEqualStd70BueIterator(Layouts70.Block8_17* h, Layouts70.Block8_17* _Right)
+    internal unsafe static bool IsNotEqualStd70BueIterator(Layouts70.IfcConnectedWallDataIterator* h, Layouts70.IfcConnectedWallDataIterator* _Right)
     {
         return *(long*)h != *(long*)_Right;
     }
 
-    internal unsafe static Layouts70.Block8_17* AdvanceStd70BueIterator(Layouts70.Block8_17* h)
+    internal unsafe static Layouts70.IfcConnectedWallDataIterator* AdvanceStd70BueIterator(Layouts70.IfcConnectedWallDataIterator* h)
     {
         *(long*)h += 8L;
         return h;
     }
 
-    internal unsafe static IFCConnectedWallData* DerefIfcConnectedWallDataIterator(Layouts70.Block8_17* h)
+    internal unsafe static IFCConnectedWallData* DerefIfcConnectedWallDataIterator(Layouts70.IfcConnectedWallDataIterator* h)
     {
         return (IFCConnectedWallData*)(*(long*)h);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsNotEqualStd70BudIterator(Layouts70.Block8_18* h, Layouts70.Block8_18* _Right)
+    internal unsafe static bool IsNotEqualStd70BudIterator(Layouts70.IfcExportBodyParamsIterator* h, Layouts70.IfcExportBodyParamsIterator* _Right)
     {
         return *(long*)h != *(long*)_Right;
     }
 
-    internal unsafe static Layouts70.Block8_18* AdvanceStd70BudIterator(Layouts70.Block8_18* h)
+    internal unsafe static Layouts70.IfcExportBodyParamsIterator* AdvanceStd70BudIterator(Layouts70.IfcExportBodyParamsIterator* h)
     {
         *(long*)h += 160L;
         return h;
     }
 
-    internal unsafe static IFCExportBodyParams* DerefIfcExportBodyParamsIterator(Layouts70.Block8_18* h)
+    internal unsafe static IFCExportBodyParams* DerefIfcExportBodyParamsIterator(Layouts70.IfcExportBodyParamsIterator* h)
     {
         return (IFCExportBodyParams*)(*(long*)h);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsNotEqualStd70BucIterator(Layouts70.Block8_25* h, Layouts70.Block8_25* _Right)
+    internal unsafe static bool IsNotEqualStd70BucIterator(Layouts70.CurveLoopOwnerArrayIterator* h, Layouts70.CurveLoopOwnerArrayIterator* _Right)
     {
         return *(long*)h != *(long*)_Right;
     }
 
-    internal unsafe static Layouts70.Block8_25* AdvanceStd70BucIterator(Layouts70.Block8_25* h)
+    internal unsafe static Layouts70.CurveLoopOwnerArrayIterator* AdvanceStd70BucIterator(Layouts70.CurveLoopOwnerArrayIterator* h)
     {
         *(long*)h += 8L;
         return h;
     }
 
-    internal unsafe static NativeBlock107* DerefZyIterator(Layouts70.Block8_25* h)
+    internal unsafe static CurveLoopOwnerArray* DerefZyIterator(Layouts70.CurveLoopOwnerArrayIterator* h)
     {
-        return (NativeBlock107*)(*(long*)h);
+        return (CurveLoopOwnerArray*)(*(long*)h);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsNotEqualStd70BuaIterator(Layouts70.Block8_24* h, Layouts70.Block8_24* _Right)
+    internal unsafe static bool IsNotEqualStd70BuaIterator(Layouts70.IfcOpeningDataIterator* h, Layouts70.IfcOpeningDataIterator* _Right)
     {
         return *(long*)h != *(long*)_Right;
     }
 
-    internal unsafe static Layouts70.Block8_24* AdvanceStd70BuaIterator(Layouts70.Block8_24* h)
+    internal unsafe static Layouts70.IfcOpeningDataIterator* AdvanceStd70BuaIterator(Layouts70.IfcOpeningDataIterator* h)
     {
         *(long*)h += 8L;
         return h;
     }
 
-    internal unsafe static NativeBlock006* DerefActIterator(Layouts70.Block8_24* h)
+    internal unsafe static IfcOpeningDataHandle* DerefActIterator(Layouts70.IfcOpeningDataIterator* h)
     {
-        return (NativeBlock006*)(*(long*)h);
+        return (IfcOpeningDataHandle*)(*(long*)h);
     }
 
-    internal unsafe static Layouts70.Block8_24* AssignStd70BuaFromPta(AipHandle* h, Layouts70.Block8_24* n)
+    internal unsafe static Layouts70.IfcOpeningDataIterator* AssignStd70BuaFromPta(AipHandle* h, Layouts70.IfcOpeningDataIterator* n)
     {
         *(long*)n = ReadFirstPointer(*(long*)h);
         return n;
     }
 
-    internal unsafe static Layouts70.Block8_24* CopyStd70BuaIterator(AipHandle* h, Layouts70.Block8_24* n)
+    internal unsafe static Layouts70.IfcOpeningDataIterator* CopyStd70BuaIterator(AipHandle* h, Layouts70.IfcOpeningDataIterator* n)
     {
         *(long*)n = *(long*)h;
         return n;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsNotEqualStd70BtyIterator(Layouts70.Block8_2* h, Layouts70.Block8_2* _Right)
+    internal unsafe static bool IsNotEqualStd70BtyIterator(Layouts70.CurveLoopListIterator* h, Layouts70.CurveLoopListIterator* _Right)
     {
         return *(long*)h != *(long*)_Right;
     }
 
-    internal unsafe static Layouts70.Block8_2* AdvanceStd70BtyIterator(Layouts70.Block8_2* h)
+    internal unsafe static Layouts70.CurveLoopListIterator* AdvanceStd70BtyIterator(Layouts70.CurveLoopListIterator* h)
     {
         *(long*)h += 8L;
         return h;
     }
 
-    internal unsafe static AdnHandle* DerefAdnIterator(Layouts70.Block8_2* h)
+    internal unsafe static NativeCurveLoopListHandle* DerefAdnIterator(Layouts70.CurveLoopListIterator* h)
     {
-        return (AdnHandle*)(*(long*)h);
+        return (NativeCurveLoopListHandle*)(*(long*)h);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsNotEqualStd70BtxIterator(Layouts70.Block8_9* h, Layouts70.Block8_9* _Right)
+    internal unsafe static bool IsNotEqualStd70BtxIterator(Layouts70.GArcIterator* h, Layouts70.GArcIterator* _Right)
     {
         return *(long*)h != *(long*)_Right;
     }
 
-    internal unsafe static Layouts70.Block8_9* AdvanceStd70BtxIterator(Layouts70.Block8_9* h)
+    internal unsafe static Layouts70.GArcIterator* AdvanceStd70BtxIterator(Layouts70.GArcIterator* h)
     {
         *(long*)h += 8L;
         return h;
     }
 
-    internal unsafe static GArc** DerefGArcIterator(Layouts70.Block8_9* h)
+    internal unsafe static GArc** DerefGArcIterator(Layouts70.GArcIterator* h)
     {
         return (GArc**)(*(long*)h);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsNotEqualStd70BtwIterator(Layouts70.Block8_23* h, Layouts70.Block8_23* _Right)
+    internal unsafe static bool IsNotEqualStd70BtwIterator(Layouts70.HostObjectSubcomponentIterator* h, Layouts70.HostObjectSubcomponentIterator* _Right)
     {
         return *(long*)h != *(long*)_Right;
     }
 
-    internal unsafe static Layouts70.Block8_23* AdvanceStd70BtwIterator(Layouts70.Block8_23* h)
+    internal unsafe static Layouts70.HostObjectSubcomponentIterator* AdvanceStd70BtwIterator(Layouts70.HostObjectSubcomponentIterator* h)
     {
         *(long*)h += 8L;
         return h;
     }
 
-    internal unsafe static HostObjectSubcomponentHandle* DerefAcaIterator(Layouts70.Block8_23* h)
+    internal unsafe static HostObjectSubcomponentHandle* DerefAcaIterator(Layouts70.HostObjectSubcomponentIterator* h)
     {
         return (HostObjectSubcomponentHandle*)(*(long*)h);
     }

@@ -701,7 +701,7 @@ internal partial class Module1
     /// long.MaxValue elements of two bytes each: count * 2 for any count up to this limit is at
     /// most 2^64 - 2, which still fits in a ulong.
     /// </summary>
-    internal static unsafe ulong GetMaxSizeJj(Std.JjString* text, Std.NilTag nil)
+    internal static unsafe ulong GetMaxWideCharCount(Std.JjString* text, Std.NilTag nil)
     {
         return 9223372036854775807ul;
     }
@@ -718,7 +718,7 @@ internal partial class Module1
     /// <summary>
     /// Byte strings get the whole ulong range, since one-byte elements need no scaling.
     /// </summary>
-    internal static unsafe ulong GetMaxSizeJb(Std.JbString* text, Std.NilTag nil)
+    internal static unsafe ulong GetMaxByteCount(Std.JbString* text, Std.NilTag nil)
     {
         return ulong.MaxValue;
     }
@@ -740,17 +740,17 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same two-byte limit as GetMaxSizeJj.
+    /// Same two-byte limit as GetMaxWideCharCount.
     /// </summary>
-    internal static unsafe ulong GetMaxSizeJn(Std.JnAllocator* allocator)
+    internal static unsafe ulong GetWideCharAllocatorMaxSize(Std.JnAllocator* allocator)
     {
         return 9223372036854775807ul;
     }
 
     /// <summary>
-    /// Full ulong range, as GetMaxSizeJb gives for one-byte elements.
+    /// Full ulong range, as GetMaxByteCount gives for one-byte elements.
     /// </summary>
-    internal static unsafe ulong GetMaxSizeJm(Std.JmAllocator* allocator)
+    internal static unsafe ulong GetByteAllocatorMaxSize(Std.JmAllocator* allocator)
     {
         return ulong.MaxValue;
     }
@@ -765,12 +765,12 @@ internal partial class Module1
         return (sbyte*)AllocateElements(count, 1ul, true);
     }
 
-    internal static unsafe ulong GetMaxSizeJnAlt(Std.JnAllocator* allocator)
+    internal static unsafe ulong GetWideCharAllocatorMaxSizeAlt(Std.JnAllocator* allocator)
     {
         return 9223372036854775807ul;
     }
 
-    internal static unsafe ulong GetMaxSizeJmAlt(Std.JmAllocator* allocator)
+    internal static unsafe ulong GetByteAllocatorMaxSizeAlt(Std.JmAllocator* allocator)
     {
         return ulong.MaxValue;
     }

@@ -16,127 +16,127 @@ internal struct ARuntimeClass
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct AcyHandle
+internal struct NativeIntListHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct AdiHandle
+internal struct NativeGeometryObjectListHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct AdkHandle
+internal struct NativeExtrusionDataListHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct AdmHandle
+internal struct NativeGeometryObjectNestedListHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct AdnHandle
+internal struct NativeCurveLoopListHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct AdoHandle
+internal struct NativeCurveNestedListHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct AdpHandle
+internal struct NativeXyzListHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct AdqHandle
+internal struct NativeFaceListHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct AdtHandle
+internal struct NativeExtrusionDataTableHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct AduHandle
+internal struct NativeSolidListHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct AdwHandle
+internal struct NativeArcListHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct AdxHandle
+internal struct NativeCurveLoopNestedListHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct AdyHandle
+internal struct NativeOpeningDataListHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct AdzHandle
+internal struct NativeAnyHandleListHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct AeaHandle
+internal struct NativeCurveLoopGroupListHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct AebHandle
+internal struct NativeExtrusionCreationDataListHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct AecHandle
+internal struct NativeConnectedWallDataListHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct AedHandle
+internal struct NativeFamilyInstanceListHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct AeeHandle
+internal struct NativeAnyHandleSetListHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct AexHandle
+internal struct NativeStringListHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct AeyHandle
+internal struct NativeBoolListHandle
 {
 }
 
@@ -166,37 +166,37 @@ internal struct AnsHandle
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct BpvAlloc
+internal struct IndexPlusPickMapNodeAllocator
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct BpwAlloc
+internal struct PickPlusIndexMapNodeAllocator
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct BpzAlloc
+internal struct IntSetNodeAllocator
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct BqaAlloc
+internal struct ElementIdPlusIndexMapNodeAllocator
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct BqbAlloc
+internal struct IndexPlusElementIdMapNodeAllocator
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct BqkAlloc
+internal struct ElementIdSetNodeAllocator
 {
 }
 
@@ -214,43 +214,43 @@ internal struct CanExportExtrusionInfo
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct CihAlloc
+internal struct AnyHandleKeyMapNodeAllocator
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct ClnAlloc
+internal struct DoubleSetNodeAllocator
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct ClpAlloc
+internal struct BoolSetNodeAllocator
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct ClrAlloc
+internal struct IntKeyBoxNodeAllocator
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct CmmAlloc
+internal struct PickBoxNodeAllocator
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct CmnAlloc
+internal struct AnyHandleSetNodeAllocator
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct CmxAlloc
+internal struct AStringSetNodeAllocator
 {
 }
 
@@ -280,7 +280,7 @@ internal struct CurveLoop
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct CwkAlloc
+internal struct RuntimeClassTreeNodeAllocator
 {
 }
 
@@ -763,32 +763,32 @@ internal struct Layouts70
 {
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_17
+    internal struct IfcConnectedWallDataIterator
     {
     }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_18
+    internal struct IfcExportBodyParamsIterator
     {
     }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_2
+    internal struct CurveLoopListIterator
     {
     }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_23
+    internal struct HostObjectSubcomponentIterator
     {
     }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_24
+    internal struct IfcOpeningDataIterator
     {
     }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_25
+    internal struct CurveLoopOwnerArrayIterator
     {
     }
     [NativeCppClass]
@@ -798,37 +798,37 @@ internal struct Layouts70
     }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_8
+    internal struct FamilyInstanceIterator
     {
     }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_9
+    internal struct GArcIterator
     {
     }
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct NativeBlock004
+internal struct IfcLegacyStairOrRampHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct NativeBlock005
+internal struct IfcLevelInfoHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct NativeBlock006
+internal struct IfcOpeningDataHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct NativeBlock014
+internal struct ImportObjectStyleHandle
 {
 }
 
@@ -840,31 +840,31 @@ internal struct NativeBlock048
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct NativeBlock049
+internal struct PlaneHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct NativeBlock057
+internal struct RoofComponentsHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct NativeBlock080
+internal struct TrfHandle
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct NativeBlock107
+internal struct CurveLoopOwnerArray
 {
 }
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct NativeBlock121
+internal struct SubcomponentInfoOwnerArray
 {
 }
 

@@ -227,7 +227,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// A tree's head node of nodeSize bytes: black, nil, its three pointers at itself.
     /// </summary>
-    internal static void* BuyTreeHead(ulong nodeSize)
+    internal static void* AllocateTreeHead(ulong nodeSize)
     {
         byte* head = (byte*)@new(nodeSize);
         ((void**)head)[0] = head;
@@ -241,7 +241,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// A red, non-nil node whose three pointers point at the tree's head; the caller fills the value.
     /// </summary>
-    private static byte* BuyTreeNode(void* tree)
+    private static byte* AllocateTreeNode(void* tree)
     {
         byte* node = (byte*)@new(TreeNodeSize);
         void* head = *(void**)tree;
@@ -256,43 +256,43 @@ internal unsafe partial class Module1
     /// </summary>
     private static uint MaxNodes() => (uint)(uint.MaxValue / TreeNodeSize);
 
-    internal static void* AllocateIndexPlusPickMapHead(Std.Block16_15* tree) => BuyTreeHead(PairTreeNodeSize);
-    internal static void* AllocatePickPlusIndexMapHead(Std.Block16_16* tree) => BuyTreeHead(PairTreeNodeSize);
-    internal static void* AllocateElementIdPlusIndexMapHead(Std.Block16_08* tree) => BuyTreeHead(TreeNodeSize);
-    internal static void* AllocateIndexPlusElementIdMapHead(Std.Block16_142* tree) => BuyTreeHead(TreeNodeSize);
-    internal static void* AllocateElementIdSetHead(Std.Block16_07* tree) => BuyTreeHead(TreeNodeSize);
-    internal static void* AllocateDoubleSetHead(Std.Block16_192* tree) => BuyTreeHead(TreeNodeSize);
-    internal static void* AllocateBoolSetHead(Std.Block16_182* tree) => BuyTreeHead(TreeNodeSize);
-    internal static void* AllocateIntSetHead(Std.Block16_20* tree) => BuyTreeHead(TreeNodeSize);
-    internal static void* AllocateAnyHandleSetHead(Std.Block16_112* tree) => BuyTreeHead(TreeNodeSize);
-    internal static void* AllocateAStringSetHead(Std.Block16_06* tree) => BuyTreeHead(TreeNodeSize);
-    internal static void* AllocateRuntimeClassTreeHead(Std.NodeBase* tree) => BuyTreeHead(TreeNodeSize);
+    internal static void* AllocateIndexPlusPickMapHead(Std.Block16_15* tree) => AllocateTreeHead(PairTreeNodeSize);
+    internal static void* AllocatePickPlusIndexMapHead(Std.Block16_16* tree) => AllocateTreeHead(PairTreeNodeSize);
+    internal static void* AllocateElementIdPlusIndexMapHead(Std.Block16_08* tree) => AllocateTreeHead(TreeNodeSize);
+    internal static void* AllocateIndexPlusElementIdMapHead(Std.Block16_142* tree) => AllocateTreeHead(TreeNodeSize);
+    internal static void* AllocateElementIdSetHead(Std.Block16_07* tree) => AllocateTreeHead(TreeNodeSize);
+    internal static void* AllocateDoubleSetHead(Std.DoubleSetTree* tree) => AllocateTreeHead(TreeNodeSize);
+    internal static void* AllocateBoolSetHead(Std.BoolSetTree* tree) => AllocateTreeHead(TreeNodeSize);
+    internal static void* AllocateIntSetHead(Std.IntSetTree* tree) => AllocateTreeHead(TreeNodeSize);
+    internal static void* AllocateAnyHandleSetHead(Std.AnyHandleSetTree* tree) => AllocateTreeHead(TreeNodeSize);
+    internal static void* AllocateAStringSetHead(Std.AStringSetTree* tree) => AllocateTreeHead(TreeNodeSize);
+    internal static void* AllocateRuntimeClassTreeHead(Std.NodeBase* tree) => AllocateTreeHead(TreeNodeSize);
 
-    internal static Std.BdeBase* AllocateIndexPlusPickMapNodes(BpvAlloc* allocator, uint count, void* hint) => (Std.BdeBase*)AllocateBlocks(count, PairTreeNodeSize, hint);
-    internal static Std.BdkBase* AllocatePickPlusIndexMapNodes(BpwAlloc* allocator, uint count, void* hint) => (Std.BdkBase*)AllocateBlocks(count, PairTreeNodeSize, hint);
-    internal static Std.BduBase* AllocateElementIdPlusIndexMapNodes(BqaAlloc* allocator, uint count, void* hint) => (Std.BduBase*)AllocateBlocks(count, TreeNodeSize, hint);
-    internal static Std.NodeBox* AllocateIndexPlusElementIdMapNodes(BqbAlloc* allocator, uint count, void* hint) => (Std.NodeBox*)AllocateBlocks(count, TreeNodeSize, hint);
-    internal static Std.FloatNodeBox* AllocateElementIdSetNodes(BqkAlloc* allocator, uint count, void* hint) => (Std.FloatNodeBox*)AllocateBlocks(count, TreeNodeSize, hint);
-    internal static Std.NodeHandle* AllocateRuntimeClassTreeNodes(CwkAlloc* allocator, uint count, void* hint) => (Std.NodeHandle*)AllocateBlocks(count, TreeNodeSize, hint);
-    internal static Std.CiiNode* AllocateCihTreeNodes(CihAlloc* allocator, uint count, void* hint) => (Std.CiiNode*)AllocateBlocks(count, TreeNodeSize, hint);
-    internal static Std.CloNode* AllocateDoubleSetNodes(ClnAlloc* allocator, uint count, void* hint) => (Std.CloNode*)AllocateBlocks(count, TreeNodeSize, hint);
-    internal static Std.BoolNodeBlock* AllocateBoolSetNodes(ClpAlloc* allocator, uint count, void* hint) => (Std.BoolNodeBlock*)AllocateBlocks(count, TreeNodeSize, hint);
-    internal static Std.BdrNode* AllocateIntSetNodes(BpzAlloc* allocator, uint count, void* hint) => (Std.BdrNode*)AllocateBlocks(count, TreeNodeSize, hint);
-    internal static Std.BwlNode* AllocateAnyHandleSetNodes(CmnAlloc* allocator, uint count, void* hint) => (Std.BwlNode*)AllocateBlocks(count, TreeNodeSize, hint);
-    internal static Std.CigNode* AllocateAStringSetNodes(CmxAlloc* allocator, uint count, void* hint) => (Std.CigNode*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.IndexPlusPickMapNode* AllocateIndexPlusPickMapNodes(IndexPlusPickMapNodeAllocator* allocator, uint count, void* hint) => (Std.IndexPlusPickMapNode*)AllocateBlocks(count, PairTreeNodeSize, hint);
+    internal static Std.PickPlusIndexMapNode* AllocatePickPlusIndexMapNodes(PickPlusIndexMapNodeAllocator* allocator, uint count, void* hint) => (Std.PickPlusIndexMapNode*)AllocateBlocks(count, PairTreeNodeSize, hint);
+    internal static Std.ElementIdPlusIndexMapNode* AllocateElementIdPlusIndexMapNodes(ElementIdPlusIndexMapNodeAllocator* allocator, uint count, void* hint) => (Std.ElementIdPlusIndexMapNode*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.NodeBox* AllocateIndexPlusElementIdMapNodes(IndexPlusElementIdMapNodeAllocator* allocator, uint count, void* hint) => (Std.NodeBox*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.FloatNodeBox* AllocateElementIdSetNodes(ElementIdSetNodeAllocator* allocator, uint count, void* hint) => (Std.FloatNodeBox*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.NodeHandle* AllocateRuntimeClassTreeNodes(RuntimeClassTreeNodeAllocator* allocator, uint count, void* hint) => (Std.NodeHandle*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.AnyHandleKeyMapNode* AllocateCihTreeNodes(AnyHandleKeyMapNodeAllocator* allocator, uint count, void* hint) => (Std.AnyHandleKeyMapNode*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.DoubleSetNode* AllocateDoubleSetNodes(DoubleSetNodeAllocator* allocator, uint count, void* hint) => (Std.DoubleSetNode*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.BoolNodeBlock* AllocateBoolSetNodes(BoolSetNodeAllocator* allocator, uint count, void* hint) => (Std.BoolNodeBlock*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.IntSetNode* AllocateIntSetNodes(IntSetNodeAllocator* allocator, uint count, void* hint) => (Std.IntSetNode*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.AnyHandleSetNode* AllocateAnyHandleSetNodes(AnyHandleSetNodeAllocator* allocator, uint count, void* hint) => (Std.AnyHandleSetNode*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.AStringSetNode* AllocateAStringSetNodes(AStringSetNodeAllocator* allocator, uint count, void* hint) => (Std.AStringSetNode*)AllocateBlocks(count, TreeNodeSize, hint);
 
-    internal static uint MaxDoubleSetNodes(ClnAlloc* allocator) => MaxNodes();
-    internal static uint MaxBoolSetNodes(ClpAlloc* allocator) => MaxNodes();
-    internal static uint MaxIntSetNodes(BpzAlloc* allocator) => MaxNodes();
-    internal static uint MaxAnyHandleSetNodes(CmnAlloc* allocator) => MaxNodes();
-    internal static uint MaxAStringSetNodes(CmxAlloc* allocator) => MaxNodes();
-    internal static uint MaxRuntimeClassTreeNodes(CwkAlloc* allocator) => MaxNodes();
+    internal static uint MaxDoubleSetNodes(DoubleSetNodeAllocator* allocator) => MaxNodes();
+    internal static uint MaxBoolSetNodes(BoolSetNodeAllocator* allocator) => MaxNodes();
+    internal static uint MaxIntSetNodes(IntSetNodeAllocator* allocator) => MaxNodes();
+    internal static uint MaxAnyHandleSetNodes(AnyHandleSetNodeAllocator* allocator) => MaxNodes();
+    internal static uint MaxAStringSetNodes(AStringSetNodeAllocator* allocator) => MaxNodes();
+    internal static uint MaxRuntimeClassTreeNodes(RuntimeClassTreeNodeAllocator* allocator) => MaxNodes();
 
-    internal static Std.BoolNodeBlock* AllocateBoolSetNode(Std.Block16_182* tree, bool* value) { byte* node = BuyTreeNode(tree); *(bool*)(node + 32) = *value; return (Std.BoolNodeBlock*)node; }
-    internal static Std.BdrNode* AllocateIntSetNode(Std.Block16_20* tree, int* value) { byte* node = BuyTreeNode(tree); *(int*)(node + 32) = *value; return (Std.BdrNode*)node; }
-    internal static Std.CloNode* AllocateDoubleSetNode(Std.Block16_192* tree, double* value) { byte* node = BuyTreeNode(tree); *(double*)(node + 32) = *value; return (Std.CloNode*)node; }
-    internal static Std.BwlNode* AllocateAnyHandleSetNode(Std.Block16_112* tree, IFCAnyHandle* value) { byte* node = BuyTreeNode(tree); *(void**)(node + 32) = *(void**)value; return (Std.BwlNode*)node; }
-    internal static Std.CigNode* AllocateAStringSetNode(Std.Block16_06* tree, AString* value) { byte* node = BuyTreeNode(tree); CopyConstructNativeString((AString*)(node + 32), value); return (Std.CigNode*)node; }
+    internal static Std.BoolNodeBlock* AllocateBoolSetNode(Std.BoolSetTree* tree, bool* value) { byte* node = AllocateTreeNode(tree); *(bool*)(node + 32) = *value; return (Std.BoolNodeBlock*)node; }
+    internal static Std.IntSetNode* AllocateIntSetNode(Std.IntSetTree* tree, int* value) { byte* node = AllocateTreeNode(tree); *(int*)(node + 32) = *value; return (Std.IntSetNode*)node; }
+    internal static Std.DoubleSetNode* AllocateDoubleSetNode(Std.DoubleSetTree* tree, double* value) { byte* node = AllocateTreeNode(tree); *(double*)(node + 32) = *value; return (Std.DoubleSetNode*)node; }
+    internal static Std.AnyHandleSetNode* AllocateAnyHandleSetNode(Std.AnyHandleSetTree* tree, IFCAnyHandle* value) { byte* node = AllocateTreeNode(tree); *(void**)(node + 32) = *(void**)value; return (Std.AnyHandleSetNode*)node; }
+    internal static Std.AStringSetNode* AllocateAStringSetNode(Std.AStringSetTree* tree, AString* value) { byte* node = AllocateTreeNode(tree); CopyConstructNativeString((AString*)(node + 32), value); return (Std.AStringSetNode*)node; }
 
     // ---- Iterator and handle bases: constructed (or released) holding no node ----
 

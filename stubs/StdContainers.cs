@@ -100,7 +100,7 @@ internal unsafe partial class Module1
     internal static void* StdTreeNew()
     {
         void** tree = (void**)@new(16ul);
-        tree[0] = BuyTreeHead(StdTreeKeyOffset);
+        tree[0] = AllocateTreeHead(StdTreeKeyOffset);
         return tree;
     }
 
@@ -277,7 +277,7 @@ internal unsafe partial class Module1
     /// Constructs a 16-byte key/value pair in node storage: the key copied from *keyval, the value
     /// null. The owning table h is not needed.
     /// </summary>
-    internal static void ConstructKeyValueNode(Std.BseNode* h, Std.Block16_18* node, ARuntimeClass** keyval)
+    internal static void ConstructKeyValueNode(Std.BseNode* h, Std.RuntimeClassKeyValuePair* node, ARuntimeClass** keyval)
     {
         *(ARuntimeClass**)node = *keyval;
         ((long*)node)[1] = 0L;

@@ -36,7 +36,7 @@ namespace Std
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct AwuBase
+    internal struct IntSetBase
     {
     }
 
@@ -48,79 +48,79 @@ namespace Std
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BbqTree
+    internal struct IntSetCompare
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BdcHandle
+    internal struct IndexPlusPickNodeRef
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BdeBase
+    internal struct IndexPlusPickMapNode
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BdfView
+    internal struct IndexPlusPickMapHeadAndSize
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BdiHandle
+    internal struct PickPlusIndexNodeRef
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BdkBase
+    internal struct PickPlusIndexMapNode
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BdlView
+    internal struct PickPlusIndexMapHeadAndSize
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BdrNode
+    internal struct IntSetNode
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BdsHandle
+    internal struct ElementIdPlusIndexNodeRef
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BduBase
+    internal struct ElementIdPlusIndexMapNode
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BdvView
+    internal struct ElementIdPlusIndexMapHeadAndSize
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BdyHandle
+    internal struct IndexPlusElementIdNodeRef
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BebView
+    internal struct IndexPlusElementIdMapHeadAndSize
     {
     }
 
@@ -132,7 +132,7 @@ namespace Std
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Block16_06
+    internal struct AStringSetTree
     {
     }
 
@@ -150,7 +150,7 @@ namespace Std
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Block16_112
+    internal struct AnyHandleSetTree
     {
     }
 
@@ -174,25 +174,25 @@ namespace Std
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Block16_18
+    internal struct RuntimeClassKeyValuePair
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Block16_182
+    internal struct BoolSetTree
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Block16_192
+    internal struct DoubleSetTree
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Block16_20
+    internal struct IntSetTree
     {
     }
 
@@ -408,67 +408,67 @@ namespace Std
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BntBase
+    internal struct IndexPlusPickMapComparePair
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BnvView
+    internal struct IndexPlusPickMapNodeAllocView
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BnwBase
+    internal struct PickPlusIndexMapComparePair
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BnyView
+    internal struct PickPlusIndexMapNodeAllocView
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BnzBase
+    internal struct IntSetNodeAllocView
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BoaView
+    internal struct IntSetHeadAndSize
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BobBase
+    internal struct ElementIdPlusIndexMapComparePair
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BodView
+    internal struct ElementIdPlusIndexMapNodeAllocView
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BoeBase
+    internal struct IndexPlusElementIdMapComparePair
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BogView
+    internal struct IndexPlusElementIdMapNodeAllocView
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BooView
+    internal struct ElementIdSetNodeAllocView
     {
     }
 
@@ -498,31 +498,31 @@ namespace Std
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BopView
+    internal struct ElementIdSetHeadAndSize
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BpxBase
+    internal struct IntSetComparePair
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BqiBase
+    internal struct ElementIdSetComparePair
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BquHolder
+    internal struct ElementIdSetTreeHolder
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BquRef
+    internal struct ElementIdSetTreeRef
     {
     }
 
@@ -534,55 +534,55 @@ namespace Std
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BskHolder
+    internal struct IndexPlusPickMapHolder
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BskRef
+    internal struct IndexPlusPickMapRef
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BslHolder
+    internal struct PickPlusIndexMapHolder
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BslRef
+    internal struct PickPlusIndexMapRef
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BsmHolder
+    internal struct ElementIdPlusIndexMapHolder
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BsmRef
+    internal struct ElementIdPlusIndexMapRef
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BsnHolder
+    internal struct IndexPlusElementIdMapHolder
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BsnRef
+    internal struct IndexPlusElementIdMapRef
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BspHolder
+    internal struct RuntimeClassTreeValue
     {
     }
 
@@ -606,13 +606,13 @@ namespace Std
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BwiNode
+    internal struct IntKeyBoxTreeNode
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BwlNode
+    internal struct AnyHandleSetNode
     {
     }
 
@@ -636,19 +636,19 @@ namespace Std
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BxkBase
+    internal struct DoubleSetBase
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BxnBase
+    internal struct AStringSetBase
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BycBase
+    internal struct AnyHandleKeyMapBase
     {
     }
 
@@ -666,7 +666,7 @@ namespace Std
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct CaaBase
+    internal struct RuntimeClassTreeBase
     {
     }
 
@@ -702,61 +702,61 @@ namespace Std
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct CgdView
+    internal struct AStringSetAllocatorView
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct CgeView
+    internal struct AnyHandleKeyMapAllocatorView
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct ChiView
+    internal struct DoubleSetAllocatorView
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct ChkView
+    internal struct IntKeyBoxAllocatorView
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct ChqView
+    internal struct PickBoxAllocatorView
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct ChrView
+    internal struct AnyHandleSetAllocatorView
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct CigNode
+    internal struct AStringSetNode
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct CiiNode
+    internal struct AnyHandleKeyMapNode
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct CloNode
+    internal struct DoubleSetNode
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct CmkNode
+    internal struct PickBoxTreeNode
     {
     }
 
@@ -792,13 +792,13 @@ namespace Std
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct CwjTree
+    internal struct RuntimeClassTreeAllocatorView
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct CwlHolder
+    internal struct RuntimeClassPointerRef
     {
     }
 

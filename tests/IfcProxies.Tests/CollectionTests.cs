@@ -26,9 +26,9 @@ namespace IfcProxies.Tests
         {
             void* strings = null;
             IList<string> words = new List<string> { "wall", "slab", "" };
-            Module1.MarshalStringListToNative(ref words, (AexHandle*)&strings, Required);
+            Module1.MarshalStringListToNative(ref words, (NativeStringListHandle*)&strings, Required);
             IList<string> wordsBack = null;
-            Module1.MarshalStringListToManaged((AexHandle*)&strings, ref wordsBack);
+            Module1.MarshalStringListToManaged((NativeStringListHandle*)&strings, ref wordsBack);
             Assert.Equal(words, wordsBack);
 
             void* ints = null;
@@ -55,9 +55,9 @@ namespace IfcProxies.Tests
         {
             void* ints = null;
             IList<int> none = new List<int>();
-            Module1.MarshalIntListToNative(ref none, (AcyHandle*)&ints, Required);
+            Module1.MarshalIntListToNative(ref none, (NativeIntListHandle*)&ints, Required);
             IList<int> noneBack = null;
-            Module1.MarshalIntListFromNative((AcyHandle*)&ints, ref noneBack);
+            Module1.MarshalIntListFromNative((NativeIntListHandle*)&ints, ref noneBack);
             Assert.Empty(noneBack);
 
             CurveLoop* loop = (CurveLoop*)Host.NewObject(40);
@@ -67,9 +67,9 @@ namespace IfcProxies.Tests
                 new List<CurveLoopProxy>(),
             };
             void* nested = null;
-            Module1.MarshalCurveLoopNestedListToNative(ref groups, (AdxHandle*)&nested, Required);
+            Module1.MarshalCurveLoopNestedListToNative(ref groups, (NativeCurveLoopNestedListHandle*)&nested, Required);
             IList<IList<CurveLoopProxy>> groupsBack = null;
-            Module1.MarshalCurveLoopNestedListFromNative((AdxHandle*)&nested, ref groupsBack);
+            Module1.MarshalCurveLoopNestedListFromNative((NativeCurveLoopNestedListHandle*)&nested, ref groupsBack);
             Assert.Equal(new[] { 2, 0 }, new[] { groupsBack[0].Count, groupsBack[1].Count });
             Assert.True(groupsBack[0][1].getNativeObjectAsCurveLoop() == loop);
         }

@@ -62,7 +62,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseAStringPointer(Std.AStringSetAllocatorView* h, AString* _Ptr)
 	{
-		AStringDestructor(_Ptr);
+		DestroyNativeString(_Ptr);
 	}
 
 	internal static unsafe Std.NodeKeyBox* IdentityNodeKeyPointer(Std.NodeKeyBox* _Val)
@@ -133,7 +133,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteIndexPickNode(IndexPlusPick* h, uint flags)
 	{
-		IndexPlusPickPairDestructor(h);
+		IndexPlusPickDestructor(h);
 		if ((flags & 1) != 0)
 		{
 			if ((flags & 4) == 0)
@@ -150,7 +150,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeletePickIndexNode(PickPlusIndex* h, uint flags)
 	{
-		PickPlusIndexPairDestructor(h);
+		PickPlusIndexDestructor(h);
 		if ((flags & 1) != 0)
 		{
 			if ((flags & 4) == 0)
@@ -167,7 +167,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteElementIdIndexNode(ElementIdPlusIndex* h, uint flags)
 	{
-		ElementIdPlusIndexPairDestructor(h);
+		ElementIdPlusIndexDestructor(h);
 		if ((flags & 1) != 0)
 		{
 			if ((flags & 4) == 0)
@@ -184,7 +184,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteIndexElementIdNode(IndexPlusElementId* h, uint flags)
 	{
-		IndexPlusElementIdPairDestructor(h);
+		IndexPlusElementIdDestructor(h);
 		if ((flags & 1) != 0)
 		{
 			if ((flags & 4) == 0)
@@ -222,7 +222,7 @@ internal partial class Module1
 
 	internal static unsafe Std.ByteStringHandle* AllocateNodeAllocation([In] NativeCore.ByteStringDestroyer* _Al, uint _Count)
 	{
-		return (Std.ByteStringHandle*)AllocateArrayWithHint(_Count, 16uL, null);
+		return (Std.ByteStringHandle*)AllocateBlocks(_Count, 16uL, null);
 	}
 
 	internal static unsafe Std.Block8_014* ResetCrzTree([In] Std.Block8_014* h)
@@ -367,7 +367,7 @@ internal partial class Module1
 
 	internal static unsafe Std.ByteStringHandle* AllocateNodeAllocationWithHint([In] NativeCore.ByteStringDestroyer* h, uint nObjects, void* hint)
 	{
-		return (Std.ByteStringHandle*)AllocateArrayWithHint(nObjects, 16uL, hint);
+		return (Std.ByteStringHandle*)AllocateBlocks(nObjects, 16uL, hint);
 	}
 
 	internal static unsafe Std.DoubleTree* CastCdiToCtv([In] Std.CdiBase* h)
@@ -594,7 +594,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseAStringNodes(AStringSetNodeAllocator* _Al, AString* _Ptr)
 	{
-		AStringDestructor(_Ptr);
+		DestroyNativeString(_Ptr);
 	}
 
 	internal static unsafe void ReleaseCsbNodes(AnyHandleKeyMapNodeAllocator* _Al, Std.NodeKeyBox* _Ptr)
@@ -1081,7 +1081,7 @@ internal partial class Module1
 
 	internal static unsafe void DestroyCmxStringNodes(AStringSetNodeAllocator* _Al, AString* _Ptr, Std.AllocTag tag)
 	{
-		AStringDestructor(_Ptr);
+		DestroyNativeString(_Ptr);
 	}
 
 	internal static unsafe void DestroyCihNodeKeys(AnyHandleKeyMapNodeAllocator* _Al, Std.NodeKeyBox* _Ptr, Std.AllocTag tag)

@@ -156,7 +156,7 @@ internal unsafe partial class Module1
     }
     internal unsafe static void* DestroyIfcAggregateIterator(IFCAggregateIterator *self, uint flags)
     {
-        IFCAggregateIteratorDestructor(self);
+        DestroyIFCAggregateIterator(self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 16UL);
@@ -165,7 +165,7 @@ internal unsafe partial class Module1
     }
     internal unsafe static void* DestroyIfcFileModelOptions(IFCFileModelOptions *self, uint flags)
     {
-        IFCFileModelOptionsDestructor(self);
+        DestroyIFCFileModelOptions(self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 24UL);
@@ -174,7 +174,7 @@ internal unsafe partial class Module1
     }
     internal unsafe static void* DestroyIfcFileWriteOptions(IFCFileWriteOptions *self, uint flags)
     {
-        IFCFileWriteOptionsDestructor(self);
+        DestroyIFCFileWriteOptions(self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 24UL);
@@ -183,7 +183,7 @@ internal unsafe partial class Module1
     }
     internal unsafe static void* DestroyIfcFileReadOptions(IFCFileReadOptions *self, uint flags)
     {
-        IFCFileReadOptionsDestructor(self);
+        DestroyIFCFileReadOptions(self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 16UL);
@@ -215,11 +215,11 @@ internal unsafe partial class Module1
     }
     internal unsafe static void ReleaseIfcWarningString(IFCWarningAString *self)
     {
-        AStringDestructor((AString*)self);
+        DestroyNativeString((AString*)self);
     }
     internal unsafe static void* DestroyImporterIfc(ImporterIFC *self, uint flags)
     {
-        ImporterIFCDestructor(self);
+        DestroyImporterIFC(self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 392UL);
@@ -269,7 +269,7 @@ internal unsafe partial class Module1
     }
     internal unsafe static void* DestroyIfcExtrusionData(IFCExtrusionData *self, uint flags)
     {
-        IFCExtrusionDataDestructor(self);
+        DestroyIFCExtrusionData(self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 56UL);
@@ -337,7 +337,7 @@ internal unsafe partial class Module1
         IFCExportBodyParams* ptr = *(IFCExportBodyParams**)self;
         if (ptr != null)
         {
-            IFCExportBodyParamsDestructor(ptr);
+            DestroyIFCExportBodyParams(ptr);
             delete((void*)ptr, 160UL);
         }
         *(long*)self = 0L;
@@ -359,7 +359,7 @@ internal unsafe partial class Module1
         IFCConnectedWallData* ptr = *(IFCConnectedWallData**)self;
         if (ptr != null)
         {
-            IFCConnectedWallDataDestructor(ptr);
+            DestroyIFCConnectedWallData(ptr);
             delete((void*)ptr, 8UL);
         }
         *(long*)self = 0L;
@@ -409,7 +409,7 @@ internal unsafe partial class Module1
         IFCAPIGeometryInfo* ptr = *(IFCAPIGeometryInfo**)self;
         if (ptr != null)
         {
-            IFCAPIGeometryInfoDestructor(ptr);
+            DestroyIFCAPIGeometryInfo(ptr);
             delete((void*)ptr, 96UL);
         }
         *(long*)self = 0L;
@@ -431,7 +431,7 @@ internal unsafe partial class Module1
         IFCLegacyStairOrRamp* ptr = *(IFCLegacyStairOrRamp**)self;
         if (ptr != null)
         {
-            IFCLegacyStairOrRampDestructor(ptr);
+            LegacyStairOrRampDestructor(ptr);
             delete((void*)ptr, 80UL);
         }
         *(long*)self = 0L;
@@ -452,7 +452,7 @@ internal unsafe partial class Module1
         RoofComponents* ptr = *(RoofComponents**)self;
         if (ptr != null)
         {
-            DestructRoofComponents(ptr);
+            RoofComponentsDestructor(ptr);
             delete((void*)ptr, 64UL);
         }
         *(long*)self = 0L;
@@ -469,7 +469,7 @@ internal unsafe partial class Module1
         IFCExtrusionData* ptr = *(IFCExtrusionData**)self;
         if (ptr != null)
         {
-            IFCExtrusionDataDestructor(ptr);
+            DestroyIFCExtrusionData(ptr);
             delete((void*)ptr, 56UL);
         }
         *(long*)self = 0L;
@@ -495,7 +495,7 @@ internal unsafe partial class Module1
         IFCAPIProductWrapper* ptr = *(IFCAPIProductWrapper**)self;
         if (ptr != null)
         {
-            IFCAPIProductWrapperDestructor(ptr);
+            ProductWrapperDestructor(ptr);
             delete((void*)ptr, 80UL);
         }
         *(long*)self = 0L;
@@ -516,7 +516,7 @@ internal unsafe partial class Module1
         IFCAPITmpTrfSetter* ptr = *(IFCAPITmpTrfSetter**)self;
         if (ptr != null)
         {
-            IFCAPITmpTrfSetterDestructor(ptr);
+            TransformSetterDestructor(ptr);
             delete((void*)ptr, 32UL);
         }
         *(long*)self = 0L;
@@ -547,7 +547,7 @@ internal unsafe partial class Module1
         IFCLevelInfo* ptr = *(IFCLevelInfo**)self;
         if (ptr != null)
         {
-            IFCLevelInfoDestructor(ptr);
+            DestroyIFCLevelInfo(ptr);
             delete((void*)ptr, 88UL);
         }
         *(long*)self = 0L;
@@ -657,7 +657,7 @@ internal unsafe partial class Module1
         IFCAggregateIterator* ptr = *(IFCAggregateIterator**)self;
         if (ptr != null)
         {
-            IFCAggregateIteratorDestructor(ptr);
+            DestroyIFCAggregateIterator(ptr);
             delete((void*)ptr, 16UL);
         }
         *(long*)self = 0L;
@@ -947,7 +947,7 @@ internal unsafe partial class Module1
     }
     internal unsafe static IFCLevelInfo* GetIfcLevelInfoLink(IfcLevelInfoLink *self)
     {
-        return (IFCLevelInfo*)GetProxyLinkTarget((ProxyLink*)self);
+        return (IFCLevelInfo*)GetLinkedObject((ProxyLink*)self);
     }
     internal unsafe static IfcLevelInfoLink* SetIfcLevelInfoLink(IfcLevelInfoLink *self, IFCLevelInfo *ptr)
     {
@@ -957,7 +957,7 @@ internal unsafe partial class Module1
     internal unsafe static void ReleaseRawBufferI(ulong count, void* buffer) { }
     internal unsafe static IFCOpeningData* GetIfcOpeningDataLink(IFCOpeningDataWeakPointer *self)
     {
-        return (IFCOpeningData*)GetProxyLinkTarget((ProxyLink*)self);
+        return (IFCOpeningData*)GetLinkedObject((ProxyLink*)self);
     }
     internal unsafe static IFCOpeningDataWeakPointer* SetIfcOpeningDataLink(IFCOpeningDataWeakPointer *self, IFCOpeningData *ptr)
     {
@@ -966,7 +966,7 @@ internal unsafe partial class Module1
     }
     internal unsafe static RoofComponents* GetRoofComponentsLink(RoofComponentsLink *self)
     {
-        return (RoofComponents*)GetProxyLinkTarget((ProxyLink*)self);
+        return (RoofComponents*)GetLinkedObject((ProxyLink*)self);
     }
     internal unsafe static RoofComponentsLink* SetRoofComponentsLink(RoofComponentsLink *self, RoofComponents *ptr)
     {
@@ -975,7 +975,7 @@ internal unsafe partial class Module1
     }
     internal unsafe static HostObjectSubcomponentInfo* GetHostObjectSubcomponentLink(HostObjectSubcomponentLink *self)
     {
-        return (HostObjectSubcomponentInfo*)GetProxyLinkTarget((ProxyLink*)self);
+        return (HostObjectSubcomponentInfo*)GetLinkedObject((ProxyLink*)self);
     }
     internal unsafe static HostObjectSubcomponentLink* SetHostObjectSubcomponentLink(HostObjectSubcomponentLink *self, HostObjectSubcomponentInfo *ptr)
     {
@@ -984,7 +984,7 @@ internal unsafe partial class Module1
     }
     internal unsafe static IFCAPIProductWrapper* GetIfcApiProductWrapperLink(IFCProductWrapperWeakPointer *self)
     {
-        return (IFCAPIProductWrapper*)GetProxyLinkTarget((ProxyLink*)self);
+        return (IFCAPIProductWrapper*)GetLinkedObject((ProxyLink*)self);
     }
     internal unsafe static IFCProductWrapperWeakPointer* SetIfcApiProductWrapperLink(IFCProductWrapperWeakPointer *self, IFCAPIProductWrapper *ptr)
     {
@@ -993,7 +993,7 @@ internal unsafe partial class Module1
     }
     internal unsafe static IFCAPITmpTrfSetter* GetIfcApiTmpTrfSetterLink(IFCTransformSetterWeakPointer *self)
     {
-        return (IFCAPITmpTrfSetter*)GetProxyLinkTarget((ProxyLink*)self);
+        return (IFCAPITmpTrfSetter*)GetLinkedObject((ProxyLink*)self);
     }
     internal unsafe static IFCTransformSetterWeakPointer* SetIfcApiTmpTrfSetterLink(IFCTransformSetterWeakPointer *self, IFCAPITmpTrfSetter *ptr)
     {
@@ -1002,7 +1002,7 @@ internal unsafe partial class Module1
     }
     internal unsafe static IFCFileOwner* GetIfcFileOwnerLink(IFCFileWeakPointer *self)
     {
-        return (IFCFileOwner*)GetProxyLinkTarget((ProxyLink*)self);
+        return (IFCFileOwner*)GetLinkedObject((ProxyLink*)self);
     }
     internal unsafe static IFCFileWeakPointer* SetIfcFileOwnerLink(IFCFileWeakPointer *self, IFCFileOwner *ptr)
     {

@@ -574,7 +574,7 @@ internal partial class Module1
 
   internal unsafe static void* DestroyOpeningData(IFCOpeningData* nativeObj, uint flags)
   {
-    OpeningDataDestructor(nativeObj);
+    DestroyIFCOpeningData(nativeObj);
     if ((flags & 1u) != 0u)
       delete(nativeObj, 40ul);
     return nativeObj;
@@ -582,7 +582,7 @@ internal partial class Module1
 
   internal unsafe static void* DestroyGeometryInfo(IFCAPIGeometryInfo* nativeObj, uint flags)
   {
-    GeometryInfoDestructor(nativeObj);
+    DestroyIFCAPIGeometryInfo(nativeObj);
     if ((flags & 1u) != 0u)
       delete(nativeObj, 96ul);
     return nativeObj;
@@ -644,7 +644,7 @@ internal partial class Module1
 
   internal unsafe static void* DestroyExtrusionBodyParams(IFCExportBodyParams* nativeObj, uint flags)
   {
-    ExtrusionBodyParamsDestructor(nativeObj);
+    DestroyIFCExportBodyParams(nativeObj);
     if ((flags & 1u) != 0u)
       delete(nativeObj, 160ul);
     return nativeObj;
@@ -652,7 +652,7 @@ internal partial class Module1
 
   internal unsafe static void* DestroyLevelInfo(IFCLevelInfo* nativeObj, uint flags)
   {
-    LevelInfoDestructor(nativeObj);
+    DestroyIFCLevelInfo(nativeObj);
     if ((flags & 1u) != 0u)
       delete(nativeObj, 88ul);
     return nativeObj;
@@ -660,7 +660,7 @@ internal partial class Module1
 
   internal unsafe static void* DestroyConnectedWallData(IFCConnectedWallData* nativeObj, uint flags)
   {
-    ConnectedWallDataDestructor(nativeObj);
+    DestroyIFCConnectedWallData(nativeObj);
     if ((flags & 1u) != 0u)
       delete(nativeObj, 8ul);
     return nativeObj;

@@ -771,7 +771,7 @@ internal partial class Module1
 
     internal unsafe static void MarshalAStringToManaged(AString* nativeObj, ref string managedObj, _api_proxytype_tag_astring tag)
     {
-        managedObj = new string(GetAStringChars(nativeObj));
+        managedObj = new string(GetStringChars(nativeObj));
     }
 
     internal unsafe static void MarshalProjectLevelGuidTypeToNative(ref Autodesk.Revit.Proxy.DB.IFC.IFCProjectLevelGUIDTypeProxy managedObj, IFCProjectLevelGUIDType.Enum* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_enum tag)

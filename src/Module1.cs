@@ -1067,12 +1067,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Builds an independent managed copy from the pointer GetAStringText returns; the char* string
+    /// Builds an independent managed copy from the pointer GetStringChars returns; the char* string
     /// constructor reads up to the first null character.
     /// </summary>
     internal static unsafe void ConvertStringFromNative(AString* nativeObj, ref string managedObj)
     {
-        managedObj = new string(GetAStringText(nativeObj));
+        managedObj = new string(GetStringChars(nativeObj));
     }
 
     /// <summary>
@@ -1199,12 +1199,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// ExporterIFCDestructor always runs. Only bit 1 of flags also releases the storage, with size 456. Unlike
+    /// DestroyExporterIFC always runs. Only bit 1 of flags also releases the storage, with size 456. Unlike
     /// ReleasePlane no other bit is tested, so flags 4 alone frees nothing.
     /// </summary>
     internal static unsafe void* ReleaseExporterIfc(ExporterIFC* exporter, uint flags)
     {
-        ExporterIFCDestructor(exporter);
+        DestroyExporterIFC(exporter);
         if ((flags & 1u) != 0u)
         {
             delete(exporter, 456ul);

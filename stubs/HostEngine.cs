@@ -273,13 +273,11 @@ internal unsafe partial class Module1
     // ---- The application, its deferred deleter and disposal manager ----
 
     internal static RevitApplication* GetRevitApplication() => Host.Application;
-    internal static RevitApplication* GetHostApplication() => GetRevitApplication();
 
     /// <summary>
     /// The application's deferred deleter, the first of its two pointers.
     /// </summary>
     internal static void* GetDeferredDeleter(RevitApplication* application) => ((void**)application)[0];
-    internal static void* GetApplicationDeferredDeleter(RevitApplication* application) => GetDeferredDeleter(application);
 
     /// <summary>
     /// The application's disposal manager, the second of its two pointers.
@@ -287,7 +285,6 @@ internal unsafe partial class Module1
     internal static void* GetDisposalManager(RevitApplication* application) => ((void**)application)[1];
 
     internal static bool CanDestroyOnFinalizerThread() => Host.AllowDestroyOnFinalizerThread;
-    internal static bool MayDestroyOnFinalizerThread() => CanDestroyOnFinalizerThread();
     internal static bool DisposalRequired() => Host.AllowDestroyOnFinalizerThread;
 
     /// <summary>
@@ -322,33 +319,11 @@ internal unsafe partial class Module1
     internal static void LegacyStairOrRampDestructor(IFCLegacyStairOrRamp* obj) => DestroyHostObject(obj);
     internal static void SubcomponentInfoDestructor(HostObjectSubcomponentInfo* obj) => DestroyHostObject(obj);
     internal static void RoofComponentsDestructor(RoofComponents* obj) => DestroyHostObject(obj);
-    internal static void OpeningDataDestructor(IFCOpeningData* obj) => DestroyHostObject(obj);
-    internal static void GeometryInfoDestructor(IFCAPIGeometryInfo* obj) => DestroyHostObject(obj);
-    internal static void ExtrusionBodyParamsDestructor(IFCExportBodyParams* obj) => DestroyHostObject(obj);
-    internal static void LevelInfoDestructor(IFCLevelInfo* obj) => DestroyHostObject(obj);
-    internal static void ConnectedWallDataDestructor(IFCConnectedWallData* obj) => DestroyHostObject(obj);
     internal static void IFCFileOwnerDestructor(IFCFileOwner* obj) => DestroyHostObject(obj);
     internal static void IFCTransactionDestructor(IFCTransaction* obj) => DestroyHostObject(obj);
     internal static void PlaneDestructor(Plane* obj) => DestroyHostObject(obj);
     internal static void CurveLoopDestructor(CurveLoop* obj) => DestroyHostObject(obj);
     internal static void ImportObjectStyleDestructor(ImportObjectStyle* obj) => DestroyHostObject(obj);
-    internal static void ExporterIFCDestructor(ExporterIFC* obj) => DestroyExporterIFC(obj);
-    internal static void ImporterIFCDestructor(ImporterIFC* obj) => DestroyImporterIFC(obj);
-    internal static void IFCLevelInfoDestructor(IFCLevelInfo* obj) => DestroyIFCLevelInfo(obj);
-    internal static void IFCConnectedWallDataDestructor(IFCConnectedWallData* obj) => DestroyIFCConnectedWallData(obj);
-    internal static void IFCExportBodyParamsDestructor(IFCExportBodyParams* obj) => DestroyIFCExportBodyParams(obj);
-    internal static void IFCAPIGeometryInfoDestructor(IFCAPIGeometryInfo* obj) => DestroyIFCAPIGeometryInfo(obj);
-    internal static void IFCAggregateIteratorDestructor(IFCAggregateIterator* obj) => DestroyIFCAggregateIterator(obj);
-    internal static void IFCFileModelOptionsDestructor(IFCFileModelOptions* obj) => DestroyIFCFileModelOptions(obj);
-    internal static void IFCFileWriteOptionsDestructor(IFCFileWriteOptions* obj) => DestroyIFCFileWriteOptions(obj);
-    internal static void IFCFileReadOptionsDestructor(IFCFileReadOptions* obj) => DestroyIFCFileReadOptions(obj);
-    internal static void IFCExtrusionDataDestructor(IFCExtrusionData* obj) => DestroyIFCExtrusionData(obj);
-    internal static void IFCAPIProductWrapperDestructor(IFCAPIProductWrapper* obj) => ProductWrapperDestructor(obj);
-    internal static void IFCAPITmpTrfSetterDestructor(IFCAPITmpTrfSetter* obj) => TransformSetterDestructor(obj);
-    internal static void FamilyInstanceExtrusionResultsDestructor(IFCFamilyInstanceExtrusionExportResults* obj) => ExtrusionExportResultsDestructor(obj);
-    internal static void IFCLegacyStairOrRampDestructor(IFCLegacyStairOrRamp* obj) => LegacyStairOrRampDestructor(obj);
-    internal static void HostObjectSubcomponentInfoDestructor(HostObjectSubcomponentInfo* obj) => SubcomponentInfoDestructor(obj);
-    internal static void DestructRoofComponents(RoofComponents* obj) => RoofComponentsDestructor(obj);
 
     /// <summary>
     /// Deletes a transform through its own release: a null transform is left alone, any other is
@@ -428,7 +403,6 @@ internal unsafe partial class Module1
     /// The address held in the slot; null once the object was destroyed.
     /// </summary>
     internal static void* GetLinkedObject(ProxyLink* link) => *(void**)link;
-    internal static void* GetProxyLinkTarget(ProxyLink* link) => GetLinkedObject(link);
 
     static internal partial ReferenceableClass* ProxyLinkToReferenceable(ProxyLink* link) => (ReferenceableClass*)GetLinkedObject(link);
 
@@ -519,9 +493,7 @@ internal unsafe partial class Module1
         return target;
     }
 
-    internal static char* GetAStringText(AString* text) => *(char**)text;
-    internal static char* GetAStringChars(AString* text) => GetAStringText(text);
-    static internal partial char* GetStringChars(AString* text) => GetAStringText(text);
+    static internal partial char* GetStringChars(AString* text) => *(char**)text;
 
     /// <summary>
     /// Copy-constructs target (its old contents are not read) from source's text.
@@ -535,13 +507,11 @@ internal unsafe partial class Module1
     /// <summary>
     /// Destroys an AString: frees its text and clears the pointer.
     /// </summary>
-    internal static void AStringDestructor(AString* text)
+    internal static void DestroyNativeString(AString* text)
     {
         delete(*(char**)text);
         *(char**)text = null;
     }
-
-    internal static void DestroyNativeString(AString* text) => AStringDestructor(text);
 
     /// <summary>
     /// Assigns source's text to target, freeing target's old text; self-assignment changes nothing.
@@ -551,7 +521,7 @@ internal unsafe partial class Module1
         if (target != source)
         {
             char* copy = CopyNativeText(*(char**)source);
-            AStringDestructor(target);
+            DestroyNativeString(target);
             *(char**)target = copy;
         }
         return target;
@@ -560,7 +530,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Equality of two AStrings: the same text, ordinal; a null text counts as empty.
     /// </summary>
-    internal static bool OperatorEquals(AString* left, AString* right) => new string(GetAStringText(left)) == new string(GetAStringText(right));
+    internal static bool OperatorEquals(AString* left, AString* right) => new string(GetStringChars(left)) == new string(GetStringChars(right));
 
     /// <summary>
     /// Equality of two any-handles: the same handle value.

@@ -81,7 +81,6 @@ internal unsafe partial class Module1
     /// <summary>
     /// Allocates count objects of size bytes each; the hint is not used.
     /// </summary>
-    internal static void* AllocateArrayWithHint(uint count, ulong size, void* hint) => AllocateBlocks(count, size, hint);
 
     /// <summary>
     /// Destroys count elements of size bytes from the last to the first, as the runtime's vector
@@ -106,11 +105,6 @@ internal unsafe partial class Module1
     internal static void IndexPlusElementIdOperatorDelete(IndexPlusElementId* obj) => delete(obj);
 
     // ---- Destructors of the standard pairs, forwarded to the pair destructors ----
-
-    internal static void IndexPlusPickPairDestructor(IndexPlusPick* pair) => IndexPlusPickDestructor(pair);
-    internal static void PickPlusIndexPairDestructor(PickPlusIndex* pair) => PickPlusIndexDestructor(pair);
-    internal static void ElementIdPlusIndexPairDestructor(ElementIdPlusIndex* pair) => ElementIdPlusIndexDestructor(pair);
-    internal static void IndexPlusElementIdPairDestructor(IndexPlusElementId* pair) => IndexPlusElementIdDestructor(pair);
 
     // ---- ATL/MFC ----
 

@@ -20,7 +20,7 @@ namespace Autodesk.Revit
 		internal unsafe IFCAPIProductWrapper* getValidPtr()
 		{
 			Module1.validateManagedInstance((void*)m_weakPtr);
-			IFCAPIProductWrapper* ptr = (IFCAPIProductWrapper*)Module1.GetProxyLinkTarget((ProxyLink*)m_weakPtr);
+			IFCAPIProductWrapper* ptr = (IFCAPIProductWrapper*)Module1.GetLinkedObject((ProxyLink*)m_weakPtr);
 			Module1.validateNativeInstance((void*)ptr);
 			return ptr;
 		}

@@ -35,20 +35,20 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 				if (disposing)
 				{
 					HostObjectSubcomponentInfo* ptr2 = ptr;
-					Module1.HostObjectSubcomponentInfoDestructor(ptr2);
+					Module1.SubcomponentInfoDestructor(ptr2);
 					Module1.delete((void*)ptr2, 176uL);
 				}
-				else if (Module1.GetHostApplication() != null)
+				else if (Module1.GetRevitApplication() != null)
 				{
-					Module1.DeferDeleteHostObjectSubcomponentInfo(Module1.GetApplicationDeferredDeleter(Module1.GetHostApplication()), ptr = this.m_pOwnedObject);
+					Module1.DeferDeleteHostObjectSubcomponentInfo(Module1.GetDeferredDeleter(Module1.GetRevitApplication()), ptr = this.m_pOwnedObject);
 				}
-				else if (Module1.MayDestroyOnFinalizerThread())
+				else if (Module1.CanDestroyOnFinalizerThread())
 				{
 					HostObjectSubcomponentInfo* ptr3 = (ptr = (HostObjectSubcomponentInfo*)(void*)this.m_pOwnedObject);
 					HostObjectSubcomponentInfo* gcObject = ptr3;
 					if (gcObject != null)
 					{
-						Module1.HostObjectSubcomponentInfoDestructor(gcObject);
+						Module1.SubcomponentInfoDestructor(gcObject);
 						Module1.delete((void*)gcObject, 176uL);
 					}
 				}

@@ -25,20 +25,20 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 				if (disposing)
 				{
 					IFCFamilyInstanceExtrusionExportResults* ptr2 = ptr;
-					Module1.FamilyInstanceExtrusionResultsDestructor(ptr2);
+					Module1.ExtrusionExportResultsDestructor(ptr2);
 					Module1.delete((void*)ptr2, 48uL);
 				}
-				else if (Module1.GetHostApplication() != null)
+				else if (Module1.GetRevitApplication() != null)
 				{
-					Module1.DeferDeleteIFCExtrusionExportResults(Module1.GetApplicationDeferredDeleter(Module1.GetHostApplication()), ptr = this.m_pOwnedObject);
+					Module1.DeferDeleteIFCExtrusionExportResults(Module1.GetDeferredDeleter(Module1.GetRevitApplication()), ptr = this.m_pOwnedObject);
 				}
-				else if (Module1.MayDestroyOnFinalizerThread())
+				else if (Module1.CanDestroyOnFinalizerThread())
 				{
 					IFCFamilyInstanceExtrusionExportResults* ptr3 = (ptr = (IFCFamilyInstanceExtrusionExportResults*)(void*)this.m_pOwnedObject);
 					IFCFamilyInstanceExtrusionExportResults* gcObject = ptr3;
 					if (gcObject != null)
 					{
-						Module1.FamilyInstanceExtrusionResultsDestructor(gcObject);
+						Module1.ExtrusionExportResultsDestructor(gcObject);
 						Module1.delete((void*)gcObject, 48uL);
 					}
 				}

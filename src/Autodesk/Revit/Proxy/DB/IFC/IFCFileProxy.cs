@@ -38,11 +38,11 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 					Module1.IFCFileOwnerDestructor(ptr2);
 					Module1.delete((void*)ptr2, 72uL);
 				}
-				else if (Module1.GetHostApplication() != null)
+				else if (Module1.GetRevitApplication() != null)
 				{
-					Module1.DeferDeleteIFCFileOwner(Module1.GetApplicationDeferredDeleter(Module1.GetHostApplication()), ptr = this.m_pOwnedObject);
+					Module1.DeferDeleteIFCFileOwner(Module1.GetDeferredDeleter(Module1.GetRevitApplication()), ptr = this.m_pOwnedObject);
 				}
-				else if (Module1.MayDestroyOnFinalizerThread())
+				else if (Module1.CanDestroyOnFinalizerThread())
 				{
 					IFCFileOwner* ptr3 = (ptr = (IFCFileOwner*)(void*)this.m_pOwnedObject);
 					IFCFileOwner* gcObject = ptr3;

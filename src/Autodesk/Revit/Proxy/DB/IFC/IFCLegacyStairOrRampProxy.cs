@@ -25,20 +25,20 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 				if (disposing)
 				{
 					IFCLegacyStairOrRamp* ptr2 = ptr;
-					Module1.IFCLegacyStairOrRampDestructor(ptr2);
+					Module1.LegacyStairOrRampDestructor(ptr2);
 					Module1.delete((void*)ptr2, 80uL);
 				}
-				else if (Module1.GetHostApplication() != null)
+				else if (Module1.GetRevitApplication() != null)
 				{
-					Module1.DeferDeleteIFCLegacyStairOrRamp(Module1.GetApplicationDeferredDeleter(Module1.GetHostApplication()), ptr = this.m_pOwnedObject);
+					Module1.DeferDeleteIFCLegacyStairOrRamp(Module1.GetDeferredDeleter(Module1.GetRevitApplication()), ptr = this.m_pOwnedObject);
 				}
-				else if (Module1.MayDestroyOnFinalizerThread())
+				else if (Module1.CanDestroyOnFinalizerThread())
 				{
 					IFCLegacyStairOrRamp* ptr3 = (ptr = (IFCLegacyStairOrRamp*)(void*)this.m_pOwnedObject);
 					IFCLegacyStairOrRamp* gcObject = ptr3;
 					if (gcObject != null)
 					{
-						Module1.IFCLegacyStairOrRampDestructor(gcObject);
+						Module1.LegacyStairOrRampDestructor(gcObject);
 						Module1.delete((void*)gcObject, 80uL);
 					}
 				}

@@ -35,20 +35,20 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 				if (disposing)
 				{
 					IFCAPIProductWrapper* ptr2 = ptr;
-					Module1.IFCAPIProductWrapperDestructor(ptr2);
+					Module1.ProductWrapperDestructor(ptr2);
 					Module1.delete((void*)ptr2, 80uL);
 				}
-				else if (Module1.GetHostApplication() != null)
+				else if (Module1.GetRevitApplication() != null)
 				{
-					Module1.DeferDeleteIFCAPIProductWrapper(Module1.GetApplicationDeferredDeleter(Module1.GetHostApplication()), ptr = this.m_pOwnedObject);
+					Module1.DeferDeleteIFCAPIProductWrapper(Module1.GetDeferredDeleter(Module1.GetRevitApplication()), ptr = this.m_pOwnedObject);
 				}
-				else if (Module1.MayDestroyOnFinalizerThread())
+				else if (Module1.CanDestroyOnFinalizerThread())
 				{
 					IFCAPIProductWrapper* ptr3 = (ptr = (IFCAPIProductWrapper*)(void*)this.m_pOwnedObject);
 					IFCAPIProductWrapper* gcObject = ptr3;
 					if (gcObject != null)
 					{
-						Module1.IFCAPIProductWrapperDestructor(gcObject);
+						Module1.ProductWrapperDestructor(gcObject);
 						Module1.delete((void*)gcObject, 80uL);
 					}
 				}

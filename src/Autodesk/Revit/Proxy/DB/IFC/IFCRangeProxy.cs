@@ -26,11 +26,11 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 				{
 					Module1.delete((void*)(IFCRange*)(void*)this.m_pOwnedObject, 16uL);
 				}
-				else if (Module1.GetHostApplication() != null)
+				else if (Module1.GetRevitApplication() != null)
 				{
-					Module1.DeferDeleteIFCRange(Module1.GetApplicationDeferredDeleter(Module1.GetHostApplication()), this.m_pOwnedObject);
+					Module1.DeferDeleteIFCRange(Module1.GetDeferredDeleter(Module1.GetRevitApplication()), this.m_pOwnedObject);
 				}
-				else if (Module1.MayDestroyOnFinalizerThread())
+				else if (Module1.CanDestroyOnFinalizerThread())
 				{
 					Module1.delete((void*)(IFCRange*)(void*)this.m_pOwnedObject, 16uL);
 				}

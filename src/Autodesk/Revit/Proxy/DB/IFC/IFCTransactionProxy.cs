@@ -28,11 +28,11 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 					Module1.IFCTransactionDestructor(ptr2);
 					Module1.delete((void*)ptr2, 16uL);
 				}
-				else if (Module1.GetHostApplication() != null)
+				else if (Module1.GetRevitApplication() != null)
 				{
-					Module1.DeferDeleteIFCTransaction(Module1.GetApplicationDeferredDeleter(Module1.GetHostApplication()), ptr = this.m_pOwnedObject);
+					Module1.DeferDeleteIFCTransaction(Module1.GetDeferredDeleter(Module1.GetRevitApplication()), ptr = this.m_pOwnedObject);
 				}
-				else if (Module1.MayDestroyOnFinalizerThread())
+				else if (Module1.CanDestroyOnFinalizerThread())
 				{
 					IFCTransaction* ptr3 = (ptr = (IFCTransaction*)(void*)this.m_pOwnedObject);
 					IFCTransaction* gcObject = ptr3;

@@ -35,20 +35,20 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 				if (disposing)
 				{
 					IFCAPITmpTrfSetter* ptr2 = ptr;
-					Module1.IFCAPITmpTrfSetterDestructor(ptr2);
+					Module1.TransformSetterDestructor(ptr2);
 					Module1.delete((void*)ptr2, 32uL);
 				}
-				else if (Module1.GetHostApplication() != null)
+				else if (Module1.GetRevitApplication() != null)
 				{
-					Module1.DeferDeleteIFCAPITmpTrfSetter(Module1.GetApplicationDeferredDeleter(Module1.GetHostApplication()), ptr = this.m_pOwnedObject);
+					Module1.DeferDeleteIFCAPITmpTrfSetter(Module1.GetDeferredDeleter(Module1.GetRevitApplication()), ptr = this.m_pOwnedObject);
 				}
-				else if (Module1.MayDestroyOnFinalizerThread())
+				else if (Module1.CanDestroyOnFinalizerThread())
 				{
 					IFCAPITmpTrfSetter* ptr3 = (ptr = (IFCAPITmpTrfSetter*)(void*)this.m_pOwnedObject);
 					IFCAPITmpTrfSetter* gcObject = ptr3;
 					if (gcObject != null)
 					{
-						Module1.IFCAPITmpTrfSetterDestructor(gcObject);
+						Module1.TransformSetterDestructor(gcObject);
 						Module1.delete((void*)gcObject, 32uL);
 					}
 				}

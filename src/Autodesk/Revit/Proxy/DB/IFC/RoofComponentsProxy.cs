@@ -35,20 +35,20 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 				if (disposing)
 				{
 					RoofComponents* ptr2 = ptr;
-					Module1.DestructRoofComponents(ptr2);
+					Module1.RoofComponentsDestructor(ptr2);
 					Module1.delete((void*)ptr2, 64uL);
 				}
-				else if (Module1.GetHostApplication() != null)
+				else if (Module1.GetRevitApplication() != null)
 				{
-					Module1.DeferDeleteRoofComponents(Module1.GetApplicationDeferredDeleter(Module1.GetHostApplication()), ptr = this.m_pOwnedObject);
+					Module1.DeferDeleteRoofComponents(Module1.GetDeferredDeleter(Module1.GetRevitApplication()), ptr = this.m_pOwnedObject);
 				}
-				else if (Module1.MayDestroyOnFinalizerThread())
+				else if (Module1.CanDestroyOnFinalizerThread())
 				{
 					RoofComponents* ptr3 = (ptr = (RoofComponents*)(void*)this.m_pOwnedObject);
 					RoofComponents* gcObject = ptr3;
 					if (gcObject != null)
 					{
-						Module1.DestructRoofComponents(gcObject);
+						Module1.RoofComponentsDestructor(gcObject);
 						Module1.delete((void*)gcObject, 64uL);
 					}
 				}

@@ -19,7 +19,7 @@ internal partial class Module1
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Foundation\\GeomUtilAPI\\inc\\APIGCurveProxyTypeConverter.h", 97, "APIGCurveProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
       throw exception;
     }
-    *nativeObj = (GCurve*)managedObj.getNativeObjectAsConstGCurve();
+    *nativeObj = managedObj.getNativeObjectAsConstGCurve();
   }
 
   internal unsafe static void SolidToNative(SolidProxy managedObj, Geometry** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -36,7 +36,7 @@ internal partial class Module1
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Foundation\\GeomUtilAPI\\inc\\APIGeometryProxyTypeConverter.h", 97, "APIGeometryProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
       throw exception;
     }
-    *nativeObj = (Geometry*)managedObj.getNativeObjectAsConstGeometry();
+    *nativeObj = managedObj.getNativeObjectAsConstGeometry();
   }
 
   internal unsafe static void FaceToNative(FaceProxy managedObj, GFace** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -53,7 +53,7 @@ internal partial class Module1
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Foundation\\GeomUtilAPI\\inc\\APIGFaceProxyTypeConverter.h", 97, "APIGFaceProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
       throw exception;
     }
-    *nativeObj = (GFace*)managedObj.getNativeObjectAsConstGFace();
+    *nativeObj = managedObj.getNativeObjectAsConstGFace();
   }
 
   internal unsafe static void GeometryObjectToNative(GeometryObjectProxy managedObj, GNode** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -70,7 +70,7 @@ internal partial class Module1
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Foundation\\GeomUtilAPI\\inc\\APIGNodeProxyTypeConverter.h", 97, "APIGNodeProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
       throw exception;
     }
-    *nativeObj = (GNode*)managedObj.getNativeObjectAsConstGNode();
+    *nativeObj = managedObj.getNativeObjectAsConstGNode();
   }
 
   internal unsafe static void GeometryElementToNative(GeometryElementProxy managedObj, GRep** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -87,7 +87,7 @@ internal partial class Module1
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Foundation\\GeomUtilAPI\\inc\\APIGRepProxyTypeConverter.h", 97, "APIGRepProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
       throw exception;
     }
-    *nativeObj = (GRep*)managedObj.getNativeObjectAsConstGRep();
+    *nativeObj = managedObj.getNativeObjectAsConstGRep();
   }
 
   internal unsafe static void* DestroyProductWrapper(IFCAPIProductWrapper* nativeObj, uint flags)
@@ -127,7 +127,7 @@ internal partial class Module1
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\HostObj\\HostObjDBAPI\\inc\\APIHostObjProxyTypeConverter.h", 79, "APIHostObjProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
       throw exception;
     }
-    *nativeObj = (HostObj*)managedObj.getNativeObjectAsHostObj();
+    *nativeObj = managedObj.getNativeObjectAsHostObj();
   }
 
   internal unsafe static void AnyHandleFromNative(IFCAnyHandle* nativeObj, ref IFCAnyHandleProxy managedObj)
@@ -149,7 +149,7 @@ internal partial class Module1
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Interface\\IntfIFCAPI\\inc\\APIIFCAnyHandleProxyTypeConverter.h", 83, "APIIFCAnyHandleProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
       throw exception;
     }
-    *nativeObj = (IFCAnyHandle*)managedObj.getNativeObjectAsIFCAnyHandle();
+    *nativeObj = managedObj.getNativeObjectAsIFCAnyHandle();
   }
 
   internal unsafe static void GeometryInfoFromNative(NativeGeometryInfoHandle* nativeObj, ref IFCGeometryInfoProxy managedObj)
@@ -181,7 +181,7 @@ internal partial class Module1
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Interface\\IntfIFCAPI\\inc\\APIIFCAPIGeometryInfoProxyTypeConverter.h", 83, "APIIFCAPIGeometryInfoProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
       throw exception;
     }
-    *nativeObj = (IFCAPIGeometryInfo*)managedObj.getNativeObjectAsIFCAPIGeometryInfo();
+    *nativeObj = managedObj.getNativeObjectAsIFCAPIGeometryInfo();
   }
 
   internal unsafe static void ProductWrapperFromNative(NativeProductWrapperHandle* nativeObj, ref IFCProductWrapperProxy managedObj)
@@ -213,7 +213,7 @@ internal partial class Module1
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Interface\\IntfIFCAPI\\inc\\APIIFCAPIProductWrapperProxyTypeConverter.h", 75, "APIIFCAPIProductWrapperProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
       throw exception;
     }
-    *nativeObj = (IFCAPIProductWrapper*)managedObj.getNativeObjectAsIFCAPIProductWrapper();
+    *nativeObj = managedObj.getNativeObjectAsIFCAPIProductWrapper();
   }
 
   internal unsafe static void TransformSetterFromNative(NativeTransformSetterHandle* nativeObj, ref IFCTransformSetterProxy managedObj)
@@ -245,7 +245,7 @@ internal partial class Module1
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Interface\\IntfIFCAPI\\inc\\APIIFCAPITmpTrfSetterProxyTypeConverter.h", 75, "APIIFCAPITmpTrfSetterProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
       throw exception;
     }
-    *nativeObj = (IFCAPITmpTrfSetter*)managedObj.getNativeObjectAsIFCAPITmpTrfSetter();
+    *nativeObj = managedObj.getNativeObjectAsIFCAPITmpTrfSetter();
   }
 
   internal unsafe static void ConnectedWallDataFromNative(IFCConnectedWallData* nativeObj, ref IFCConnectedWallDataProxy managedObj)
@@ -272,7 +272,7 @@ internal partial class Module1
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Interface\\IntfIFCAPI\\inc\\APIIFCExportBodyParamsProxyTypeConverter.h", 83, "APIIFCExportBodyParamsProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
       throw exception;
     }
-    *nativeObj = (IFCExportBodyParams*)managedObj.getNativeObjectAsIFCExportBodyParams();
+    *nativeObj = managedObj.getNativeObjectAsIFCExportBodyParams();
   }
 
   internal unsafe static void ExtrusionDataFromNative(IFCExtrusionData* nativeObj, ref IFCExtrusionDataProxy managedObj)
@@ -294,7 +294,7 @@ internal partial class Module1
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Interface\\IntfIFCAPI\\inc\\APIIFCExtrusionDataProxyTypeConverter.h", 83, "APIIFCExtrusionDataProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
       throw exception;
     }
-    *nativeObj = (IFCExtrusionData*)managedObj.getNativeObjectAsIFCExtrusionData();
+    *nativeObj = managedObj.getNativeObjectAsIFCExtrusionData();
   }
 
   internal unsafe static void LegacyStairOrRampFromNative(IfcLegacyStairOrRampHandle* nativeObj, ref IFCLegacyStairOrRampProxy managedObj)
@@ -349,7 +349,7 @@ internal partial class Module1
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Interface\\IntfIFCAPI\\inc\\APIIFCLevelInfoProxyTypeConverter.h", 75, "APIIFCLevelInfoProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
       throw exception;
     }
-    *nativeObj = (IFCLevelInfo*)managedObj.getNativeObjectAsIFCLevelInfo();
+    *nativeObj = managedObj.getNativeObjectAsIFCLevelInfo();
   }
 
   internal unsafe static void OpeningDataFromNative(IfcOpeningDataHandle* nativeObj, ref IFCOpeningDataProxy managedObj)
@@ -381,7 +381,7 @@ internal partial class Module1
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Interface\\IntfIFCAPI\\inc\\APIIFCRangeProxyTypeConverter.h", 83, "APIIFCRangeProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
       throw exception;
     }
-    *nativeObj = (IFCRange*)managedObj.getNativeObjectAsIFCRange();
+    *nativeObj = managedObj.getNativeObjectAsIFCRange();
   }
 
   internal unsafe static void PlaneToNative(PlaneProxy managedObj, Plane** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -398,7 +398,7 @@ internal partial class Module1
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Foundation\\GeomUtilAPI\\inc\\APIPlaneProxyTypeConverter.h", 73, "APIPlaneProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
       throw exception;
     }
-    *nativeObj = (Plane*)managedObj.getNativeObjectAsPlane();
+    *nativeObj = managedObj.getNativeObjectAsPlane();
   }
 
   internal unsafe static void RoofBaseToNative(RoofBaseProxy managedObj, RoofBase** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -415,7 +415,7 @@ internal partial class Module1
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\HostObj\\HostObjDBAPI\\inc\\APIRoofBaseProxyTypeConverter.h", 79, "APIRoofBaseProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
       throw exception;
     }
-    *nativeObj = (RoofBase*)managedObj.getNativeObjectAsRoofBase();
+    *nativeObj = managedObj.getNativeObjectAsRoofBase();
   }
 
   internal unsafe static void RoofComponentsFromNative(RoofComponentsHandle* nativeObj, ref RoofComponentsProxy managedObj)
@@ -447,7 +447,7 @@ internal partial class Module1
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\RoomAreaPlan\\RoomAreaPlanDBAPI\\inc\\APIRoomElemProxyTypeConverter.h", 79, "APIRoomElemProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
       throw exception;
     }
-    *nativeObj = (RoomElem*)managedObj.getNativeObjectAsRoomElem();
+    *nativeObj = managedObj.getNativeObjectAsRoomElem();
   }
 
   internal unsafe static void SpatialBoundaryOptionsToNative(SpatialElementBoundaryOptionsProxy managedObj, SpatialElementBoundaryOptions** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -464,7 +464,7 @@ internal partial class Module1
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\RoomAreaPlan\\RoomAreaPlanDBAPI\\inc\\APISpatialElementBoundaryOptionsProxyTypeConverter.h", 70, "APISpatialElementBoundaryOptionsProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
       throw exception;
     }
-    *nativeObj = (SpatialElementBoundaryOptions*)managedObj.getNativeObjectAsSpatialElementBoundaryOptions();
+    *nativeObj = managedObj.getNativeObjectAsSpatialElementBoundaryOptions();
   }
 
   internal unsafe static void TransformToNative(TransformProxy managedObj, Trf** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -481,7 +481,7 @@ internal partial class Module1
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Foundation\\UtilityAPI\\inc\\APITrfProxyTypeConverter.h", 70, "APITrfProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
       throw exception;
     }
-    *nativeObj = (Trf*)managedObj.getNativeObjectAsTrf();
+    *nativeObj = managedObj.getNativeObjectAsTrf();
   }
 
   internal unsafe static void WallToNative(WallProxy managedObj, VWall** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -498,7 +498,7 @@ internal partial class Module1
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\HostObj\\HostObjDBAPI\\inc\\APIVWallProxyTypeConverter.h", 79, "APIVWallProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
       throw exception;
     }
-    *nativeObj = (VWall*)managedObj.getNativeObjectAsVWall();
+    *nativeObj = managedObj.getNativeObjectAsVWall();
   }
 
   internal unsafe static DiscardedObjectsHospice.CriticalBlock* EnterCriticalBlock(DiscardedObjectsHospice.CriticalBlock* block, _RTL_CRITICAL_SECTION* criticalSection)
@@ -599,7 +599,7 @@ internal partial class Module1
       throw exception;
     }
 
-    *nativeObj = (uint)managedObj.getAColor();
+    *nativeObj = managedObj.getAColor();
   }
 
   internal unsafe static void FileOwnerFromNative(IFCFileHandle* nativeObj, ref IFCFileProxy managedObj)
@@ -639,7 +639,7 @@ internal partial class Module1
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Interface\\IntfIFCAPI\\inc\\APIIFCFileOwnerProxyTypeConverter.h", 75, "APIIFCFileOwnerProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
       throw exception;
     }
-    *nativeObj = (IFCFileOwner*)managedObj.getNativeObjectAsIFCFileOwner();
+    *nativeObj = managedObj.getNativeObjectAsIFCFileOwner();
   }
 
   internal unsafe static void* DestroyExtrusionBodyParams(IFCExportBodyParams* nativeObj, uint flags)

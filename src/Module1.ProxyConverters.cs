@@ -13,7 +13,7 @@ internal partial class Module1
         return;
       if (convParam.Option == ManagedProxyToNativeOption.NoThrow)
       {
-        *nativeObj = (GCurve*)0;
+        *nativeObj = null;
         return;
       }
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Foundation\\GeomUtilAPI\\inc\\APIGCurveProxyTypeConverter.h", 97, "APIGCurveProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
@@ -30,7 +30,7 @@ internal partial class Module1
         return;
       if (convParam.Option == ManagedProxyToNativeOption.NoThrow)
       {
-        *nativeObj = (Geometry*)0;
+        *nativeObj = null;
         return;
       }
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Foundation\\GeomUtilAPI\\inc\\APIGeometryProxyTypeConverter.h", 97, "APIGeometryProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
@@ -47,7 +47,7 @@ internal partial class Module1
         return;
       if (convParam.Option == ManagedProxyToNativeOption.NoThrow)
       {
-        *nativeObj = (GFace*)0;
+        *nativeObj = null;
         return;
       }
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Foundation\\GeomUtilAPI\\inc\\APIGFaceProxyTypeConverter.h", 97, "APIGFaceProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
@@ -64,7 +64,7 @@ internal partial class Module1
         return;
       if (convParam.Option == ManagedProxyToNativeOption.NoThrow)
       {
-        *nativeObj = (GNode*)0;
+        *nativeObj = null;
         return;
       }
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Foundation\\GeomUtilAPI\\inc\\APIGNodeProxyTypeConverter.h", 97, "APIGNodeProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
@@ -81,7 +81,7 @@ internal partial class Module1
         return;
       if (convParam.Option == ManagedProxyToNativeOption.NoThrow)
       {
-        *nativeObj = (GRep*)0;
+        *nativeObj = null;
         return;
       }
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Foundation\\GeomUtilAPI\\inc\\APIGRepProxyTypeConverter.h", 97, "APIGRepProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
@@ -121,7 +121,7 @@ internal partial class Module1
         return;
       if (convParam.Option == ManagedProxyToNativeOption.NoThrow)
       {
-        *nativeObj = (HostObj*)0;
+        *nativeObj = null;
         return;
       }
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\HostObj\\HostObjDBAPI\\inc\\APIHostObjProxyTypeConverter.h", 79, "APIHostObjProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
@@ -143,7 +143,7 @@ internal partial class Module1
         return;
       if (convParam.Option == ManagedProxyToNativeOption.NoThrow)
       {
-        *nativeObj = (IFCAnyHandle*)0;
+        *nativeObj = null;
         return;
       }
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Interface\\IntfIFCAPI\\inc\\APIIFCAnyHandleProxyTypeConverter.h", 83, "APIIFCAnyHandleProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
@@ -175,7 +175,7 @@ internal partial class Module1
         return;
       if (convParam.Option == ManagedProxyToNativeOption.NoThrow)
       {
-        *nativeObj = (IFCAPIGeometryInfo*)0;
+        *nativeObj = null;
         return;
       }
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Interface\\IntfIFCAPI\\inc\\APIIFCAPIGeometryInfoProxyTypeConverter.h", 83, "APIIFCAPIGeometryInfoProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
@@ -207,7 +207,7 @@ internal partial class Module1
         return;
       if (convParam.Option == ManagedProxyToNativeOption.NoThrow)
       {
-        *nativeObj = (IFCAPIProductWrapper*)0;
+        *nativeObj = null;
         return;
       }
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Interface\\IntfIFCAPI\\inc\\APIIFCAPIProductWrapperProxyTypeConverter.h", 75, "APIIFCAPIProductWrapperProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
@@ -239,7 +239,7 @@ internal partial class Module1
         return;
       if (convParam.Option == ManagedProxyToNativeOption.NoThrow)
       {
-        *nativeObj = (IFCAPITmpTrfSetter*)0;
+        *nativeObj = null;
         return;
       }
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Interface\\IntfIFCAPI\\inc\\APIIFCAPITmpTrfSetterProxyTypeConverter.h", 75, "APIIFCAPITmpTrfSetterProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
@@ -266,7 +266,7 @@ internal partial class Module1
         return;
       if (convParam.Option == ManagedProxyToNativeOption.NoThrow)
       {
-        *nativeObj = (IFCExportBodyParams*)0;
+        *nativeObj = null;
         return;
       }
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Interface\\IntfIFCAPI\\inc\\APIIFCExportBodyParamsProxyTypeConverter.h", 83, "APIIFCExportBodyParamsProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
@@ -288,7 +288,7 @@ internal partial class Module1
         return;
       if (convParam.Option == ManagedProxyToNativeOption.NoThrow)
       {
-        *nativeObj = (IFCExtrusionData*)0;
+        *nativeObj = null;
         return;
       }
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Interface\\IntfIFCAPI\\inc\\APIIFCExtrusionDataProxyTypeConverter.h", 83, "APIIFCExtrusionDataProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
@@ -343,7 +343,7 @@ internal partial class Module1
         return;
       if (convParam.Option == ManagedProxyToNativeOption.NoThrow)
       {
-        *nativeObj = (IFCLevelInfo*)0;
+        *nativeObj = null;
         return;
       }
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Interface\\IntfIFCAPI\\inc\\APIIFCLevelInfoProxyTypeConverter.h", 75, "APIIFCLevelInfoProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
@@ -375,7 +375,7 @@ internal partial class Module1
         return;
       if (convParam.Option == ManagedProxyToNativeOption.NoThrow)
       {
-        *nativeObj = (IFCRange*)0;
+        *nativeObj = null;
         return;
       }
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Interface\\IntfIFCAPI\\inc\\APIIFCRangeProxyTypeConverter.h", 83, "APIIFCRangeProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
@@ -392,7 +392,7 @@ internal partial class Module1
         return;
       if (convParam.Option == ManagedProxyToNativeOption.NoThrow)
       {
-        *nativeObj = (Plane*)0;
+        *nativeObj = null;
         return;
       }
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Foundation\\GeomUtilAPI\\inc\\APIPlaneProxyTypeConverter.h", 73, "APIPlaneProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
@@ -409,7 +409,7 @@ internal partial class Module1
         return;
       if (convParam.Option == ManagedProxyToNativeOption.NoThrow)
       {
-        *nativeObj = (RoofBase*)0;
+        *nativeObj = null;
         return;
       }
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\HostObj\\HostObjDBAPI\\inc\\APIRoofBaseProxyTypeConverter.h", 79, "APIRoofBaseProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
@@ -441,7 +441,7 @@ internal partial class Module1
         return;
       if (convParam.Option == ManagedProxyToNativeOption.NoThrow)
       {
-        *nativeObj = (RoomElem*)0;
+        *nativeObj = null;
         return;
       }
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\RoomAreaPlan\\RoomAreaPlanDBAPI\\inc\\APIRoomElemProxyTypeConverter.h", 79, "APIRoomElemProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
@@ -458,7 +458,7 @@ internal partial class Module1
         return;
       if (convParam.Option == ManagedProxyToNativeOption.NoThrow)
       {
-        *nativeObj = (SpatialElementBoundaryOptions*)0;
+        *nativeObj = null;
         return;
       }
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\RoomAreaPlan\\RoomAreaPlanDBAPI\\inc\\APISpatialElementBoundaryOptionsProxyTypeConverter.h", 70, "APISpatialElementBoundaryOptionsProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
@@ -475,7 +475,7 @@ internal partial class Module1
         return;
       if (convParam.Option == ManagedProxyToNativeOption.NoThrow)
       {
-        *nativeObj = (Trf*)0;
+        *nativeObj = null;
         return;
       }
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Foundation\\UtilityAPI\\inc\\APITrfProxyTypeConverter.h", 70, "APITrfProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
@@ -492,7 +492,7 @@ internal partial class Module1
         return;
       if (convParam.Option == ManagedProxyToNativeOption.NoThrow)
       {
-        *nativeObj = (VWall*)0;
+        *nativeObj = null;
         return;
       }
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\HostObj\\HostObjDBAPI\\inc\\APIVWallProxyTypeConverter.h", 79, "APIVWallProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
@@ -633,7 +633,7 @@ internal partial class Module1
         return;
       if (convParam.Option == ManagedProxyToNativeOption.NoThrow)
       {
-        *nativeObj = (IFCFileOwner*)0;
+        *nativeObj = null;
         return;
       }
       ArgumentNullExceptionProxy exception = new ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("D:\\Ship\\2018_px64\\Source\\Interface\\IntfIFCAPI\\inc\\APIIFCFileOwnerProxyTypeConverter.h", 75, "APIIFCFileOwnerProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());

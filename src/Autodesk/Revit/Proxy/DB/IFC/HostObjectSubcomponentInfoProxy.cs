@@ -29,7 +29,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 
 		internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			HostObjectSubcomponentInfo* ptr = (HostObjectSubcomponentInfo*)(void*)this.m_pOwnedObject;
+			HostObjectSubcomponentInfo* ptr = this.m_pOwnedObject;
 			if (ptr != null)
 			{
 				if (disposing)
@@ -44,7 +44,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 				}
 				else if (Module1.CanDestroyOnFinalizerThread())
 				{
-					HostObjectSubcomponentInfo* ptr3 = (ptr = (HostObjectSubcomponentInfo*)(void*)this.m_pOwnedObject);
+					HostObjectSubcomponentInfo* ptr3 = (ptr = this.m_pOwnedObject);
 					HostObjectSubcomponentInfo* gcObject = ptr3;
 					if (gcObject != null)
 					{
@@ -58,7 +58,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 
 		protected unsafe HostObjectSubcomponentInfo* getNativeObject()
 		{
-			HostObjectSubcomponentInfo* ptr = (HostObjectSubcomponentInfo*)(void*)this.m_pOwnedObject;
+			HostObjectSubcomponentInfo* ptr = this.m_pOwnedObject;
 			HostObjectSubcomponentInfo* result;
 			if (ptr != null)
 			{

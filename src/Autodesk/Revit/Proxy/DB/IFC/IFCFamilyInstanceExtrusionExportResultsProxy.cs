@@ -19,7 +19,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 
 		internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			IFCFamilyInstanceExtrusionExportResults* ptr = (IFCFamilyInstanceExtrusionExportResults*)(void*)this.m_pOwnedObject;
+			IFCFamilyInstanceExtrusionExportResults* ptr = this.m_pOwnedObject;
 			if (ptr != null)
 			{
 				if (disposing)
@@ -34,7 +34,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 				}
 				else if (Module1.CanDestroyOnFinalizerThread())
 				{
-					IFCFamilyInstanceExtrusionExportResults* ptr3 = (ptr = (IFCFamilyInstanceExtrusionExportResults*)(void*)this.m_pOwnedObject);
+					IFCFamilyInstanceExtrusionExportResults* ptr3 = (ptr = this.m_pOwnedObject);
 					IFCFamilyInstanceExtrusionExportResults* gcObject = ptr3;
 					if (gcObject != null)
 					{
@@ -48,7 +48,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 
 		protected unsafe IFCFamilyInstanceExtrusionExportResults* getNativeObject()
 		{
-			return (IFCFamilyInstanceExtrusionExportResults*)(void*)this.m_pOwnedObject;
+			return this.m_pOwnedObject;
 		}
 
 		internal unsafe IFCFamilyInstanceExtrusionExportResults* getNativeObjectAsIFCFamilyInstanceExtrusionExportResults()

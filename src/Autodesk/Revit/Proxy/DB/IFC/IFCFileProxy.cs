@@ -29,7 +29,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 
 		internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			IFCFileOwner* ptr = (IFCFileOwner*)(void*)this.m_pOwnedObject;
+			IFCFileOwner* ptr = this.m_pOwnedObject;
 			if (ptr != null)
 			{
 				if (disposing)
@@ -44,7 +44,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 				}
 				else if (Module1.CanDestroyOnFinalizerThread())
 				{
-					IFCFileOwner* ptr3 = (ptr = (IFCFileOwner*)(void*)this.m_pOwnedObject);
+					IFCFileOwner* ptr3 = (ptr = this.m_pOwnedObject);
 					IFCFileOwner* gcObject = ptr3;
 					if (gcObject != null)
 					{
@@ -58,7 +58,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 
 		protected unsafe IFCFileOwner* getNativeObject()
 		{
-			IFCFileOwner* ptr = (IFCFileOwner*)(void*)this.m_pOwnedObject;
+			IFCFileOwner* ptr = this.m_pOwnedObject;
 			IFCFileOwner* result;
 			if (ptr != null)
 			{

@@ -19,7 +19,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 
 		internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			IFCLegacyStairOrRamp* ptr = (IFCLegacyStairOrRamp*)(void*)this.m_pOwnedObject;
+			IFCLegacyStairOrRamp* ptr = this.m_pOwnedObject;
 			if (ptr != null)
 			{
 				if (disposing)
@@ -34,7 +34,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 				}
 				else if (Module1.CanDestroyOnFinalizerThread())
 				{
-					IFCLegacyStairOrRamp* ptr3 = (ptr = (IFCLegacyStairOrRamp*)(void*)this.m_pOwnedObject);
+					IFCLegacyStairOrRamp* ptr3 = (ptr = this.m_pOwnedObject);
 					IFCLegacyStairOrRamp* gcObject = ptr3;
 					if (gcObject != null)
 					{
@@ -48,7 +48,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 
 		protected unsafe IFCLegacyStairOrRamp* getNativeObject()
 		{
-			return (IFCLegacyStairOrRamp*)(void*)this.m_pOwnedObject;
+			return this.m_pOwnedObject;
 		}
 
 		internal unsafe IFCLegacyStairOrRamp* getNativeObjectAsIFCLegacyStairOrRamp()

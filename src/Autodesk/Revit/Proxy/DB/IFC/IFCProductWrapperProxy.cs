@@ -29,7 +29,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 
 		internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			IFCAPIProductWrapper* ptr = (IFCAPIProductWrapper*)(void*)this.m_pOwnedObject;
+			IFCAPIProductWrapper* ptr = this.m_pOwnedObject;
 			if (ptr != null)
 			{
 				if (disposing)
@@ -44,7 +44,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 				}
 				else if (Module1.CanDestroyOnFinalizerThread())
 				{
-					IFCAPIProductWrapper* ptr3 = (ptr = (IFCAPIProductWrapper*)(void*)this.m_pOwnedObject);
+					IFCAPIProductWrapper* ptr3 = (ptr = this.m_pOwnedObject);
 					IFCAPIProductWrapper* gcObject = ptr3;
 					if (gcObject != null)
 					{
@@ -58,7 +58,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 
 		protected unsafe IFCAPIProductWrapper* getNativeObject()
 		{
-			IFCAPIProductWrapper* ptr = (IFCAPIProductWrapper*)(void*)this.m_pOwnedObject;
+			IFCAPIProductWrapper* ptr = this.m_pOwnedObject;
 			IFCAPIProductWrapper* result;
 			if (ptr != null)
 			{

@@ -19,12 +19,12 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 
 		internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			IFCRange* ptr = (IFCRange*)(void*)this.m_pOwnedObject;
+			IFCRange* ptr = this.m_pOwnedObject;
 			if (ptr != null)
 			{
 				if (disposing)
 				{
-					Module1.delete((void*)(IFCRange*)(void*)this.m_pOwnedObject, 16uL);
+					Module1.delete((void*)this.m_pOwnedObject, 16uL);
 				}
 				else if (Module1.GetRevitApplication() != null)
 				{
@@ -32,7 +32,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 				}
 				else if (Module1.CanDestroyOnFinalizerThread())
 				{
-					Module1.delete((void*)(IFCRange*)(void*)this.m_pOwnedObject, 16uL);
+					Module1.delete((void*)this.m_pOwnedObject, 16uL);
 				}
 				this.m_pOwnedObject = (IFCRange*)null;
 			}
@@ -40,7 +40,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 
 		protected unsafe IFCRange* getNativeObject()
 		{
-			return (IFCRange*)(void*)this.m_pOwnedObject;
+			return this.m_pOwnedObject;
 		}
 
 		internal unsafe IFCRange* getNativeObjectAsIFCRange()

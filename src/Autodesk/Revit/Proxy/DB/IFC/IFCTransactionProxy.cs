@@ -19,7 +19,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 
 		internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			IFCTransaction* ptr = (IFCTransaction*)(void*)this.m_pOwnedObject;
+			IFCTransaction* ptr = this.m_pOwnedObject;
 			if (ptr != null)
 			{
 				if (disposing)
@@ -34,7 +34,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 				}
 				else if (Module1.CanDestroyOnFinalizerThread())
 				{
-					IFCTransaction* ptr3 = (ptr = (IFCTransaction*)(void*)this.m_pOwnedObject);
+					IFCTransaction* ptr3 = (ptr = this.m_pOwnedObject);
 					IFCTransaction* gcObject = ptr3;
 					if (gcObject != null)
 					{
@@ -48,7 +48,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 
 		protected unsafe IFCTransaction* getNativeObject()
 		{
-			return (IFCTransaction*)(void*)this.m_pOwnedObject;
+			return this.m_pOwnedObject;
 		}
 
 		internal unsafe IFCTransaction* getNativeObjectAsIFCTransaction()

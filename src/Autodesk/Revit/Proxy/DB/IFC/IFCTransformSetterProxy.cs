@@ -29,7 +29,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 
 		internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			IFCAPITmpTrfSetter* ptr = (IFCAPITmpTrfSetter*)(void*)this.m_pOwnedObject;
+			IFCAPITmpTrfSetter* ptr = this.m_pOwnedObject;
 			if (ptr != null)
 			{
 				if (disposing)
@@ -44,7 +44,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 				}
 				else if (Module1.CanDestroyOnFinalizerThread())
 				{
-					IFCAPITmpTrfSetter* ptr3 = (ptr = (IFCAPITmpTrfSetter*)(void*)this.m_pOwnedObject);
+					IFCAPITmpTrfSetter* ptr3 = (ptr = this.m_pOwnedObject);
 					IFCAPITmpTrfSetter* gcObject = ptr3;
 					if (gcObject != null)
 					{
@@ -58,7 +58,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 
 		protected unsafe IFCAPITmpTrfSetter* getNativeObject()
 		{
-			IFCAPITmpTrfSetter* ptr = (IFCAPITmpTrfSetter*)(void*)this.m_pOwnedObject;
+			IFCAPITmpTrfSetter* ptr = this.m_pOwnedObject;
 			IFCAPITmpTrfSetter* result;
 			if (ptr != null)
 			{

@@ -29,7 +29,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 
 		internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			RoofComponents* ptr = (RoofComponents*)(void*)this.m_pOwnedObject;
+			RoofComponents* ptr = this.m_pOwnedObject;
 			if (ptr != null)
 			{
 				if (disposing)
@@ -44,7 +44,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 				}
 				else if (Module1.CanDestroyOnFinalizerThread())
 				{
-					RoofComponents* ptr3 = (ptr = (RoofComponents*)(void*)this.m_pOwnedObject);
+					RoofComponents* ptr3 = (ptr = this.m_pOwnedObject);
 					RoofComponents* gcObject = ptr3;
 					if (gcObject != null)
 					{
@@ -58,7 +58,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 
 		protected unsafe RoofComponents* getNativeObject()
 		{
-			RoofComponents* ptr = (RoofComponents*)(void*)this.m_pOwnedObject;
+			RoofComponents* ptr = this.m_pOwnedObject;
 			RoofComponents* result;
 			if (ptr != null)
 			{

@@ -192,15 +192,14 @@ unsafe internal partial class Module1
 	static internal bool IsNullAde(RoofComponentsHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
 	/// <summary>
 	/// Scalar to-native copies write straight into caller-provided storage and ignore convParam.
-	/// The cast is an identity conversion.
 	/// </summary>
-	static internal void MarshalDoubleToNative(ref double managedObj, double* nativeObj, ManagedProxyToNativeParameter convParam) { *nativeObj = (double)managedObj; }
+	static internal void MarshalDoubleToNative(ref double managedObj, double* nativeObj, ManagedProxyToNativeParameter convParam) { *nativeObj = managedObj; }
 	/// <summary>
 	/// Reference proxies go out through a double-pointer target so the converter can store the
 	/// native object pointer in the caller's slot. convParam passes through unchanged.
 	/// </summary>
 	static internal void MarshalIfcRangeToNative(ref IFCRangeProxy managedObj, IFCRange** nativeObj, ManagedProxyToNativeParameter convParam) { RangeToNative(managedObj, nativeObj, convParam); }
-	static internal void MarshalDoubleFromNative(double* nativeObj, ref double managedObj) { managedObj = (double)*((double*)nativeObj); }
+	static internal void MarshalDoubleFromNative(double* nativeObj, ref double managedObj) { managedObj = *nativeObj; }
 	/// <summary>
 	/// h is a default-valued tag local whose type selects the owner-tagged overload of
 	/// MarshalTransformSetterToManaged. The arr, set and ownerarr tag types below select their
@@ -217,7 +216,7 @@ unsafe internal partial class Module1
 	static internal void MarshalIfcExtrusionCreationDataToNative(ref IFCExtrusionCreationDataProxy managedObj, IFCExportBodyParams** nativeObj, ManagedProxyToNativeParameter convParam) { ExtrusionCreationDataToNative(managedObj, nativeObj, convParam); }
 	static internal void MarshalTransformFromNative(TrfHandle* nativeObj, ref TransformProxy managedObj) { _api_proxytype_tag_owner h; MarshalTransformToManaged(nativeObj, ref managedObj, h); }
 	static internal void MarshalTransformToNative(ref TransformProxy managedObj, Trf** nativeObj, ManagedProxyToNativeParameter convParam) { TransformToNative(managedObj, nativeObj, convParam); }
-	static internal void MarshalIntFromNative(int* nativeObj, ref int managedObj) { managedObj = (int)*((int*)nativeObj); }
+	static internal void MarshalIntFromNative(int* nativeObj, ref int managedObj) { managedObj = *nativeObj; }
 	/// <summary>
 	/// Writes the managed bool directly into the native slot. The reverse, MarshalBoolFromNative,
 	/// reads a byte instead.

@@ -118,7 +118,7 @@ internal partial class Module1
 
     internal unsafe static void MarshalDataPrimitiveTypeToNative(ref Autodesk.Revit.Proxy.DB.IFC.IFCDataPrimitiveTypeProxy managedObj, IFCDataPrimitiveType.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        *((int*)nativeObj) = unchecked(((int)(managedObj)));
+        *((int*)nativeObj) = (int)managedObj;
     }
 
     internal unsafe static void MarshalDataOwnerToManaged(EdmSelectHandle* nativeObj, ref Autodesk.Revit.Proxy.DB.IFC.IFCDataProxy managedObj)
@@ -129,7 +129,7 @@ internal partial class Module1
 
     internal unsafe static void MarshalLogicalToNative(ref Autodesk.Revit.Proxy.DB.IFC.IFCLogicalProxy managedObj, IFCLogical.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        *((int*)nativeObj) = unchecked(((int)(managedObj)));
+        *((int*)nativeObj) = (int)managedObj;
     }
 
     internal unsafe static void MarshalAggregateToNative(ref Autodesk.Revit.Proxy.DB.IFC.IFCAggregateProxy managedObj, IFCAggregate** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -231,7 +231,7 @@ internal partial class Module1
 
     internal unsafe static void MarshalFileFormatToNative(ref Autodesk.Revit.Proxy.DB.IFC.IFCFileFormatProxy managedObj, EDMExportType.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        *((int*)nativeObj) = unchecked(((int)(managedObj)));
+        *((int*)nativeObj) = (int)managedObj;
     }
 
     internal unsafe static void MarshalFileModelOptionsToNative(ref Autodesk.Revit.Proxy.DB.IFC.IFCFileModelOptionsProxy managedObj, IFCFileModelOptions** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -277,7 +277,7 @@ internal partial class Module1
 
     internal unsafe static void MarshalExtrusionBasisToNative(ref Autodesk.Revit.Proxy.DB.IFC.IFCExtrusionBasisProxy managedObj, IFCExtrusionBasis.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        *((int*)nativeObj) = unchecked(((int)(managedObj)));
+        *((int*)nativeObj) = (int)managedObj;
     }
 
     internal unsafe static void MarshalExtrusionCalculatorOptionsToNative(ref Autodesk.Revit.Proxy.DB.IFC.IFCExtrusionCalculatorOptionsProxy managedObj, CanExportExtrusionInfo** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -776,7 +776,7 @@ internal partial class Module1
 
     internal unsafe static void MarshalProjectLevelGuidTypeToNative(ref Autodesk.Revit.Proxy.DB.IFC.IFCProjectLevelGUIDTypeProxy managedObj, IFCProjectLevelGUIDType.Enum* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_enum tag)
     {
-        *((int*)nativeObj) = unchecked(((int)(managedObj)));
+        *((int*)nativeObj) = (int)managedObj;
     }
 
     internal unsafe static void MarshalIntToNative(ref int managedObj, int* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_implicit tag)

@@ -211,7 +211,7 @@ internal unsafe partial class Module1
         {
             result = 1;
         }
-        return (byte)result != 0;
+        return result != 0;
     }
 
     [DebuggerStepThrough]

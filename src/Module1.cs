@@ -1124,8 +1124,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ConvertElementIdFromNative(ElementId* nativeObj, ref Autodesk.Revit.Proxy.DB.ElementIdProxy managedObj)
     {
-        int id = *(int*)nativeObj;
-        managedObj = new Autodesk.Revit.Proxy.DB.ElementIdProxy(id);
+        managedObj = new Autodesk.Revit.Proxy.DB.ElementIdProxy(*(int*)nativeObj);
     }
 
     /// <summary>

@@ -282,11 +282,11 @@ internal unsafe partial class Module1
     internal static uint MaxAStringSetNodes(AStringSetNodeAllocator* allocator) => MaxNodes();
     internal static uint MaxRuntimeClassTreeNodes(RuntimeClassTreeNodeAllocator* allocator) => MaxNodes();
 
-    internal static Std.BoolNodeBlock* AllocateBoolSetNode(Std.BoolSetTree* tree, bool* value) { byte* node = AllocateTreeNode(tree); *(bool*)(node + 32) = *value; return (Std.BoolNodeBlock*)node; }
-    internal static Std.IntSetNode* AllocateIntSetNode(Std.IntSetTree* tree, int* value) { byte* node = AllocateTreeNode(tree); *(int*)(node + 32) = *value; return (Std.IntSetNode*)node; }
-    internal static Std.DoubleSetNode* AllocateDoubleSetNode(Std.DoubleSetTree* tree, double* value) { byte* node = AllocateTreeNode(tree); *(double*)(node + 32) = *value; return (Std.DoubleSetNode*)node; }
-    internal static Std.AnyHandleSetNode* AllocateAnyHandleSetNode(Std.AnyHandleSetTree* tree, IFCAnyHandle* value) { byte* node = AllocateTreeNode(tree); *(void**)(node + 32) = *(void**)value; return (Std.AnyHandleSetNode*)node; }
-    internal static Std.AStringSetNode* AllocateAStringSetNode(Std.AStringSetTree* tree, AString* value) { byte* node = AllocateTreeNode(tree); CopyConstructNativeString((AString*)(node + 32), value); return (Std.AStringSetNode*)node; }
+    internal static Std.BoolNodeBlock* AllocateBoolSetNode(Std.BoolSetTree* tree, bool* value) { byte* node = AllocateTreeNode(tree); *(bool*)(node + StdTreeKeyOffset) = *value; return (Std.BoolNodeBlock*)node; }
+    internal static Std.IntSetNode* AllocateIntSetNode(Std.IntSetTree* tree, int* value) { byte* node = AllocateTreeNode(tree); *(int*)(node + StdTreeKeyOffset) = *value; return (Std.IntSetNode*)node; }
+    internal static Std.DoubleSetNode* AllocateDoubleSetNode(Std.DoubleSetTree* tree, double* value) { byte* node = AllocateTreeNode(tree); *(double*)(node + StdTreeKeyOffset) = *value; return (Std.DoubleSetNode*)node; }
+    internal static Std.AnyHandleSetNode* AllocateAnyHandleSetNode(Std.AnyHandleSetTree* tree, IFCAnyHandle* value) { byte* node = AllocateTreeNode(tree); *(void**)(node + StdTreeKeyOffset) = *(void**)value; return (Std.AnyHandleSetNode*)node; }
+    internal static Std.AStringSetNode* AllocateAStringSetNode(Std.AStringSetTree* tree, AString* value) { byte* node = AllocateTreeNode(tree); CopyConstructNativeString((AString*)(node + StdTreeKeyOffset), value); return (Std.AStringSetNode*)node; }
 
     // ---- Iterator and handle bases: constructed (or released) holding no node ----
 

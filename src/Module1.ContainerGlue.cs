@@ -271,17 +271,17 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe Std.IntSetCompare* CastBdqToBbq([In] Std.IntSetTree* h)
+	internal static unsafe Std.IntSetCompare* CastIntSetTreeToCompare([In] Std.IntSetTree* h)
 	{
 		return (Std.IntSetCompare*)h;
 	}
 
-	internal static unsafe int* IdentityIntAwuValue([In] Std.IntSetBase* h, int* _Val)
+	internal static unsafe int* IdentityIntSetValue([In] Std.IntSetBase* h, int* _Val)
 	{
 		return _Val;
 	}
 
-	internal static unsafe void ReleaseAwuNil([In] Std.IntSetBase* h, Std.NilTag nil)
+	internal static unsafe void ReleaseIntSetNil([In] Std.IntSetBase* h, Std.NilTag nil)
 	{
 	}
 
@@ -316,12 +316,12 @@ internal partial class Module1
 		return (Std.StringTree*)h;
 	}
 
-	internal static unsafe AString* IdentityAStringBxnValue([In] Std.AStringSetBase* h, AString* _Val)
+	internal static unsafe AString* IdentityAStringSetValue([In] Std.AStringSetBase* h, AString* _Val)
 	{
 		return _Val;
 	}
 
-	internal static unsafe void ReleaseBxnNil([In] Std.AStringSetBase* h, Std.NilTag nil)
+	internal static unsafe void ReleaseAStringSetNil([In] Std.AStringSetBase* h, Std.NilTag nil)
 	{
 	}
 
@@ -390,7 +390,7 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal static unsafe Std.IntSetCompare* CastBpxToBbq([In] Std.IntSetComparePair* h)
+	internal static unsafe Std.IntSetCompare* CastIntSetComparePairToCompare([In] Std.IntSetComparePair* h)
 	{
 		return (Std.IntSetCompare*)h;
 	}
@@ -460,17 +460,17 @@ internal partial class Module1
 		*(long*)h = (long)AllocateElementIdSetHead(h);
 	}
 
-	internal static unsafe Std.IndexPlusPickMapNode* AllocateBdeNodes(Std.IndexPlusPickMapNodeAllocView* h, uint _Count)
+	internal static unsafe Std.IndexPlusPickMapNode* AllocateIndexPlusPickMapNodesFromView(Std.IndexPlusPickMapNodeAllocView* h, uint _Count)
 	{
 		return AllocateIndexPlusPickMapNodes((IndexPlusPickMapNodeAllocator*)h, _Count, null);
 	}
 
-	internal static unsafe Std.PickPlusIndexMapNode* AllocateBdkNodes(Std.PickPlusIndexMapNodeAllocView* h, uint _Count)
+	internal static unsafe Std.PickPlusIndexMapNode* AllocatePickPlusIndexMapNodesFromView(Std.PickPlusIndexMapNodeAllocView* h, uint _Count)
 	{
 		return AllocatePickPlusIndexMapNodes((PickPlusIndexMapNodeAllocator*)h, _Count, null);
 	}
 
-	internal static unsafe Std.ElementIdPlusIndexMapNode* AllocateBduNodes(Std.ElementIdPlusIndexMapNodeAllocView* h, uint _Count)
+	internal static unsafe Std.ElementIdPlusIndexMapNode* AllocateElementIdPlusIndexMapNodesFromView(Std.ElementIdPlusIndexMapNodeAllocView* h, uint _Count)
 	{
 		return AllocateElementIdPlusIndexMapNodes((ElementIdPlusIndexMapNodeAllocator*)h, _Count, null);
 	}
@@ -540,15 +540,15 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void ReleaseCigNodes(AStringSetNodeAllocator* _Al, Std.AStringSetNode** _Ptr)
+	internal static unsafe void ReleaseAStringSetNodes(AStringSetNodeAllocator* _Al, Std.AStringSetNode** _Ptr)
 	{
 	}
 
-	internal static unsafe void ReleaseCiiNodes(AnyHandleKeyMapNodeAllocator* _Al, Std.AnyHandleKeyMapNode** _Ptr)
+	internal static unsafe void ReleaseAnyHandleKeyMapNodes(AnyHandleKeyMapNodeAllocator* _Al, Std.AnyHandleKeyMapNode** _Ptr)
 	{
 	}
 
-	internal static unsafe void ReleaseCloNodes(DoubleSetNodeAllocator* _Al, Std.DoubleSetNode** _Ptr)
+	internal static unsafe void ReleaseDoubleSetNodes(DoubleSetNodeAllocator* _Al, Std.DoubleSetNode** _Ptr)
 	{
 	}
 
@@ -556,23 +556,23 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void ReleaseBwiNodes(IntKeyBoxNodeAllocator* _Al, Std.IntKeyBoxTreeNode** _Ptr)
+	internal static unsafe void ReleaseIntKeyBoxNodes(IntKeyBoxNodeAllocator* _Al, Std.IntKeyBoxTreeNode** _Ptr)
 	{
 	}
 
-	internal static unsafe void ReleaseBdeNodes(IndexPlusPickMapNodeAllocator* _Al, Std.IndexPlusPickMapNode** _Ptr)
+	internal static unsafe void ReleaseIndexPlusPickMapNodes(IndexPlusPickMapNodeAllocator* _Al, Std.IndexPlusPickMapNode** _Ptr)
 	{
 	}
 
-	internal static unsafe void ReleaseBdkNodes(PickPlusIndexMapNodeAllocator* _Al, Std.PickPlusIndexMapNode** _Ptr)
+	internal static unsafe void ReleasePickPlusIndexMapNodes(PickPlusIndexMapNodeAllocator* _Al, Std.PickPlusIndexMapNode** _Ptr)
 	{
 	}
 
-	internal static unsafe void ReleaseBdrNodes(IntSetNodeAllocator* _Al, Std.IntSetNode** _Ptr)
+	internal static unsafe void ReleaseIntSetNodes(IntSetNodeAllocator* _Al, Std.IntSetNode** _Ptr)
 	{
 	}
 
-	internal static unsafe void ReleaseBduNodes(ElementIdPlusIndexMapNodeAllocator* _Al, Std.ElementIdPlusIndexMapNode** _Ptr)
+	internal static unsafe void ReleaseElementIdPlusIndexMapNodes(ElementIdPlusIndexMapNodeAllocator* _Al, Std.ElementIdPlusIndexMapNode** _Ptr)
 	{
 	}
 
@@ -580,11 +580,11 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void ReleaseCmkNodes(PickBoxNodeAllocator* _Al, Std.PickBoxTreeNode** _Ptr)
+	internal static unsafe void ReleasePickBoxNodes(PickBoxNodeAllocator* _Al, Std.PickBoxTreeNode** _Ptr)
 	{
 	}
 
-	internal static unsafe void ReleaseBwlNodes(AnyHandleSetNodeAllocator* _Al, Std.AnyHandleSetNode** _Ptr)
+	internal static unsafe void ReleaseAnyHandleSetNodes(AnyHandleSetNodeAllocator* _Al, Std.AnyHandleSetNode** _Ptr)
 	{
 	}
 
@@ -621,32 +621,32 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe Std.IndexPlusPickMapNodeAllocView* AssignBnvFromBpv(Std.IndexPlusPickMapNodeAllocView* h, IndexPlusPickMapNodeAllocator* _Right)
+	internal static unsafe Std.IndexPlusPickMapNodeAllocView* AssignIndexPlusPickMapViewFromAllocator(Std.IndexPlusPickMapNodeAllocView* h, IndexPlusPickMapNodeAllocator* _Right)
 	{
 		return h;
 	}
 
-	internal static unsafe Std.PickPlusIndexMapNodeAllocView* AssignBnyFromBpw(Std.PickPlusIndexMapNodeAllocView* h, PickPlusIndexMapNodeAllocator* _Right)
+	internal static unsafe Std.PickPlusIndexMapNodeAllocView* AssignPickPlusIndexMapViewFromAllocator(Std.PickPlusIndexMapNodeAllocView* h, PickPlusIndexMapNodeAllocator* _Right)
 	{
 		return h;
 	}
 
-	internal static unsafe Std.ElementIdPlusIndexMapNodeAllocView* AssignBodFromBqa(Std.ElementIdPlusIndexMapNodeAllocView* h, ElementIdPlusIndexMapNodeAllocator* _Right)
+	internal static unsafe Std.ElementIdPlusIndexMapNodeAllocView* AssignElementIdPlusIndexMapViewFromAllocator(Std.ElementIdPlusIndexMapNodeAllocView* h, ElementIdPlusIndexMapNodeAllocator* _Right)
 	{
 		return h;
 	}
 
-	internal static unsafe Std.IndexPlusElementIdMapNodeAllocView* AssignBogFromBqb(Std.IndexPlusElementIdMapNodeAllocView* h, IndexPlusElementIdMapNodeAllocator* _Right)
+	internal static unsafe Std.IndexPlusElementIdMapNodeAllocView* AssignIndexPlusElementIdMapViewFromAllocator(Std.IndexPlusElementIdMapNodeAllocView* h, IndexPlusElementIdMapNodeAllocator* _Right)
 	{
 		return h;
 	}
 
-	internal static unsafe Std.ElementIdSetNodeAllocView* AssignBooFromBqk(Std.ElementIdSetNodeAllocView* h, ElementIdSetNodeAllocator* _Right)
+	internal static unsafe Std.ElementIdSetNodeAllocView* AssignElementIdSetViewFromAllocator(Std.ElementIdSetNodeAllocView* h, ElementIdSetNodeAllocator* _Right)
 	{
 		return h;
 	}
 
-	internal static unsafe void CopyBdeRef(Std.IndexPlusPickMapNodeAllocView* h, Std.IndexPlusPickMapNode** _Ptr, Std.IndexPlusPickMapNode** n)
+	internal static unsafe void CopyIndexPlusPickMapNodeRef(Std.IndexPlusPickMapNodeAllocView* h, Std.IndexPlusPickMapNode** _Ptr, Std.IndexPlusPickMapNode** n)
 	{
 		if (_Ptr != null)
 		{
@@ -654,7 +654,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void CopyBdkRef(Std.PickPlusIndexMapNodeAllocView* h, Std.PickPlusIndexMapNode** _Ptr, Std.PickPlusIndexMapNode** n)
+	internal static unsafe void CopyPickPlusIndexMapNodeRef(Std.PickPlusIndexMapNodeAllocView* h, Std.PickPlusIndexMapNode** _Ptr, Std.PickPlusIndexMapNode** n)
 	{
 		if (_Ptr != null)
 		{
@@ -662,7 +662,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void CopyBduRef(Std.ElementIdPlusIndexMapNodeAllocView* h, Std.ElementIdPlusIndexMapNode** _Ptr, Std.ElementIdPlusIndexMapNode** n)
+	internal static unsafe void CopyElementIdPlusIndexMapNodeRef(Std.ElementIdPlusIndexMapNodeAllocView* h, Std.ElementIdPlusIndexMapNode** _Ptr, Std.ElementIdPlusIndexMapNode** n)
 	{
 		if (_Ptr != null)
 		{
@@ -714,7 +714,7 @@ internal partial class Module1
 		return (Std.NodeHandle**)(*(long*)h + 16L);
 	}
 
-	internal static unsafe uint CountKeyChi(Std.DoubleSetBase* h)
+	internal static unsafe uint CountDoubleSetNodes(Std.DoubleSetBase* h)
 	{
 		return MaxDoubleSetNodes((DoubleSetNodeAllocator*)h);
 	}
@@ -724,47 +724,47 @@ internal partial class Module1
 		return MaxBoolSetNodes((BoolSetNodeAllocator*)h);
 	}
 
-	internal static unsafe IndexPlusPickMapNodeAllocator* ApplyBpvOperator(IndexPlusPickMapNodeAllocator* h, IndexPlusPickMapNodeAllocator* right)
+	internal static unsafe IndexPlusPickMapNodeAllocator* ApplyIndexPlusPickMapAllocatorOperator(IndexPlusPickMapNodeAllocator* h, IndexPlusPickMapNodeAllocator* right)
 	{
 		return h;
 	}
 
-	internal static unsafe Std.IndexPlusPickMapRef* IdentityBskRef(Std.IndexPlusPickMapHolder* h, Std.IndexPlusPickMapRef* n)
+	internal static unsafe Std.IndexPlusPickMapRef* IdentityIndexPlusPickMapHolderRef(Std.IndexPlusPickMapHolder* h, Std.IndexPlusPickMapRef* n)
 	{
 		return n;
 	}
 
-	internal static unsafe PickPlusIndexMapNodeAllocator* ApplyBpwOperator(PickPlusIndexMapNodeAllocator* h, PickPlusIndexMapNodeAllocator* right)
+	internal static unsafe PickPlusIndexMapNodeAllocator* ApplyPickPlusIndexMapAllocatorOperator(PickPlusIndexMapNodeAllocator* h, PickPlusIndexMapNodeAllocator* right)
 	{
 		return h;
 	}
 
-	internal static unsafe Std.PickPlusIndexMapRef* IdentityBslRef(Std.PickPlusIndexMapHolder* h, Std.PickPlusIndexMapRef* n)
+	internal static unsafe Std.PickPlusIndexMapRef* IdentityPickPlusIndexMapHolderRef(Std.PickPlusIndexMapHolder* h, Std.PickPlusIndexMapRef* n)
 	{
 		return n;
 	}
 
-	internal static unsafe uint CountAwuNodes(Std.IntSetBase* h)
+	internal static unsafe uint CountIntSetNodes(Std.IntSetBase* h)
 	{
 		return MaxIntSetNodes((IntSetNodeAllocator*)h);
 	}
 
-	internal static unsafe ElementIdPlusIndexMapNodeAllocator* ApplyBqaOperator(ElementIdPlusIndexMapNodeAllocator* h, ElementIdPlusIndexMapNodeAllocator* right)
+	internal static unsafe ElementIdPlusIndexMapNodeAllocator* ApplyElementIdPlusIndexMapAllocatorOperator(ElementIdPlusIndexMapNodeAllocator* h, ElementIdPlusIndexMapNodeAllocator* right)
 	{
 		return h;
 	}
 
-	internal static unsafe Std.ElementIdPlusIndexMapRef* IdentityBsmRef(Std.ElementIdPlusIndexMapHolder* h, Std.ElementIdPlusIndexMapRef* n)
+	internal static unsafe Std.ElementIdPlusIndexMapRef* IdentityElementIdPlusIndexMapHolderRef(Std.ElementIdPlusIndexMapHolder* h, Std.ElementIdPlusIndexMapRef* n)
 	{
 		return n;
 	}
 
-	internal static unsafe IndexPlusElementIdMapNodeAllocator* ApplyBqbOperator(IndexPlusElementIdMapNodeAllocator* h, IndexPlusElementIdMapNodeAllocator* right)
+	internal static unsafe IndexPlusElementIdMapNodeAllocator* ApplyIndexPlusElementIdMapAllocatorOperator(IndexPlusElementIdMapNodeAllocator* h, IndexPlusElementIdMapNodeAllocator* right)
 	{
 		return h;
 	}
 
-	internal static unsafe Std.IndexPlusElementIdMapRef* IdentityBsnRef(Std.IndexPlusElementIdMapHolder* h, Std.IndexPlusElementIdMapRef* n)
+	internal static unsafe Std.IndexPlusElementIdMapRef* IdentityIndexPlusElementIdMapHolderRef(Std.IndexPlusElementIdMapHolder* h, Std.IndexPlusElementIdMapRef* n)
 	{
 		return n;
 	}
@@ -774,17 +774,17 @@ internal partial class Module1
 		return MaxAnyHandleSetNodes((AnyHandleSetNodeAllocator*)h);
 	}
 
-	internal static unsafe uint CountBxnNodes(Std.AStringSetBase* h)
+	internal static unsafe uint CountAStringSetNodes(Std.AStringSetBase* h)
 	{
 		return MaxAStringSetNodes((AStringSetNodeAllocator*)h);
 	}
 
-	internal static unsafe ElementIdSetNodeAllocator* ApplyBqkOperator(ElementIdSetNodeAllocator* h, ElementIdSetNodeAllocator* right)
+	internal static unsafe ElementIdSetNodeAllocator* ApplyElementIdSetAllocatorOperator(ElementIdSetNodeAllocator* h, ElementIdSetNodeAllocator* right)
 	{
 		return h;
 	}
 
-	internal static unsafe Std.ElementIdSetTreeRef* IdentityBquRef(Std.ElementIdSetTreeHolder* h, Std.ElementIdSetTreeRef* n)
+	internal static unsafe Std.ElementIdSetTreeRef* IdentityElementIdSetTreeHolderRef(Std.ElementIdSetTreeHolder* h, Std.ElementIdSetTreeRef* n)
 	{
 		return n;
 	}
@@ -810,12 +810,12 @@ internal partial class Module1
 		return *(Std.NodeHandle***)h;
 	}
 
-	internal static unsafe uint CountChiNil(Std.DoubleSetAllocatorView* h, Std.NilTag nil)
+	internal static unsafe uint CountDoubleSetNodesNil(Std.DoubleSetAllocatorView* h, Std.NilTag nil)
 	{
 		return MaxDoubleSetNodes((DoubleSetNodeAllocator*)h);
 	}
 
-	internal static unsafe Std.DoubleSetAllocatorView* CastCbgToChi(Std.DoubleSetTree* h)
+	internal static unsafe Std.DoubleSetAllocatorView* CastDoubleSetTreeToAllocatorView(Std.DoubleSetTree* h)
 	{
 		return (Std.DoubleSetAllocatorView*)h;
 	}
@@ -830,32 +830,32 @@ internal partial class Module1
 		return (Std.BoolCursor*)h;
 	}
 
-	internal static unsafe uint CountBnzNil(Std.IntSetNodeAllocView* h, Std.NilTag nil)
+	internal static unsafe uint CountIntSetNodesNil(Std.IntSetNodeAllocView* h, Std.NilTag nil)
 	{
 		return MaxIntSetNodes((IntSetNodeAllocator*)h);
 	}
 
-	internal static unsafe Std.IntSetNodeAllocView* CastBdqToBnz(Std.IntSetTree* h)
+	internal static unsafe Std.IntSetNodeAllocView* CastIntSetTreeToNodeAllocView(Std.IntSetTree* h)
 	{
 		return (Std.IntSetNodeAllocView*)h;
 	}
 
-	internal static unsafe uint CountChrNil(Std.AnyHandleSetAllocatorView* h, Std.NilTag nil)
+	internal static unsafe uint CountAnyHandleSetNodesNil(Std.AnyHandleSetAllocatorView* h, Std.NilTag nil)
 	{
 		return MaxAnyHandleSetNodes((AnyHandleSetNodeAllocator*)h);
 	}
 
-	internal static unsafe Std.AnyHandleSetAllocatorView* CastBwnToChr(Std.AnyHandleSetTree* h)
+	internal static unsafe Std.AnyHandleSetAllocatorView* CastAnyHandleSetTreeToAllocatorView(Std.AnyHandleSetTree* h)
 	{
 		return (Std.AnyHandleSetAllocatorView*)h;
 	}
 
-	internal static unsafe uint CountCgdNil(Std.AStringSetAllocatorView* h, Std.NilTag nil)
+	internal static unsafe uint CountAStringSetNodesNil(Std.AStringSetAllocatorView* h, Std.NilTag nil)
 	{
 		return MaxAStringSetNodes((AStringSetNodeAllocator*)h);
 	}
 
-	internal static unsafe Std.AStringSetAllocatorView* CastCbsToCgd(Std.AStringSetTree* h)
+	internal static unsafe Std.AStringSetAllocatorView* CastAStringSetTreeToAllocatorView(Std.AStringSetTree* h)
 	{
 		return (Std.AStringSetAllocatorView*)h;
 	}
@@ -865,7 +865,7 @@ internal partial class Module1
 		return (Std.DoubleSetAllocatorView*)h;
 	}
 
-	internal static unsafe uint CountCln(DoubleSetNodeAllocator* _Al)
+	internal static unsafe uint CountDoubleSetAllocatorNodes(DoubleSetNodeAllocator* _Al)
 	{
 		return MaxDoubleSetNodes(_Al);
 	}
@@ -875,17 +875,17 @@ internal partial class Module1
 		return (Std.BoolCursor*)h;
 	}
 
-	internal static unsafe uint CountClp(BoolSetNodeAllocator* _Al)
+	internal static unsafe uint CountBoolSetAllocatorNodes(BoolSetNodeAllocator* _Al)
 	{
 		return MaxBoolSetNodes(_Al);
 	}
 
-	internal static unsafe Std.IntSetNodeAllocView* CastBpyToBnz(Std.StdBlock16_25* h)
+	internal static unsafe Std.IntSetNodeAllocView* CastIntSetAllocPairToNodeAllocView(Std.StdBlock16_25* h)
 	{
 		return (Std.IntSetNodeAllocView*)h;
 	}
 
-	internal static unsafe uint CountBpz(IntSetNodeAllocator* _Al)
+	internal static unsafe uint CountIntSetAllocatorNodes(IntSetNodeAllocator* _Al)
 	{
 		return MaxIntSetNodes(_Al);
 	}
@@ -895,7 +895,7 @@ internal partial class Module1
 		return (Std.AnyHandleSetAllocatorView*)h;
 	}
 
-	internal static unsafe uint CountCmn(AnyHandleSetNodeAllocator* _Al)
+	internal static unsafe uint CountAnyHandleSetAllocatorNodes(AnyHandleSetNodeAllocator* _Al)
 	{
 		return MaxAnyHandleSetNodes(_Al);
 	}
@@ -905,12 +905,12 @@ internal partial class Module1
 		return (Std.AStringSetAllocatorView*)h;
 	}
 
-	internal static unsafe uint CountCmx(AStringSetNodeAllocator* _Al)
+	internal static unsafe uint CountAStringSetAllocatorNodes(AStringSetNodeAllocator* _Al)
 	{
 		return MaxAStringSetNodes(_Al);
 	}
 
-	internal static unsafe void VoidCaa(Std.RuntimeClassTreeBase* h)
+	internal static unsafe void VoidRuntimeClassTreeBase(Std.RuntimeClassTreeBase* h)
 	{
 	}
 
@@ -918,11 +918,11 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void VoidCwj(Std.RuntimeClassTreeAllocatorView* h)
+	internal static unsafe void VoidRuntimeClassTreeAllocatorView(Std.RuntimeClassTreeAllocatorView* h)
 	{
 	}
 
-	internal static unsafe void VoidCwk(RuntimeClassTreeNodeAllocator* h)
+	internal static unsafe void VoidRuntimeClassTreeNodeAllocator(RuntimeClassTreeNodeAllocator* h)
 	{
 	}
 
@@ -937,13 +937,13 @@ internal partial class Module1
 		return *(long*)h != *(long*)_Right;
 	}
 
-	internal static unsafe Std.RuntimeClassPointerRef* ConstructCwl(Std.RuntimeClassPointerRef* h, ARuntimeClass** _Arg)
+	internal static unsafe Std.RuntimeClassPointerRef* ConstructRuntimeClassPointerRef(Std.RuntimeClassPointerRef* h, ARuntimeClass** _Arg)
 	{
 		*(ARuntimeClass***)h = _Arg;
 		return h;
 	}
 
-	internal static unsafe Std.RuntimeClassTreeValue* IdentityBsp(Std.RuntimeClassTreeValue* _Arg)
+	internal static unsafe Std.RuntimeClassTreeValue* IdentityRuntimeClassTreeValue(Std.RuntimeClassTreeValue* _Arg)
 	{
 		return _Arg;
 	}
@@ -1027,138 +1027,138 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void DestroyCmxNodes(AStringSetNodeAllocator* _Al, Std.AStringSetNode** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyAStringSetNodes(AStringSetNodeAllocator* _Al, Std.AStringSetNode** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyCihNodes(AnyHandleKeyMapNodeAllocator* _Al, Std.AnyHandleKeyMapNode** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyAnyHandleKeyMapNodes(AnyHandleKeyMapNodeAllocator* _Al, Std.AnyHandleKeyMapNode** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyClnNodes(DoubleSetNodeAllocator* _Al, Std.DoubleSetNode** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyDoubleSetNodes(DoubleSetNodeAllocator* _Al, Std.DoubleSetNode** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyClpNodes(BoolSetNodeAllocator* _Al, Std.BoolNodeBlock** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyBoolSetNodes(BoolSetNodeAllocator* _Al, Std.BoolNodeBlock** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyClrNodes(IntKeyBoxNodeAllocator* _Al, Std.IntKeyBoxTreeNode** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyIntKeyBoxNodes(IntKeyBoxNodeAllocator* _Al, Std.IntKeyBoxTreeNode** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyBpvNodes(IndexPlusPickMapNodeAllocator* _Al, Std.IndexPlusPickMapNode** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyIndexPlusPickMapNodes(IndexPlusPickMapNodeAllocator* _Al, Std.IndexPlusPickMapNode** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyBpwNodes(PickPlusIndexMapNodeAllocator* _Al, Std.PickPlusIndexMapNode** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyPickPlusIndexMapNodes(PickPlusIndexMapNodeAllocator* _Al, Std.PickPlusIndexMapNode** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyBpzNodes(IntSetNodeAllocator* _Al, Std.IntSetNode** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyIntSetNodes(IntSetNodeAllocator* _Al, Std.IntSetNode** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyBqaNodes(ElementIdPlusIndexMapNodeAllocator* _Al, Std.ElementIdPlusIndexMapNode** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyElementIdPlusIndexMapNodes(ElementIdPlusIndexMapNodeAllocator* _Al, Std.ElementIdPlusIndexMapNode** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyBqbNodes(IndexPlusElementIdMapNodeAllocator* _Al, Std.NodeBox** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyIndexPlusElementIdMapNodes(IndexPlusElementIdMapNodeAllocator* _Al, Std.NodeBox** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyCmmNodes(PickBoxNodeAllocator* _Al, Std.PickBoxTreeNode** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyPickBoxNodes(PickBoxNodeAllocator* _Al, Std.PickBoxTreeNode** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyCmnNodes(AnyHandleSetNodeAllocator* _Al, Std.AnyHandleSetNode** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyAnyHandleSetNodes(AnyHandleSetNodeAllocator* _Al, Std.AnyHandleSetNode** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyBqkNodes(ElementIdSetNodeAllocator* _Al, Std.FloatNodeBox** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyElementIdSetNodes(ElementIdSetNodeAllocator* _Al, Std.FloatNodeBox** _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyCmxStringNodes(AStringSetNodeAllocator* _Al, AString* _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyAStringSetNodeValue(AStringSetNodeAllocator* _Al, AString* _Ptr, Std.AllocTag tag)
 	{
 		DestroyNativeString(_Ptr);
 	}
 
-	internal static unsafe void DestroyCihNodeKeys(AnyHandleKeyMapNodeAllocator* _Al, Std.NodeKeyBox* _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyAnyHandleKeyMapNodeKey(AnyHandleKeyMapNodeAllocator* _Al, Std.NodeKeyBox* _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyClnDoubleNodes(DoubleSetNodeAllocator* _Al, double* _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyDoubleSetNodeValue(DoubleSetNodeAllocator* _Al, double* _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyClpBoolNodes(BoolSetNodeAllocator* _Al, bool* _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyBoolSetNodeValue(BoolSetNodeAllocator* _Al, bool* _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyClrIntKeyNodes(IntKeyBoxNodeAllocator* _Al, Std.IntKeyBox* _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyIntKeyBoxNodeValue(IntKeyBoxNodeAllocator* _Al, Std.IntKeyBox* _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyCmmPickNodes(PickBoxNodeAllocator* _Al, Std.PickBox* _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyPickBoxNodeValue(PickBoxNodeAllocator* _Al, Std.PickBox* _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe void DestroyCmnAnyHandleNodes(AnyHandleSetNodeAllocator* _Al, IFCAnyHandle* _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyAnyHandleSetNodeValue(AnyHandleSetNodeAllocator* _Al, IFCAnyHandle* _Ptr, Std.AllocTag tag)
 	{
 	}
 
-	internal static unsafe Std.IndexPlusPickMapNodeAllocView* IdentityBnv(Std.IndexPlusPickMapNodeAllocView* _Arg)
-	{
-		return _Arg;
-	}
-
-	internal static unsafe Std.PickPlusIndexMapNodeAllocView* IdentityBny(Std.PickPlusIndexMapNodeAllocView* _Arg)
+	internal static unsafe Std.IndexPlusPickMapNodeAllocView* IdentityIndexPlusPickMapNodeAllocView(Std.IndexPlusPickMapNodeAllocView* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe Std.ElementIdPlusIndexMapNodeAllocView* IdentityBod(Std.ElementIdPlusIndexMapNodeAllocView* _Arg)
+	internal static unsafe Std.PickPlusIndexMapNodeAllocView* IdentityPickPlusIndexMapNodeAllocView(Std.PickPlusIndexMapNodeAllocView* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe Std.IndexPlusElementIdMapNodeAllocView* IdentityBog(Std.IndexPlusElementIdMapNodeAllocView* _Arg)
+	internal static unsafe Std.ElementIdPlusIndexMapNodeAllocView* IdentityElementIdPlusIndexMapNodeAllocView(Std.ElementIdPlusIndexMapNodeAllocView* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe Std.ElementIdSetNodeAllocView* IdentityBoo(Std.ElementIdSetNodeAllocView* _Arg)
+	internal static unsafe Std.IndexPlusElementIdMapNodeAllocView* IdentityIndexPlusElementIdMapNodeAllocView(Std.IndexPlusElementIdMapNodeAllocView* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe IndexPlusPickMapNodeAllocator* IdentityBpv(IndexPlusPickMapNodeAllocator* _Arg)
+	internal static unsafe Std.ElementIdSetNodeAllocView* IdentityElementIdSetNodeAllocView(Std.ElementIdSetNodeAllocView* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe PickPlusIndexMapNodeAllocator* IdentityBpw(PickPlusIndexMapNodeAllocator* _Arg)
+	internal static unsafe IndexPlusPickMapNodeAllocator* IdentityIndexPlusPickMapNodeAllocator(IndexPlusPickMapNodeAllocator* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ElementIdPlusIndexMapNodeAllocator* IdentityBqa(ElementIdPlusIndexMapNodeAllocator* _Arg)
+	internal static unsafe PickPlusIndexMapNodeAllocator* IdentityPickPlusIndexMapNodeAllocator(PickPlusIndexMapNodeAllocator* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe IndexPlusElementIdMapNodeAllocator* IdentityBqb(IndexPlusElementIdMapNodeAllocator* _Arg)
+	internal static unsafe ElementIdPlusIndexMapNodeAllocator* IdentityElementIdPlusIndexMapNodeAllocator(ElementIdPlusIndexMapNodeAllocator* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ElementIdSetNodeAllocator* IdentityBqk(ElementIdSetNodeAllocator* _Arg)
+	internal static unsafe IndexPlusElementIdMapNodeAllocator* IdentityIndexPlusElementIdMapNodeAllocator(IndexPlusElementIdMapNodeAllocator* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe Std.IntSetCompare* IdentityBbq(Std.IntSetCompare* _Arg)
+	internal static unsafe ElementIdSetNodeAllocator* IdentityElementIdSetNodeAllocator(ElementIdSetNodeAllocator* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe Std.IntSetCompare* IdentityIntSetCompare(Std.IntSetCompare* _Arg)
 	{
 		return _Arg;
 	}
@@ -1168,32 +1168,32 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe Std.IndexPlusPickMapRef* IdentityBsk(Std.IndexPlusPickMapRef* _Arg)
+	internal static unsafe Std.IndexPlusPickMapRef* IdentityIndexPlusPickMapRef(Std.IndexPlusPickMapRef* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe Std.PickPlusIndexMapRef* IdentityBsl(Std.PickPlusIndexMapRef* _Arg)
+	internal static unsafe Std.PickPlusIndexMapRef* IdentityPickPlusIndexMapRef(Std.PickPlusIndexMapRef* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe Std.ElementIdPlusIndexMapRef* IdentityBsm(Std.ElementIdPlusIndexMapRef* _Arg)
+	internal static unsafe Std.ElementIdPlusIndexMapRef* IdentityElementIdPlusIndexMapRef(Std.ElementIdPlusIndexMapRef* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe Std.IndexPlusElementIdMapRef* IdentityBsn(Std.IndexPlusElementIdMapRef* _Arg)
+	internal static unsafe Std.IndexPlusElementIdMapRef* IdentityIndexPlusElementIdMapRef(Std.IndexPlusElementIdMapRef* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe Std.IndexPlusPickMapNode** IdentityBdeRef(Std.IndexPlusPickMapNode** _Arg)
+	internal static unsafe Std.IndexPlusPickMapNode** IdentityIndexPlusPickMapNodeRef(Std.IndexPlusPickMapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe void CopyBdeRefFromBpv(IndexPlusPickMapNodeAllocator* _Al, Std.IndexPlusPickMapNode** _Ptr, Std.IndexPlusPickMapNode** h)
+	internal static unsafe void CopyIndexPlusPickMapNodeRefFromAllocator(IndexPlusPickMapNodeAllocator* _Al, Std.IndexPlusPickMapNode** _Ptr, Std.IndexPlusPickMapNode** h)
 	{
 		if (_Ptr != null)
 		{
@@ -1201,12 +1201,12 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe Std.PickPlusIndexMapNode** IdentityBdkRef(Std.PickPlusIndexMapNode** _Arg)
+	internal static unsafe Std.PickPlusIndexMapNode** IdentityPickPlusIndexMapNodeRef(Std.PickPlusIndexMapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe void CopyBdkRefFromBpw(PickPlusIndexMapNodeAllocator* _Al, Std.PickPlusIndexMapNode** _Ptr, Std.PickPlusIndexMapNode** h)
+	internal static unsafe void CopyPickPlusIndexMapNodeRefFromAllocator(PickPlusIndexMapNodeAllocator* _Al, Std.PickPlusIndexMapNode** _Ptr, Std.PickPlusIndexMapNode** h)
 	{
 		if (_Ptr != null)
 		{
@@ -1214,12 +1214,12 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe Std.ElementIdPlusIndexMapNode** IdentityBduRef(Std.ElementIdPlusIndexMapNode** _Arg)
+	internal static unsafe Std.ElementIdPlusIndexMapNode** IdentityElementIdPlusIndexMapNodeRef(Std.ElementIdPlusIndexMapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe void CopyBduRefFromBqa(ElementIdPlusIndexMapNodeAllocator* _Al, Std.ElementIdPlusIndexMapNode** _Ptr, Std.ElementIdPlusIndexMapNode** h)
+	internal static unsafe void CopyElementIdPlusIndexMapNodeRefFromAllocator(ElementIdPlusIndexMapNodeAllocator* _Al, Std.ElementIdPlusIndexMapNode** _Ptr, Std.ElementIdPlusIndexMapNode** h)
 	{
 		if (_Ptr != null)
 		{
@@ -1232,7 +1232,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void CopyBeaRefFromBqb(IndexPlusElementIdMapNodeAllocator* _Al, Std.NodeBox** _Ptr, Std.NodeBox** h)
+	internal static unsafe void CopyIndexPlusElementIdMapNodeRefFromAllocator(IndexPlusElementIdMapNodeAllocator* _Al, Std.NodeBox** _Ptr, Std.NodeBox** h)
 	{
 		if (_Ptr != null)
 		{
@@ -1245,7 +1245,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void CopyBfoRefFromBqk(ElementIdSetNodeAllocator* _Al, Std.FloatNodeBox** _Ptr, Std.FloatNodeBox** h)
+	internal static unsafe void CopyElementIdSetNodeRefFromAllocator(ElementIdSetNodeAllocator* _Al, Std.FloatNodeBox** _Ptr, Std.FloatNodeBox** h)
 	{
 		if (_Ptr != null)
 		{
@@ -1258,11 +1258,11 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal static unsafe void ResetCwjRef(Std.RuntimeClassTreeAllocatorView* h, Std.NodeHandle** _Ptr)
+	internal static unsafe void ResetRuntimeClassTreeNodeRef(Std.RuntimeClassTreeAllocatorView* h, Std.NodeHandle** _Ptr)
 	{
 	}
 
-	internal static unsafe void CopyBsxRefFromCwj(Std.RuntimeClassTreeAllocatorView* h, Std.NodeHandle** _Ptr, Std.NodeHandle** n)
+	internal static unsafe void CopyRuntimeClassTreeNodeRef(Std.RuntimeClassTreeAllocatorView* h, Std.NodeHandle** _Ptr, Std.NodeHandle** n)
 	{
 		if (_Ptr != null)
 		{
@@ -1270,31 +1270,31 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ClearCwjBsp(Std.RuntimeClassTreeAllocatorView* h, Std.RuntimeClassTreeValue* _Ptr)
+	internal static unsafe void ClearRuntimeClassTreeValue(Std.RuntimeClassTreeAllocatorView* h, Std.RuntimeClassTreeValue* _Ptr)
 	{
 	}
 
-	internal static unsafe uint CountClnInt(int ignored, DoubleSetNodeAllocator* _Al)
+	internal static unsafe uint CountDoubleSetAllocatorNodesInt(int ignored, DoubleSetNodeAllocator* _Al)
 	{
 		return MaxDoubleSetNodes(_Al);
 	}
 
-	internal static unsafe uint CountClpInt(int ignored, BoolSetNodeAllocator* _Al)
+	internal static unsafe uint CountBoolSetAllocatorNodesInt(int ignored, BoolSetNodeAllocator* _Al)
 	{
 		return MaxBoolSetNodes(_Al);
 	}
 
-	internal static unsafe uint CountBpzInt(int ignored, IntSetNodeAllocator* _Al)
+	internal static unsafe uint CountIntSetAllocatorNodesInt(int ignored, IntSetNodeAllocator* _Al)
 	{
 		return MaxIntSetNodes(_Al);
 	}
 
-	internal static unsafe uint CountCmnInt(int ignored, AnyHandleSetNodeAllocator* _Al)
+	internal static unsafe uint CountAnyHandleSetAllocatorNodesInt(int ignored, AnyHandleSetNodeAllocator* _Al)
 	{
 		return MaxAnyHandleSetNodes(_Al);
 	}
 
-	internal static unsafe uint CountCmxInt(int ignored, AStringSetNodeAllocator* _Al)
+	internal static unsafe uint CountAStringSetAllocatorNodesInt(int ignored, AStringSetNodeAllocator* _Al)
 	{
 		return MaxAStringSetNodes(_Al);
 	}
@@ -1305,7 +1305,7 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe uint CountCwkNodes(Std.RuntimeClassBase* h)
+	internal static unsafe uint CountRuntimeClassTreeNodes(Std.RuntimeClassBase* h)
 	{
 		return MaxRuntimeClassTreeNodes((RuntimeClassTreeNodeAllocator*)h);
 	}
@@ -1326,7 +1326,7 @@ internal partial class Module1
 		return (IFCAnyHandle*)_Val;
 	}
 
-	internal static unsafe uint CountCwjNil(Std.RuntimeClassTreeAllocatorView* h, Std.NilTag nil)
+	internal static unsafe uint CountRuntimeClassTreeNodesNil(Std.RuntimeClassTreeAllocatorView* h, Std.NilTag nil)
 	{
 		return MaxRuntimeClassTreeNodes((RuntimeClassTreeNodeAllocator*)h);
 	}
@@ -1347,9 +1347,9 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe Std.AnyHandleKeyMapNode* AllocateCiiNodes(Std.AnyHandleKeyMapAllocatorView* h, uint _Count)
+	internal static unsafe Std.AnyHandleKeyMapNode* AllocateAnyHandleKeyMapNodesFromView(Std.AnyHandleKeyMapAllocatorView* h, uint _Count)
 	{
-		return AllocateCihTreeNodes((AnyHandleKeyMapNodeAllocator*)h, _Count, null);
+		return AllocateAnyHandleKeyMapNodes((AnyHandleKeyMapNodeAllocator*)h, _Count, null);
 	}
 
 	internal static unsafe Std.RuntimeClassTreeAllocatorView* CastCifToCwjAlt(Std.StdBlock16_31* h)
@@ -1357,7 +1357,7 @@ internal partial class Module1
 		return (Std.RuntimeClassTreeAllocatorView*)h;
 	}
 
-	internal static unsafe uint CountCwkAlloc(RuntimeClassTreeNodeAllocator* _Al)
+	internal static unsafe uint CountRuntimeClassTreeAllocatorNodes(RuntimeClassTreeNodeAllocator* _Al)
 	{
 		return MaxRuntimeClassTreeNodes(_Al);
 	}
@@ -1387,7 +1387,7 @@ internal partial class Module1
 		*(long*)h = (long)AllocateAStringSetHead(h);
 	}
 
-	internal static unsafe Std.DoubleSetNode* AllocateCloNodes(Std.DoubleSetAllocatorView* h, uint _Count)
+	internal static unsafe Std.DoubleSetNode* AllocateDoubleSetNodesFromView(Std.DoubleSetAllocatorView* h, uint _Count)
 	{
 		return AllocateDoubleSetNodes((DoubleSetNodeAllocator*)h, _Count, null);
 	}
@@ -1397,17 +1397,17 @@ internal partial class Module1
 		return AllocateBoolSetNodes((BoolSetNodeAllocator*)h, _Count, null);
 	}
 
-	internal static unsafe Std.IntSetNode* AllocateBdrNodes(Std.IntSetNodeAllocView* h, uint _Count)
+	internal static unsafe Std.IntSetNode* AllocateIntSetNodesFromView(Std.IntSetNodeAllocView* h, uint _Count)
 	{
 		return AllocateIntSetNodes((IntSetNodeAllocator*)h, _Count, null);
 	}
 
-	internal static unsafe Std.AnyHandleSetNode* AllocateBwlNodes(Std.AnyHandleSetAllocatorView* h, uint _Count)
+	internal static unsafe Std.AnyHandleSetNode* AllocateAnyHandleSetNodesFromView(Std.AnyHandleSetAllocatorView* h, uint _Count)
 	{
 		return AllocateAnyHandleSetNodes((AnyHandleSetNodeAllocator*)h, _Count, null);
 	}
 
-	internal static unsafe Std.AStringSetNode* AllocateCigNodes(Std.AStringSetAllocatorView* h, uint _Count)
+	internal static unsafe Std.AStringSetNode* AllocateAStringSetNodesFromView(Std.AStringSetAllocatorView* h, uint _Count)
 	{
 		return AllocateAStringSetNodes((AStringSetNodeAllocator*)h, _Count, null);
 	}
@@ -1416,47 +1416,47 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void DeallocateCmxNodes(AStringSetNodeAllocator* h, Std.AStringSetNode** p)
+	internal static unsafe void DeallocateAStringSetNodes(AStringSetNodeAllocator* h, Std.AStringSetNode** p)
 	{
 	}
 
-	internal static unsafe void DeallocateCihNodes(AnyHandleKeyMapNodeAllocator* h, Std.AnyHandleKeyMapNode** p)
+	internal static unsafe void DeallocateAnyHandleKeyMapNodes(AnyHandleKeyMapNodeAllocator* h, Std.AnyHandleKeyMapNode** p)
 	{
 	}
 
-	internal static unsafe void DeallocateClnNodes(DoubleSetNodeAllocator* h, Std.DoubleSetNode** p)
+	internal static unsafe void DeallocateDoubleSetNodes(DoubleSetNodeAllocator* h, Std.DoubleSetNode** p)
 	{
 	}
 
-	internal static unsafe void DeallocateClpNodes(BoolSetNodeAllocator* h, Std.BoolNodeBlock** p)
+	internal static unsafe void DeallocateBoolSetNodes(BoolSetNodeAllocator* h, Std.BoolNodeBlock** p)
 	{
 	}
 
-	internal static unsafe void DeallocateClrNodes(IntKeyBoxNodeAllocator* h, Std.IntKeyBoxTreeNode** p)
+	internal static unsafe void DeallocateIntKeyBoxNodes(IntKeyBoxNodeAllocator* h, Std.IntKeyBoxTreeNode** p)
 	{
 	}
 
-	internal static unsafe void DeallocateBpvNodes(IndexPlusPickMapNodeAllocator* h, Std.IndexPlusPickMapNode** p)
+	internal static unsafe void DeallocateIndexPlusPickMapNodes(IndexPlusPickMapNodeAllocator* h, Std.IndexPlusPickMapNode** p)
 	{
 	}
 
-	internal static unsafe void DeallocateBpwNodes(PickPlusIndexMapNodeAllocator* h, Std.PickPlusIndexMapNode** p)
+	internal static unsafe void DeallocatePickPlusIndexMapNodes(PickPlusIndexMapNodeAllocator* h, Std.PickPlusIndexMapNode** p)
 	{
 	}
 
-	internal static unsafe void DeallocateBpzNodes(IntSetNodeAllocator* h, Std.IntSetNode** p)
+	internal static unsafe void DeallocateIntSetNodes(IntSetNodeAllocator* h, Std.IntSetNode** p)
 	{
 	}
 
-	internal static unsafe void DeallocateBqaNodes(ElementIdPlusIndexMapNodeAllocator* h, Std.ElementIdPlusIndexMapNode** p)
+	internal static unsafe void DeallocateElementIdPlusIndexMapNodes(ElementIdPlusIndexMapNodeAllocator* h, Std.ElementIdPlusIndexMapNode** p)
 	{
 	}
 
-	internal static unsafe void DeallocateBqbNodes(IndexPlusElementIdMapNodeAllocator* h, Std.NodeBox** p)
+	internal static unsafe void DeallocateIndexPlusElementIdMapNodes(IndexPlusElementIdMapNodeAllocator* h, Std.NodeBox** p)
 	{
 	}
 
-	internal static unsafe void DeallocateCmmNodes(PickBoxNodeAllocator* h, Std.PickBoxTreeNode** p)
+	internal static unsafe void DeallocatePickBoxNodes(PickBoxNodeAllocator* h, Std.PickBoxTreeNode** p)
 	{
 	}
 }

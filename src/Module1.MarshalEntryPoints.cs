@@ -66,7 +66,7 @@ unsafe internal partial class Module1
 	/// h. Example: if the first pointer-sized slot at h holds address A, the result is A, not h
 	/// itself. h must therefore be non-null and readable.
 	/// </summary>
-	static internal Std.IndexPlusPickMapNode* ReadBdcPointer(Std.IndexPlusPickNodeRef* h) { return *(Std.IndexPlusPickMapNode**)((byte*)h); }
+	static internal Std.IndexPlusPickMapNode* ReadIndexPlusPickNodeRefPointer(Std.IndexPlusPickNodeRef* h) { return *(Std.IndexPlusPickMapNode**)((byte*)h); }
 	/// <summary>
 	/// Pure relabelling casts that return the same address under another view type. All views of
 	/// one object alias the same memory, so a write through one view is visible through the others.
@@ -82,17 +82,17 @@ unsafe internal partial class Module1
 	static internal Std.IndexPlusPickMapNode** IndexPlusPickMapNodeLeftSlot(Std.IndexPlusPickMapNode* _Pnode) { return (Std.IndexPlusPickMapNode**)_Pnode; }
 	static internal void ReleaseBiwBuffer(NativeCore.FloatAllocatorLink* h, void* p, uint count) { FreeNativeMemory(p); }
 	/// <summary>
-	/// The same offset-0 read as ReadBdcPointer for the Bdi family. The Bnw and Bnx casts that
-	/// follow mirror the Bnt group.
+	/// The same offset-0 read as ReadIndexPlusPickNodeRefPointer for the PickPlusIndexNodeRef family. The PickPlusIndexMapComparePair and Bnx casts that
+	/// follow mirror the IndexPlusPickMapComparePair group.
 	/// </summary>
-	static internal Std.PickPlusIndexMapNode* ReadBdiPointer(Std.PickPlusIndexNodeRef* h) { return *(Std.PickPlusIndexMapNode**)((byte*)h); }
+	static internal Std.PickPlusIndexMapNode* ReadPickPlusIndexNodeRefPointer(Std.PickPlusIndexNodeRef* h) { return *(Std.PickPlusIndexMapNode**)((byte*)h); }
 	static internal Std.StdBlock16_21* PickPlusIndexComparePairToAllocPair(Std.PickPlusIndexMapComparePair* h) { return (Std.StdBlock16_21*)h; }
 	static internal Std.PickPlusIndexMapHeadAndSize* PickPlusIndexAllocPairToHeadAndSize(Std.StdBlock16_21* h) { return (Std.PickPlusIndexMapHeadAndSize*)h; }
 	static internal Std.PickPlusIndexMapNodeAllocView* PickPlusIndexAllocPairToNodeAlloc(Std.StdBlock16_21* h) { return (Std.PickPlusIndexMapNodeAllocView*)h; }
 	static internal Std.PickPlusIndexMapNode** PickPlusIndexMapNodeLeftSlot(Std.PickPlusIndexMapNode* _Pnode) { return (Std.PickPlusIndexMapNode**)_Pnode; }
 	static internal void ReleaseBiuBuffer(NativeCore.FloatAllocatorAltLink* h, void* p, uint count) { FreeNativeMemory(p); }
 	/// <summary>
-	/// The Bpx group has no Read helper here. IntSetAllocPairToNodeAlloc exposes a base type at the same
+	/// The IntSetComparePair group has no Read helper here. IntSetAllocPairToNodeAlloc exposes a base type at the same
 	/// address as the two views.
 	/// </summary>
 	static internal Std.StdBlock16_25* IntSetComparePairToAllocPair(Std.IntSetComparePair* h) { return (Std.StdBlock16_25*)h; }
@@ -109,7 +109,7 @@ unsafe internal partial class Module1
 	/// Drops the type entirely for callers that need a void pointer, with the address unchanged.
 	/// </summary>
 	static internal void* AkxToVoidPointer(Std.AkxHandle* h) { return (void*)h; }
-	static internal Std.ElementIdPlusIndexMapNode* ReadBdsPointer(Std.ElementIdPlusIndexNodeRef* h) { return *(Std.ElementIdPlusIndexMapNode**)((byte*)h); }
+	static internal Std.ElementIdPlusIndexMapNode* ReadElementIdPlusIndexNodeRefPointer(Std.ElementIdPlusIndexNodeRef* h) { return *(Std.ElementIdPlusIndexMapNode**)((byte*)h); }
 	static internal Std.StdBlock16_13* ElementIdPlusIndexComparePairToAllocPair(Std.ElementIdPlusIndexMapComparePair* h) { return (Std.StdBlock16_13*)h; }
 	static internal Std.ElementIdPlusIndexMapHeadAndSize* ElementIdPlusIndexAllocPairToHeadAndSize(Std.StdBlock16_13* h) { return (Std.ElementIdPlusIndexMapHeadAndSize*)h; }
 	static internal Std.ElementIdPlusIndexMapNodeAllocView* ElementIdPlusIndexAllocPairToNodeAlloc(Std.StdBlock16_13* h) { return (Std.ElementIdPlusIndexMapNodeAllocView*)h; }
@@ -119,7 +119,7 @@ unsafe internal partial class Module1
 	/// Same offset-0 read, here yielding a NodeBox pointer. IndexPlusElementIdMapNodeLeftSlot below is its
 	/// node-side partner.
 	/// </summary>
-	static internal Std.NodeBox* ReadBdyPointer(Std.IndexPlusElementIdNodeRef* h) { return *(Std.NodeBox**)((byte*)h); }
+	static internal Std.NodeBox* ReadIndexPlusElementIdNodeRefPointer(Std.IndexPlusElementIdNodeRef* h) { return *(Std.NodeBox**)((byte*)h); }
 	static internal Std.StdBlock16_19* IndexPlusElementIdComparePairToAllocPair(Std.IndexPlusElementIdMapComparePair* h) { return (Std.StdBlock16_19*)h; }
 	static internal Std.IndexPlusElementIdMapHeadAndSize* IndexPlusElementIdAllocPairToHeadAndSize(Std.StdBlock16_19* h) { return (Std.IndexPlusElementIdMapHeadAndSize*)h; }
 	static internal Std.IndexPlusElementIdMapNodeAllocView* IndexPlusElementIdAllocPairToNodeAlloc(Std.StdBlock16_19* h) { return (Std.IndexPlusElementIdMapNodeAllocView*)h; }

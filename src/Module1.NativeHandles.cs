@@ -414,7 +414,7 @@ internal unsafe partial class Module1
         }
         *(long*)self = 0L;
     }
-    internal unsafe static NativeCurveLoopNestedListHandle* ClearAdxHandle(NativeCurveLoopNestedListHandle *self)
+    internal unsafe static NativeCurveLoopNestedListHandle* ClearNativeCurveLoopNestedListHandle(NativeCurveLoopNestedListHandle *self)
     {
         *(long*)self = 0L;
         return self;
@@ -521,12 +521,12 @@ internal unsafe partial class Module1
         }
         *(long*)self = 0L;
     }
-    internal unsafe static NativeExtrusionCreationDataListHandle* ClearAebHandle(NativeExtrusionCreationDataListHandle *self)
+    internal unsafe static NativeExtrusionCreationDataListHandle* ClearNativeExtrusionCreationDataListHandle(NativeExtrusionCreationDataListHandle *self)
     {
         *(long*)self = 0L;
         return self;
     }
-    internal unsafe static NativeCurveLoopGroupListHandle* ClearAeaHandle(NativeCurveLoopGroupListHandle *self)
+    internal unsafe static NativeCurveLoopGroupListHandle* ClearNativeCurveLoopGroupListHandle(NativeCurveLoopGroupListHandle *self)
     {
         *(long*)self = 0L;
         return self;
@@ -552,7 +552,7 @@ internal unsafe partial class Module1
         }
         *(long*)self = 0L;
     }
-    internal unsafe static NativeGeometryObjectListHandle* ClearAdiHandle(NativeGeometryObjectListHandle *self)
+    internal unsafe static NativeGeometryObjectListHandle* ClearNativeGeometryObjectListHandle(NativeGeometryObjectListHandle *self)
     {
         *(long*)self = 0L;
         return self;
@@ -640,7 +640,7 @@ internal unsafe partial class Module1
         }
         *(long*)self = 0L;
     }
-    internal unsafe static NativeBoolListHandle* ClearAeyHandle(NativeBoolListHandle *self)
+    internal unsafe static NativeBoolListHandle* ClearNativeBoolListHandle(NativeBoolListHandle *self)
     {
         *(long*)self = 0L;
         return self;
@@ -695,7 +695,7 @@ internal unsafe partial class Module1
         *(EDMSelect**)self = value;
         return self;
     }
-    internal unsafe static NativeAnyHandleListHandle* ClearAdzHandle(NativeAnyHandleListHandle *self)
+    internal unsafe static NativeAnyHandleListHandle* ClearNativeAnyHandleListHandle(NativeAnyHandleListHandle *self)
     {
         *(long*)self = 0L;
         return self;
@@ -720,7 +720,7 @@ internal unsafe partial class Module1
         *(long*)self = 0L;
         return self;
     }
-    internal unsafe static NativeStringListHandle* ClearAexHandle(NativeStringListHandle *self)
+    internal unsafe static NativeStringListHandle* ClearNativeStringListHandle(NativeStringListHandle *self)
     {
         *(long*)self = 0L;
         return self;
@@ -739,17 +739,17 @@ internal unsafe partial class Module1
     {
         return self;
     }
-    internal unsafe static NativeFaceListHandle* ClearAdqHandle(NativeFaceListHandle *self)
+    internal unsafe static NativeFaceListHandle* ClearNativeFaceListHandle(NativeFaceListHandle *self)
     {
         *(long*)self = 0L;
         return self;
     }
-    internal unsafe static NativeExtrusionDataListHandle* ClearAdkHandle(NativeExtrusionDataListHandle *self)
+    internal unsafe static NativeExtrusionDataListHandle* ClearNativeExtrusionDataListHandle(NativeExtrusionDataListHandle *self)
     {
         *(long*)self = 0L;
         return self;
     }
-    internal unsafe static NativeCurveLoopListHandle* ClearAdnHandle(NativeCurveLoopListHandle *self)
+    internal unsafe static NativeCurveLoopListHandle* ClearNativeCurveLoopListHandle(NativeCurveLoopListHandle *self)
     {
         *(long*)self = 0L;
         return self;
@@ -780,7 +780,7 @@ internal unsafe partial class Module1
         *(long*)self = 0L;
         return self;
     }
-    internal unsafe static NativeIntListHandle* ClearAcyHandle(NativeIntListHandle *self)
+    internal unsafe static NativeIntListHandle* ClearNativeIntListHandle(NativeIntListHandle *self)
     {
         *(long*)self = 0L;
         return self;

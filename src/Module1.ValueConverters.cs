@@ -425,14 +425,14 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static void DeallocateStdBycNode(NativeCore.ByteStringDestroyer* _Al, Std.ByteStringHandle* _Ptr, Std.AllocTag param3)
+    internal unsafe static void DeallocateStdAnyHandleKeyMapBaseNode(NativeCore.ByteStringDestroyer* _Al, Std.ByteStringHandle* _Ptr, Std.AllocTag param3)
     {
-        DestroyStdBycNode((Std.AnyHandleKeyMapBase*)_Ptr);
+        DestroyStdAnyHandleKeyMapBaseNode((Std.AnyHandleKeyMapBase*)_Ptr);
     }
 
-    internal unsafe static void DeallocateStdBxkNode(NativeCore.IterAllocatorLink* _Al, Std.Block16_38* _Ptr, Std.AllocTag param3)
+    internal unsafe static void DeallocateStdDoubleSetBaseNode(NativeCore.IterAllocatorLink* _Al, Std.Block16_38* _Ptr, Std.AllocTag param3)
     {
-        DestroyStdBxkNode((Std.DoubleSetBase*)_Ptr);
+        DestroyStdDoubleSetBaseNode((Std.DoubleSetBase*)_Ptr);
     }
 
     internal unsafe static void DeallocateStdBxhNode(NativeCore.ByteStringAllocatorLink* _Al, Std.Block16_37* _Ptr, Std.AllocTag param3)
@@ -469,9 +469,9 @@ internal partial class Module1
     {
     }
 
-    internal unsafe static void DeallocateStdAwuNode(NativeCore.IntAllocatorLink* _Al, Std.Block16_39* _Ptr, Std.AllocTag param3)
+    internal unsafe static void DeallocateStdIntSetBaseNode(NativeCore.IntAllocatorLink* _Al, Std.Block16_39* _Ptr, Std.AllocTag param3)
     {
-        DestroyStdAwuNode((Std.IntSetBase*)_Ptr);
+        DestroyStdIntSetBaseNode((Std.IntSetBase*)_Ptr);
     }
 
     internal unsafe static void DestroyElementIdPlusIndex(ElementIdPlusIndexMapNodeAllocator* _Al, ElementIdPlusIndex* _Ptr)
@@ -504,9 +504,9 @@ internal partial class Module1
         DestroyStdBwaNode((Std.AnyHandleTreeCursor*)_Ptr);
     }
 
-    internal unsafe static void DeallocateStdBxnNode(NativeCore.NativeAllocatorHf* _Al, Std.Block16_24* _Ptr, Std.AllocTag param3)
+    internal unsafe static void DeallocateStdAStringSetBaseNode(NativeCore.NativeAllocatorHf* _Al, Std.Block16_24* _Ptr, Std.AllocTag param3)
     {
-        DestroyStdBxnNode((Std.AStringSetBase*)_Ptr);
+        DestroyStdAStringSetBaseNode((Std.AStringSetBase*)_Ptr);
     }
 
     internal unsafe static void DeallocateStdBwbNode(NativeCore.NativeAllocatorGq* _Al, Std.ShortHandle* _Ptr, Std.AllocTag param3)
@@ -529,7 +529,7 @@ internal partial class Module1
         return n;
     }
 
-    internal unsafe static Std.RuntimeClassTreeValue* PassThroughStdBspPointer(Std.RuntimeClassTreeValue* _Val)
+    internal unsafe static Std.RuntimeClassTreeValue* PassThroughRuntimeClassTreeValue(Std.RuntimeClassTreeValue* _Val)
     {
         return _Val;
     }
@@ -737,7 +737,7 @@ internal partial class Module1
         return h;
     }
 
-    internal unsafe static NativeCurveLoopListHandle* DerefAdnIterator(Layouts70.CurveLoopListIterator* h)
+    internal unsafe static NativeCurveLoopListHandle* DerefCurveLoopListIterator(Layouts70.CurveLoopListIterator* h)
     {
         return (NativeCurveLoopListHandle*)(*(long*)h);
     }

@@ -268,7 +268,7 @@ internal unsafe partial class Module1
     internal static Std.NodeBox* AllocateIndexPlusElementIdMapNodes(IndexPlusElementIdMapNodeAllocator* allocator, uint count, void* hint) => (Std.NodeBox*)AllocateBlocks(count, TreeNodeSize, hint);
     internal static Std.FloatNodeBox* AllocateElementIdSetNodes(ElementIdSetNodeAllocator* allocator, uint count, void* hint) => (Std.FloatNodeBox*)AllocateBlocks(count, TreeNodeSize, hint);
     internal static Std.NodeHandle* AllocateRuntimeClassTreeNodes(RuntimeClassTreeNodeAllocator* allocator, uint count, void* hint) => (Std.NodeHandle*)AllocateBlocks(count, TreeNodeSize, hint);
-    internal static Std.AnyHandleKeyMapNode* AllocateCihTreeNodes(AnyHandleKeyMapNodeAllocator* allocator, uint count, void* hint) => (Std.AnyHandleKeyMapNode*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.AnyHandleKeyMapNode* AllocateAnyHandleKeyMapNodes(AnyHandleKeyMapNodeAllocator* allocator, uint count, void* hint) => (Std.AnyHandleKeyMapNode*)AllocateBlocks(count, TreeNodeSize, hint);
     internal static Std.DoubleSetNode* AllocateDoubleSetNodes(DoubleSetNodeAllocator* allocator, uint count, void* hint) => (Std.DoubleSetNode*)AllocateBlocks(count, TreeNodeSize, hint);
     internal static Std.BoolNodeBlock* AllocateBoolSetNodes(BoolSetNodeAllocator* allocator, uint count, void* hint) => (Std.BoolNodeBlock*)AllocateBlocks(count, TreeNodeSize, hint);
     internal static Std.IntSetNode* AllocateIntSetNodes(IntSetNodeAllocator* allocator, uint count, void* hint) => (Std.IntSetNode*)AllocateBlocks(count, TreeNodeSize, hint);

@@ -258,18 +258,18 @@ internal unsafe partial class Module1
     internal static void FreeNodesGq(void* nodes) => NativeFree(nodes);
     internal static void FreeCharNodes(void* nodes) => NativeFree(nodes);
 
-    internal static void DestroyStdBycNode(void* node) => NativeFree(node);
-    internal static void DestroyStdBxkNode(void* node) => NativeFree(node);
+    internal static void DestroyStdAnyHandleKeyMapBaseNode(void* node) => NativeFree(node);
+    internal static void DestroyStdDoubleSetBaseNode(void* node) => NativeFree(node);
     internal static void DestroyStdBxhNode(void* node) => NativeFree(node);
     internal static void DestroyStdBvtNode(void* node) => NativeFree(node);
     internal static void DestroyStdZqNode(void* node) => NativeFree(node);
     internal static void DestroyStdZrNode(void* node) => NativeFree(node);
-    internal static void DestroyStdAwuNode(void* node) => NativeFree(node);
+    internal static void DestroyStdIntSetBaseNode(void* node) => NativeFree(node);
     internal static void DestroyStdZsNode(void* node) => NativeFree(node);
     internal static void DestroyStdZtNode(void* node) => NativeFree(node);
     internal static void DestroyStdBzlNode(void* node) => NativeFree(node);
     internal static void DestroyStdBwaNode(void* node) => NativeFree(node);
-    internal static void DestroyStdBxnNode(void* node) => NativeFree(node);
+    internal static void DestroyStdAStringSetBaseNode(void* node) => NativeFree(node);
     internal static void DestroyStdBwbNode(void* node) => NativeFree(node);
     internal static void DestroyStdZuNode(void* node) => NativeFree(node);
 

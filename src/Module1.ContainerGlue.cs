@@ -435,27 +435,27 @@ internal partial class Module1
 		return (Std.ListHandle*)h;
 	}
 
-	internal static unsafe void InitializeIndexPlusPickMapHead(Std.Block16_15* h)
+	internal static unsafe void InitializeIndexPlusPickMapHead(Std.IndexPlusPickMapTree* h)
 	{
 		*(long*)h = (long)AllocateIndexPlusPickMapHead(h);
 	}
 
-	internal static unsafe void InitializePickPlusIndexMapHead(Std.Block16_16* h)
+	internal static unsafe void InitializePickPlusIndexMapHead(Std.PickPlusIndexMapTree* h)
 	{
 		*(long*)h = (long)AllocatePickPlusIndexMapHead(h);
 	}
 
-	internal static unsafe void InitializeElementIdPlusIndexMapHead(Std.Block16_08* h)
+	internal static unsafe void InitializeElementIdPlusIndexMapHead(Std.ElementIdPlusIndexMapTree* h)
 	{
 		*(long*)h = (long)AllocateElementIdPlusIndexMapHead(h);
 	}
 
-	internal static unsafe void InitializeIndexPlusElementIdMapHead(Std.Block16_142* h)
+	internal static unsafe void InitializeIndexPlusElementIdMapHead(Std.IndexPlusElementIdMapTree* h)
 	{
 		*(long*)h = (long)AllocateIndexPlusElementIdMapHead(h);
 	}
 
-	internal static unsafe void InitializeElementIdSetHead(Std.Block16_07* h)
+	internal static unsafe void InitializeElementIdSetHead(Std.ElementIdSetTree* h)
 	{
 		*(long*)h = (long)AllocateElementIdSetHead(h);
 	}
@@ -880,7 +880,7 @@ internal partial class Module1
 		return MaxBoolSetNodes(_Al);
 	}
 
-	internal static unsafe Std.IntSetNodeAllocView* CastIntSetAllocPairToNodeAllocView(Std.StdBlock16_25* h)
+	internal static unsafe Std.IntSetNodeAllocView* CastIntSetAllocPairToNodeAllocView(Std.IntSetAllocPair* h)
 	{
 		return (Std.IntSetNodeAllocView*)h;
 	}

@@ -71,9 +71,9 @@ unsafe internal partial class Module1
 	/// Pure relabelling casts that return the same address under another view type. All views of
 	/// one object alias the same memory, so a write through one view is visible through the others.
 	/// </summary>
-	static internal Std.StdBlock16_20* IndexPlusPickComparePairToAllocPair(Std.IndexPlusPickMapComparePair* h) { return (Std.StdBlock16_20*)h; }
-	static internal Std.IndexPlusPickMapHeadAndSize* IndexPlusPickAllocPairToHeadAndSize(Std.StdBlock16_20* h) { return (Std.IndexPlusPickMapHeadAndSize*)h; }
-	static internal Std.IndexPlusPickMapNodeAllocView* IndexPlusPickAllocPairToNodeAlloc(Std.StdBlock16_20* h) { return (Std.IndexPlusPickMapNodeAllocView*)h; }
+	static internal Std.IndexPlusPickMapAllocPair* IndexPlusPickComparePairToAllocPair(Std.IndexPlusPickMapComparePair* h) { return (Std.IndexPlusPickMapAllocPair*)h; }
+	static internal Std.IndexPlusPickMapHeadAndSize* IndexPlusPickAllocPairToHeadAndSize(Std.IndexPlusPickMapAllocPair* h) { return (Std.IndexPlusPickMapHeadAndSize*)h; }
+	static internal Std.IndexPlusPickMapNodeAllocView* IndexPlusPickAllocPairToNodeAlloc(Std.IndexPlusPickMapAllocPair* h) { return (Std.IndexPlusPickMapNodeAllocView*)h; }
 	/// <summary>
 	/// Treats the node's own address as the address of its first pointer field. Dereferencing the
 	/// result yields the pointer the node stores at offset 0, the node-side counterpart of the
@@ -82,25 +82,25 @@ unsafe internal partial class Module1
 	static internal Std.IndexPlusPickMapNode** IndexPlusPickMapNodeLeftSlot(Std.IndexPlusPickMapNode* _Pnode) { return (Std.IndexPlusPickMapNode**)_Pnode; }
 	static internal void ReleaseBiwBuffer(NativeCore.FloatAllocatorLink* h, void* p, uint count) { FreeNativeMemory(p); }
 	/// <summary>
-	/// The same offset-0 read as ReadIndexPlusPickNodeRefPointer for the PickPlusIndexNodeRef family. The PickPlusIndexMapComparePair and Bnx casts that
+	/// The same offset-0 read as ReadIndexPlusPickNodeRefPointer for the PickPlusIndexNodeRef family. The PickPlusIndexMapComparePair and PickPlusIndexMapAllocPair casts that
 	/// follow mirror the IndexPlusPickMapComparePair group.
 	/// </summary>
 	static internal Std.PickPlusIndexMapNode* ReadPickPlusIndexNodeRefPointer(Std.PickPlusIndexNodeRef* h) { return *(Std.PickPlusIndexMapNode**)((byte*)h); }
-	static internal Std.StdBlock16_21* PickPlusIndexComparePairToAllocPair(Std.PickPlusIndexMapComparePair* h) { return (Std.StdBlock16_21*)h; }
-	static internal Std.PickPlusIndexMapHeadAndSize* PickPlusIndexAllocPairToHeadAndSize(Std.StdBlock16_21* h) { return (Std.PickPlusIndexMapHeadAndSize*)h; }
-	static internal Std.PickPlusIndexMapNodeAllocView* PickPlusIndexAllocPairToNodeAlloc(Std.StdBlock16_21* h) { return (Std.PickPlusIndexMapNodeAllocView*)h; }
+	static internal Std.PickPlusIndexMapAllocPair* PickPlusIndexComparePairToAllocPair(Std.PickPlusIndexMapComparePair* h) { return (Std.PickPlusIndexMapAllocPair*)h; }
+	static internal Std.PickPlusIndexMapHeadAndSize* PickPlusIndexAllocPairToHeadAndSize(Std.PickPlusIndexMapAllocPair* h) { return (Std.PickPlusIndexMapHeadAndSize*)h; }
+	static internal Std.PickPlusIndexMapNodeAllocView* PickPlusIndexAllocPairToNodeAlloc(Std.PickPlusIndexMapAllocPair* h) { return (Std.PickPlusIndexMapNodeAllocView*)h; }
 	static internal Std.PickPlusIndexMapNode** PickPlusIndexMapNodeLeftSlot(Std.PickPlusIndexMapNode* _Pnode) { return (Std.PickPlusIndexMapNode**)_Pnode; }
 	static internal void ReleaseBiuBuffer(NativeCore.FloatAllocatorAltLink* h, void* p, uint count) { FreeNativeMemory(p); }
 	/// <summary>
 	/// The IntSetComparePair group has no Read helper here. IntSetAllocPairToNodeAlloc exposes a base type at the same
 	/// address as the two views.
 	/// </summary>
-	static internal Std.StdBlock16_25* IntSetComparePairToAllocPair(Std.IntSetComparePair* h) { return (Std.StdBlock16_25*)h; }
-	static internal Std.IntSetHeadAndSize* IntSetAllocPairToHeadAndSize(Std.StdBlock16_25* h) { return (Std.IntSetHeadAndSize*)h; }
-	static internal Std.IntSetNodeAllocView* IntSetAllocPairToNodeAlloc(Std.StdBlock16_25* h) { return (Std.IntSetNodeAllocView*)h; }
+	static internal Std.IntSetAllocPair* IntSetComparePairToAllocPair(Std.IntSetComparePair* h) { return (Std.IntSetAllocPair*)h; }
+	static internal Std.IntSetHeadAndSize* IntSetAllocPairToHeadAndSize(Std.IntSetAllocPair* h) { return (Std.IntSetHeadAndSize*)h; }
+	static internal Std.IntSetNodeAllocView* IntSetAllocPairToNodeAlloc(Std.IntSetAllocPair* h) { return (Std.IntSetNodeAllocView*)h; }
 	static internal Std.IntSetNode** IntSetNodeLeftSlot(Std.IntSetNode* _Pnode) { return (Std.IntSetNode**)_Pnode; }
 	/// <summary>
-	/// A second route into IntSetHeadAndSize, starting from IntSetTree rather than StdBlock16_25. Both routes
+	/// A second route into IntSetHeadAndSize, starting from IntSetTree rather than IntSetAllocPair. Both routes
 	/// are plain address casts.
 	/// </summary>
 	static internal Std.IntSetHeadAndSize* IntSetToHeadAndSize(Std.IntSetTree* h) { return (Std.IntSetHeadAndSize*)h; }
@@ -110,9 +110,9 @@ unsafe internal partial class Module1
 	/// </summary>
 	static internal void* AkxToVoidPointer(Std.AkxHandle* h) { return (void*)h; }
 	static internal Std.ElementIdPlusIndexMapNode* ReadElementIdPlusIndexNodeRefPointer(Std.ElementIdPlusIndexNodeRef* h) { return *(Std.ElementIdPlusIndexMapNode**)((byte*)h); }
-	static internal Std.StdBlock16_13* ElementIdPlusIndexComparePairToAllocPair(Std.ElementIdPlusIndexMapComparePair* h) { return (Std.StdBlock16_13*)h; }
-	static internal Std.ElementIdPlusIndexMapHeadAndSize* ElementIdPlusIndexAllocPairToHeadAndSize(Std.StdBlock16_13* h) { return (Std.ElementIdPlusIndexMapHeadAndSize*)h; }
-	static internal Std.ElementIdPlusIndexMapNodeAllocView* ElementIdPlusIndexAllocPairToNodeAlloc(Std.StdBlock16_13* h) { return (Std.ElementIdPlusIndexMapNodeAllocView*)h; }
+	static internal Std.ElementIdPlusIndexMapAllocPair* ElementIdPlusIndexComparePairToAllocPair(Std.ElementIdPlusIndexMapComparePair* h) { return (Std.ElementIdPlusIndexMapAllocPair*)h; }
+	static internal Std.ElementIdPlusIndexMapHeadAndSize* ElementIdPlusIndexAllocPairToHeadAndSize(Std.ElementIdPlusIndexMapAllocPair* h) { return (Std.ElementIdPlusIndexMapHeadAndSize*)h; }
+	static internal Std.ElementIdPlusIndexMapNodeAllocView* ElementIdPlusIndexAllocPairToNodeAlloc(Std.ElementIdPlusIndexMapAllocPair* h) { return (Std.ElementIdPlusIndexMapNodeAllocView*)h; }
 	static internal Std.ElementIdPlusIndexMapNode** ElementIdPlusIndexMapNodeLeftSlot(Std.ElementIdPlusIndexMapNode* _Pnode) { return (Std.ElementIdPlusIndexMapNode**)_Pnode; }
 	static internal void ReleaseBinBuffer(NativeCore.IntAllocatorAltLink* h, void* p, uint count) { FreeNativeMemory(p); }
 	/// <summary>
@@ -120,9 +120,9 @@ unsafe internal partial class Module1
 	/// node-side partner.
 	/// </summary>
 	static internal Std.NodeBox* ReadIndexPlusElementIdNodeRefPointer(Std.IndexPlusElementIdNodeRef* h) { return *(Std.NodeBox**)((byte*)h); }
-	static internal Std.StdBlock16_19* IndexPlusElementIdComparePairToAllocPair(Std.IndexPlusElementIdMapComparePair* h) { return (Std.StdBlock16_19*)h; }
-	static internal Std.IndexPlusElementIdMapHeadAndSize* IndexPlusElementIdAllocPairToHeadAndSize(Std.StdBlock16_19* h) { return (Std.IndexPlusElementIdMapHeadAndSize*)h; }
-	static internal Std.IndexPlusElementIdMapNodeAllocView* IndexPlusElementIdAllocPairToNodeAlloc(Std.StdBlock16_19* h) { return (Std.IndexPlusElementIdMapNodeAllocView*)h; }
+	static internal Std.IndexPlusElementIdMapAllocPair* IndexPlusElementIdComparePairToAllocPair(Std.IndexPlusElementIdMapComparePair* h) { return (Std.IndexPlusElementIdMapAllocPair*)h; }
+	static internal Std.IndexPlusElementIdMapHeadAndSize* IndexPlusElementIdAllocPairToHeadAndSize(Std.IndexPlusElementIdMapAllocPair* h) { return (Std.IndexPlusElementIdMapHeadAndSize*)h; }
+	static internal Std.IndexPlusElementIdMapNodeAllocView* IndexPlusElementIdAllocPairToNodeAlloc(Std.IndexPlusElementIdMapAllocPair* h) { return (Std.IndexPlusElementIdMapNodeAllocView*)h; }
 	static internal Std.NodeBox** IndexPlusElementIdMapNodeLeftSlot(Std.NodeBox* _Pnode) { return (Std.NodeBox**)_Pnode; }
 	static internal void ReleaseBilBuffer(NativeCore.IntAllocatorBaseLink* h, void* p, uint count) { FreeNativeMemory(p); }
 	static internal Std.AxiNodeHandle** AxiHandleToBhuPointer(NativeCore.AxiHandleBox* h) { return (Std.AxiNodeHandle**)h; }
@@ -133,23 +133,23 @@ unsafe internal partial class Module1
 	static internal void ReleaseBhfBuffer(NativeCore.NativeAllocatorHf* h, void* p, uint count) { FreeNativeMemory(p); }
 	static internal Std.ShortHandle** AyiHandleToBgrPointer(NativeCore.AyiHandle* h) { return (Std.ShortHandle**)h; }
 	static internal void ReleaseBgqBuffer(NativeCore.NativeAllocatorGq* h, void* p, uint count) { FreeNativeMemory(p); }
-	static internal Std.StdBlock16_12* ElementIdSetComparePairToAllocPair(Std.ElementIdSetComparePair* h) { return (Std.StdBlock16_12*)h; }
-	static internal Std.ElementIdSetHeadAndSize* ElementIdSetAllocPairToHeadAndSize(Std.StdBlock16_12* h) { return (Std.ElementIdSetHeadAndSize*)h; }
-	static internal Std.ElementIdSetNodeAllocView* ElementIdSetAllocPairToNodeAlloc(Std.StdBlock16_12* h) { return (Std.ElementIdSetNodeAllocView*)h; }
+	static internal Std.ElementIdSetAllocPair* ElementIdSetComparePairToAllocPair(Std.ElementIdSetComparePair* h) { return (Std.ElementIdSetAllocPair*)h; }
+	static internal Std.ElementIdSetHeadAndSize* ElementIdSetAllocPairToHeadAndSize(Std.ElementIdSetAllocPair* h) { return (Std.ElementIdSetHeadAndSize*)h; }
+	static internal Std.ElementIdSetNodeAllocView* ElementIdSetAllocPairToNodeAlloc(Std.ElementIdSetAllocPair* h) { return (Std.ElementIdSetNodeAllocView*)h; }
 	static internal Std.FloatNodeBox** ElementIdSetNodeLeftSlot(Std.FloatNodeBox* _Pnode) { return (Std.FloatNodeBox**)_Pnode; }
 	/// <summary>
-	/// A second route into ElementIdSetHeadAndSize from Block16_07, parallel to ElementIdSetAllocPairToHeadAndSize.
+	/// A second route into ElementIdSetHeadAndSize from ElementIdSetTree, parallel to ElementIdSetAllocPairToHeadAndSize.
 	/// </summary>
-	static internal Std.ElementIdSetHeadAndSize* ElementIdSetToHeadAndSize(Std.Block16_07* h) { return (Std.ElementIdSetHeadAndSize*)h; }
+	static internal Std.ElementIdSetHeadAndSize* ElementIdSetToHeadAndSize(Std.ElementIdSetTree* h) { return (Std.ElementIdSetHeadAndSize*)h; }
 	static internal void ReleaseBgdBuffer(NativeCore.CharAllocatorLink* h, void* p, uint count) { FreeNativeMemory(p); }
 	/// <summary>
 	/// These four have exactly the same bodies as IntSetComparePairToAllocPair, IntSetAllocPairToHeadAndSize, ElementIdSetComparePairToAllocPair
 	/// and ElementIdSetAllocPairToHeadAndSize, so either name yields the same address.
 	/// </summary>
-	static internal Std.StdBlock16_25* IntSetComparePairToAllocPairAlt(Std.IntSetComparePair* h) { return (Std.StdBlock16_25*)h; }
-	static internal Std.IntSetHeadAndSize* IntSetAllocPairToHeadAndSizeAlt(Std.StdBlock16_25* h) { return (Std.IntSetHeadAndSize*)h; }
-	static internal Std.StdBlock16_12* ElementIdSetComparePairToAllocPairAlt(Std.ElementIdSetComparePair* h) { return (Std.StdBlock16_12*)h; }
-	static internal Std.ElementIdSetHeadAndSize* ElementIdSetAllocPairToHeadAndSizeAlt(Std.StdBlock16_12* h) { return (Std.ElementIdSetHeadAndSize*)h; }
+	static internal Std.IntSetAllocPair* IntSetComparePairToAllocPairAlt(Std.IntSetComparePair* h) { return (Std.IntSetAllocPair*)h; }
+	static internal Std.IntSetHeadAndSize* IntSetAllocPairToHeadAndSizeAlt(Std.IntSetAllocPair* h) { return (Std.IntSetHeadAndSize*)h; }
+	static internal Std.ElementIdSetAllocPair* ElementIdSetComparePairToAllocPairAlt(Std.ElementIdSetComparePair* h) { return (Std.ElementIdSetAllocPair*)h; }
+	static internal Std.ElementIdSetHeadAndSize* ElementIdSetAllocPairToHeadAndSizeAlt(Std.ElementIdSetAllocPair* h) { return (Std.ElementIdSetHeadAndSize*)h; }
 	/// <summary>
 	/// Null test for a native handle. It reads the first eight bytes of x as one 64-bit integer and
 	/// returns true only when all eight are zero; the second argument is never read. MarshalAs U1

@@ -476,7 +476,7 @@ internal partial class Module1
         return handle;
     }
 
-    internal unsafe static Std.ElementIdSetTreeRef* ConvertToNodeHead(Std.Block16_07* handle)
+    internal unsafe static Std.ElementIdSetTreeRef* ConvertToNodeHead(Std.ElementIdSetTree* handle)
     {
         return (Std.ElementIdSetTreeRef*)handle;
     }
@@ -492,7 +492,7 @@ internal partial class Module1
         return handle;
     }
 
-    internal unsafe static Std.IndexPlusPickMapRef* ConvertToMapHead(Std.Block16_15* handle)
+    internal unsafe static Std.IndexPlusPickMapRef* ConvertToMapHead(Std.IndexPlusPickMapTree* handle)
     {
         return (Std.IndexPlusPickMapRef*)handle;
     }
@@ -502,7 +502,7 @@ internal partial class Module1
         return (Std.Block16_34*)AllocateBlocks(nObjects, 16ul, hint);
     }
 
-    internal unsafe static Std.PickPlusIndexMapRef* ConvertToListHeadAlt(Std.Block16_16* handle)
+    internal unsafe static Std.PickPlusIndexMapRef* ConvertToListHeadAlt(Std.PickPlusIndexMapTree* handle)
     {
         return (Std.PickPlusIndexMapRef*)handle;
     }
@@ -512,7 +512,7 @@ internal partial class Module1
         return (Std.Block16_35*)AllocateBlocks(nObjects, 16ul, hint);
     }
 
-    internal unsafe static Std.ElementIdPlusIndexMapRef* ConvertToSetHead(Std.Block16_08* handle)
+    internal unsafe static Std.ElementIdPlusIndexMapRef* ConvertToSetHead(Std.ElementIdPlusIndexMapTree* handle)
     {
         return (Std.ElementIdPlusIndexMapRef*)handle;
     }
@@ -522,7 +522,7 @@ internal partial class Module1
         return (Std.Block16_27*)AllocateBlocks(nObjects, 16ul, hint);
     }
 
-    internal unsafe static Std.IndexPlusElementIdMapRef* ConvertToVectorHead(Std.Block16_142* handle)
+    internal unsafe static Std.IndexPlusElementIdMapRef* ConvertToVectorHead(Std.IndexPlusElementIdMapTree* handle)
     {
         return (Std.IndexPlusElementIdMapRef*)handle;
     }

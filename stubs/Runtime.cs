@@ -250,11 +250,11 @@ internal unsafe partial class Module1
     /// </summary>
     private static uint MaxNodes() => (uint)(uint.MaxValue / TreeNodeSize);
 
-    internal static void* AllocateIndexPlusPickMapHead(Std.Block16_15* tree) => AllocateTreeHead(PairTreeNodeSize);
-    internal static void* AllocatePickPlusIndexMapHead(Std.Block16_16* tree) => AllocateTreeHead(PairTreeNodeSize);
-    internal static void* AllocateElementIdPlusIndexMapHead(Std.Block16_08* tree) => AllocateTreeHead(TreeNodeSize);
-    internal static void* AllocateIndexPlusElementIdMapHead(Std.Block16_142* tree) => AllocateTreeHead(TreeNodeSize);
-    internal static void* AllocateElementIdSetHead(Std.Block16_07* tree) => AllocateTreeHead(TreeNodeSize);
+    internal static void* AllocateIndexPlusPickMapHead(Std.IndexPlusPickMapTree* tree) => AllocateTreeHead(PairTreeNodeSize);
+    internal static void* AllocatePickPlusIndexMapHead(Std.PickPlusIndexMapTree* tree) => AllocateTreeHead(PairTreeNodeSize);
+    internal static void* AllocateElementIdPlusIndexMapHead(Std.ElementIdPlusIndexMapTree* tree) => AllocateTreeHead(TreeNodeSize);
+    internal static void* AllocateIndexPlusElementIdMapHead(Std.IndexPlusElementIdMapTree* tree) => AllocateTreeHead(TreeNodeSize);
+    internal static void* AllocateElementIdSetHead(Std.ElementIdSetTree* tree) => AllocateTreeHead(TreeNodeSize);
     internal static void* AllocateDoubleSetHead(Std.DoubleSetTree* tree) => AllocateTreeHead(TreeNodeSize);
     internal static void* AllocateBoolSetHead(Std.BoolSetTree* tree) => AllocateTreeHead(TreeNodeSize);
     internal static void* AllocateIntSetHead(Std.IntSetTree* tree) => AllocateTreeHead(TreeNodeSize);

@@ -138,13 +138,13 @@ namespace Std
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Block16_07
+    internal struct ElementIdSetTree
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Block16_08
+    internal struct ElementIdPlusIndexMapTree
     {
     }
 
@@ -156,19 +156,19 @@ namespace Std
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Block16_142
+    internal struct IndexPlusElementIdMapTree
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Block16_15
+    internal struct IndexPlusPickMapTree
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Block16_16
+    internal struct PickPlusIndexMapTree
     {
     }
 
@@ -988,13 +988,13 @@ namespace Std
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct StdBlock16_12
+    internal struct ElementIdSetAllocPair
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct StdBlock16_13
+    internal struct ElementIdPlusIndexMapAllocPair
     {
     }
 
@@ -1006,19 +1006,19 @@ namespace Std
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct StdBlock16_19
+    internal struct IndexPlusElementIdMapAllocPair
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct StdBlock16_20
+    internal struct IndexPlusPickMapAllocPair
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct StdBlock16_21
+    internal struct PickPlusIndexMapAllocPair
     {
     }
 
@@ -1036,7 +1036,7 @@ namespace Std
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct StdBlock16_25
+    internal struct IntSetAllocPair
     {
     }
 

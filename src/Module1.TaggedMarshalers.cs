@@ -476,7 +476,7 @@ internal partial class Module1
         return handle;
     }
 
-    internal unsafe static Std.ElementIdSetTreeRef* ConvertToNodeHead(Std.ElementIdSetTree* handle)
+    internal unsafe static Std.ElementIdSetTreeRef* ElementIdSetTreeToRef(Std.ElementIdSetTree* handle)
     {
         return (Std.ElementIdSetTreeRef*)handle;
     }
@@ -492,7 +492,7 @@ internal partial class Module1
         return handle;
     }
 
-    internal unsafe static Std.IndexPlusPickMapRef* ConvertToMapHead(Std.IndexPlusPickMapTree* handle)
+    internal unsafe static Std.IndexPlusPickMapRef* IndexPlusPickMapTreeToRef(Std.IndexPlusPickMapTree* handle)
     {
         return (Std.IndexPlusPickMapRef*)handle;
     }
@@ -502,7 +502,7 @@ internal partial class Module1
         return (Std.Block16_34*)AllocateBlocks(nObjects, 16ul, hint);
     }
 
-    internal unsafe static Std.PickPlusIndexMapRef* ConvertToListHeadAlt(Std.PickPlusIndexMapTree* handle)
+    internal unsafe static Std.PickPlusIndexMapRef* PickPlusIndexMapTreeToRef(Std.PickPlusIndexMapTree* handle)
     {
         return (Std.PickPlusIndexMapRef*)handle;
     }
@@ -512,7 +512,7 @@ internal partial class Module1
         return (Std.Block16_35*)AllocateBlocks(nObjects, 16ul, hint);
     }
 
-    internal unsafe static Std.ElementIdPlusIndexMapRef* ConvertToSetHead(Std.ElementIdPlusIndexMapTree* handle)
+    internal unsafe static Std.ElementIdPlusIndexMapRef* ElementIdPlusIndexMapTreeToRef(Std.ElementIdPlusIndexMapTree* handle)
     {
         return (Std.ElementIdPlusIndexMapRef*)handle;
     }
@@ -522,7 +522,7 @@ internal partial class Module1
         return (Std.Block16_27*)AllocateBlocks(nObjects, 16ul, hint);
     }
 
-    internal unsafe static Std.IndexPlusElementIdMapRef* ConvertToVectorHead(Std.IndexPlusElementIdMapTree* handle)
+    internal unsafe static Std.IndexPlusElementIdMapRef* IndexPlusElementIdMapTreeToRef(Std.IndexPlusElementIdMapTree* handle)
     {
         return (Std.IndexPlusElementIdMapRef*)handle;
     }
@@ -532,7 +532,7 @@ internal partial class Module1
         return (Std.Block16_33*)AllocateBlocks(nObjects, 16ul, hint);
     }
 
-    internal unsafe static Std.ElementIdSetTreeRef* ConvertToListHead(Std.ElementIdSetComparePair* handle)
+    internal unsafe static Std.ElementIdSetTreeRef* ElementIdSetComparePairToRef(Std.ElementIdSetComparePair* handle)
     {
         return (Std.ElementIdSetTreeRef*)handle;
     }
@@ -552,22 +552,22 @@ internal partial class Module1
         return (Std.NodeBase**)handle;
     }
 
-    internal unsafe static Std.IndexPlusPickMapRef* ConvertToMapNode(Std.IndexPlusPickMapComparePair* handle)
+    internal unsafe static Std.IndexPlusPickMapRef* IndexPlusPickComparePairToRef(Std.IndexPlusPickMapComparePair* handle)
     {
         return (Std.IndexPlusPickMapRef*)handle;
     }
 
-    internal unsafe static Std.PickPlusIndexMapRef* ConvertToListNode(Std.PickPlusIndexMapComparePair* handle)
+    internal unsafe static Std.PickPlusIndexMapRef* PickPlusIndexComparePairToRef(Std.PickPlusIndexMapComparePair* handle)
     {
         return (Std.PickPlusIndexMapRef*)handle;
     }
 
-    internal unsafe static Std.ElementIdPlusIndexMapRef* ConvertToSetNode(Std.ElementIdPlusIndexMapComparePair* handle)
+    internal unsafe static Std.ElementIdPlusIndexMapRef* ElementIdPlusIndexComparePairToRef(Std.ElementIdPlusIndexMapComparePair* handle)
     {
         return (Std.ElementIdPlusIndexMapRef*)handle;
     }
 
-    internal unsafe static Std.IndexPlusElementIdMapRef* ConvertToVectorNode(Std.IndexPlusElementIdMapComparePair* handle)
+    internal unsafe static Std.IndexPlusElementIdMapRef* IndexPlusElementIdComparePairToRef(Std.IndexPlusElementIdMapComparePair* handle)
     {
         return (Std.IndexPlusElementIdMapRef*)handle;
     }

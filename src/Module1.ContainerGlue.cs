@@ -2,14 +2,14 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-	internal static unsafe Std.NodeBox** IdentityNodeRef(Std.NodeBox** _Val)
+	internal static unsafe Std.IndexPlusElementIdMapNode** IdentityNodeRef(Std.IndexPlusElementIdMapNode** _Val)
 	{
 		return _Val;
 	}
 
 
 
-	internal static unsafe void ReleaseNodeRef(Std.IndexPlusElementIdMapNodeAllocView* h, Std.NodeBox** _Ptr)
+	internal static unsafe void ReleaseNodeRef(Std.IndexPlusElementIdMapNodeAllocView* h, Std.IndexPlusElementIdMapNode** _Ptr)
 	{
 	}
 
@@ -35,14 +35,14 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe Std.FloatNodeBox** IdentityFloatNodeRef(Std.FloatNodeBox** _Val)
+	internal static unsafe Std.ElementIdSetNode** IdentityElementIdSetNodeRef(Std.ElementIdSetNode** _Val)
 	{
 		return _Val;
 	}
 
 
 
-	internal static unsafe void ReleaseFloatNodeRef(Std.ElementIdSetNodeAllocView* h, Std.FloatNodeBox** _Ptr)
+	internal static unsafe void ReleaseElementIdSetNodeRef(Std.ElementIdSetNodeAllocView* h, Std.ElementIdSetNode** _Ptr)
 	{
 	}
 
@@ -94,7 +94,7 @@ internal partial class Module1
 
 
 
-	internal static unsafe void ReleaseBoolPointer(Std.BoolCursor* h, bool* _Ptr)
+	internal static unsafe void ReleaseBoolPointer(Std.BoolSetAllocatorView* h, bool* _Ptr)
 	{
 	}
 
@@ -231,9 +231,9 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe Std.DoubleTree* CastCbgToCtv([In] Std.DoubleSetTree* h)
+	internal static unsafe Std.DoubleSetCompare* CastDoubleSetTreeToCompare([In] Std.DoubleSetTree* h)
 	{
-		return (Std.DoubleTree*)h;
+		return (Std.DoubleSetCompare*)h;
 	}
 
 	internal static unsafe double* IdentityDoubleTreeValue([In] Std.DoubleSetBase* h, double* _Val)
@@ -251,9 +251,9 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe Std.BoolTree* CastCbhToCtw([In] Std.BoolSetTree* h)
+	internal static unsafe Std.BoolSetCompare* CastBoolSetTreeToCompare([In] Std.BoolSetTree* h)
 	{
-		return (Std.BoolTree*)h;
+		return (Std.BoolSetCompare*)h;
 	}
 
 	internal static unsafe bool* IdentityBoolTreeValue([In] Std.BoolNodeHandle* h, bool* _Val)
@@ -291,9 +291,9 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe Std.AnyHandleTree* CastBwnToCtx([In] Std.AnyHandleSetTree* h)
+	internal static unsafe Std.AnyHandleSetCompare* CastAnyHandleSetTreeToCompare([In] Std.AnyHandleSetTree* h)
 	{
-		return (Std.AnyHandleTree*)h;
+		return (Std.AnyHandleSetCompare*)h;
 	}
 
 	internal static unsafe IFCAnyHandle* IdentityAnyHandleBwaValue([In] Std.AnyHandleTreeCursor* h, IFCAnyHandle* _Val)
@@ -311,9 +311,9 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe Std.StringTree* CastCbsToCty([In] Std.AStringSetTree* h)
+	internal static unsafe Std.AStringSetCompare* CastAStringSetTreeToCompare([In] Std.AStringSetTree* h)
 	{
-		return (Std.StringTree*)h;
+		return (Std.AStringSetCompare*)h;
 	}
 
 	internal static unsafe AString* IdentityAStringSetValue([In] Std.AStringSetBase* h, AString* _Val)
@@ -326,26 +326,26 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool LessThanBoolCtw([In] Std.BoolTree* h, bool* _Left, bool* _Right)
+	internal static unsafe bool LessThanBools([In] Std.BoolSetCompare* h, bool* _Left, bool* _Right)
 	{
 		return *(byte*)_Left < *(byte*)_Right;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool LessThanDoubleCtv([In] Std.DoubleTree* h, double* _Left, double* _Right)
+	internal static unsafe bool LessThanDoubles([In] Std.DoubleSetCompare* h, double* _Left, double* _Right)
 	{
 		int result = ((*_Left < *_Right) ? 1 : 0);
 		return (byte)result != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool EqualAnyHandleCtx([In] Std.AnyHandleTree* h, IFCAnyHandle* _Left, IFCAnyHandle* _Right)
+	internal static unsafe bool EqualAnyHandles([In] Std.AnyHandleSetCompare* h, IFCAnyHandle* _Left, IFCAnyHandle* _Right)
 	{
 		return OperatorEquals(_Left, _Right);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool EqualAStringCty([In] Std.StringTree* h, AString* _Left, AString* _Right)
+	internal static unsafe bool EqualAStrings([In] Std.AStringSetCompare* h, AString* _Left, AString* _Right)
 	{
 		return OperatorEquals(_Left, _Right);
 	}
@@ -370,9 +370,9 @@ internal partial class Module1
 		return (Std.ByteStringHandle*)AllocateBlocks(nObjects, 16uL, hint);
 	}
 
-	internal static unsafe Std.DoubleTree* CastCdiToCtv([In] Std.CdiBase* h)
+	internal static unsafe Std.DoubleSetCompare* CastCdiToCtv([In] Std.CdiBase* h)
 	{
-		return (Std.DoubleTree*)h;
+		return (Std.DoubleSetCompare*)h;
 	}
 
 	internal static unsafe double* IdentityDouble2(double* _Val)
@@ -380,9 +380,9 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal static unsafe Std.BoolTree* CastCdjToCtw([In] Std.CdjBase* h)
+	internal static unsafe Std.BoolSetCompare* CastCdjToCtw([In] Std.CdjBase* h)
 	{
-		return (Std.BoolTree*)h;
+		return (Std.BoolSetCompare*)h;
 	}
 
 	internal static unsafe bool* IdentityBool2(bool* _Val)
@@ -400,9 +400,9 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal static unsafe Std.AnyHandleTree* CastBwwToCtx([In] Std.BwwBase* h)
+	internal static unsafe Std.AnyHandleSetCompare* CastBwwToCtx([In] Std.BwwBase* h)
 	{
-		return (Std.AnyHandleTree*)h;
+		return (Std.AnyHandleSetCompare*)h;
 	}
 
 	internal static unsafe IFCAnyHandle* IdentityAnyHandle2(IFCAnyHandle* _Val)
@@ -410,9 +410,9 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal static unsafe Std.StringTree* CastCdtToCty([In] Std.CdtBase* h)
+	internal static unsafe Std.AStringSetCompare* CastCdtToCty([In] Std.CdtBase* h)
 	{
-		return (Std.StringTree*)h;
+		return (Std.AStringSetCompare*)h;
 	}
 
 	internal static unsafe AString* IdentityAString(AString* _Val)
@@ -475,12 +475,12 @@ internal partial class Module1
 		return AllocateElementIdPlusIndexMapNodes((ElementIdPlusIndexMapNodeAllocator*)h, _Count, null);
 	}
 
-	internal static unsafe Std.NodeBox* AllocateBeaNodes(Std.IndexPlusElementIdMapNodeAllocView* h, uint _Count)
+	internal static unsafe Std.IndexPlusElementIdMapNode* AllocateIndexPlusElementIdMapNodesFromView(Std.IndexPlusElementIdMapNodeAllocView* h, uint _Count)
 	{
 		return AllocateIndexPlusElementIdMapNodes((IndexPlusElementIdMapNodeAllocator*)h, _Count, null);
 	}
 
-	internal static unsafe Std.FloatNodeBox* AllocateBfoNodes(Std.ElementIdSetNodeAllocView* h, uint _Count)
+	internal static unsafe Std.ElementIdSetNode* AllocateElementIdSetNodesFromView(Std.ElementIdSetNodeAllocView* h, uint _Count)
 	{
 		return AllocateElementIdSetNodes((ElementIdSetNodeAllocator*)h, _Count, null);
 	}
@@ -552,7 +552,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void ReleaseClqNodes(BoolSetNodeAllocator* _Al, Std.BoolNodeBlock** _Ptr)
+	internal static unsafe void ReleaseBoolSetNodes(BoolSetNodeAllocator* _Al, Std.BoolSetNode** _Ptr)
 	{
 	}
 
@@ -576,7 +576,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void ReleaseBeaNodes(IndexPlusElementIdMapNodeAllocator* _Al, Std.NodeBox** _Ptr)
+	internal static unsafe void ReleaseIndexPlusElementIdMapNodes(IndexPlusElementIdMapNodeAllocator* _Al, Std.IndexPlusElementIdMapNode** _Ptr)
 	{
 	}
 
@@ -588,7 +588,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void ReleaseBfoNodes(ElementIdSetNodeAllocator* _Al, Std.FloatNodeBox** _Ptr)
+	internal static unsafe void ReleaseElementIdSetNodes(ElementIdSetNodeAllocator* _Al, Std.ElementIdSetNode** _Ptr)
 	{
 	}
 
@@ -670,7 +670,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void CopyBeaRef(Std.IndexPlusElementIdMapNodeAllocView* h, Std.NodeBox** _Ptr, Std.NodeBox** n)
+	internal static unsafe void CopyIndexPlusElementIdMapNodeRef(Std.IndexPlusElementIdMapNodeAllocView* h, Std.IndexPlusElementIdMapNode** _Ptr, Std.IndexPlusElementIdMapNode** n)
 	{
 		if (_Ptr != null)
 		{
@@ -678,7 +678,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void CopyBfoRef(Std.ElementIdSetNodeAllocView* h, Std.FloatNodeBox** _Ptr, Std.FloatNodeBox** n)
+	internal static unsafe void CopyElementIdSetNodeRef(Std.ElementIdSetNodeAllocView* h, Std.ElementIdSetNode** _Ptr, Std.ElementIdSetNode** n)
 	{
 		if (_Ptr != null)
 		{
@@ -820,14 +820,14 @@ internal partial class Module1
 		return (Std.DoubleSetAllocatorView*)h;
 	}
 
-	internal static unsafe uint CountChjNil(Std.BoolCursor* h, Std.NilTag nil)
+	internal static unsafe uint CountBoolSetNodesNil(Std.BoolSetAllocatorView* h, Std.NilTag nil)
 	{
 		return MaxBoolSetNodes((BoolSetNodeAllocator*)h);
 	}
 
-	internal static unsafe Std.BoolCursor* CastCbhToChj(Std.BoolSetTree* h)
+	internal static unsafe Std.BoolSetAllocatorView* CastBoolSetTreeToAllocatorView(Std.BoolSetTree* h)
 	{
-		return (Std.BoolCursor*)h;
+		return (Std.BoolSetAllocatorView*)h;
 	}
 
 	internal static unsafe uint CountIntSetNodesNil(Std.IntSetNodeAllocView* h, Std.NilTag nil)
@@ -870,9 +870,9 @@ internal partial class Module1
 		return MaxDoubleSetNodes(_Al);
 	}
 
-	internal static unsafe Std.BoolCursor* CastCfjToChj(Std.StdBlock16_23* h)
+	internal static unsafe Std.BoolSetAllocatorView* CastCfjToChj(Std.StdBlock16_23* h)
 	{
-		return (Std.BoolCursor*)h;
+		return (Std.BoolSetAllocatorView*)h;
 	}
 
 	internal static unsafe uint CountBoolSetAllocatorNodes(BoolSetNodeAllocator* _Al)
@@ -948,7 +948,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe Std.BoolNodeBlock* CreateCbhNode(Std.BoolNodeHandle* h, Std.NilTag nil, bool* _Val)
+	internal static unsafe Std.BoolSetNode* CreateCbhNode(Std.BoolNodeHandle* h, Std.NilTag nil, bool* _Val)
 	{
 		return AllocateBoolSetNode((Std.BoolSetTree*)h, _Val);
 	}
@@ -1039,7 +1039,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void DestroyBoolSetNodes(BoolSetNodeAllocator* _Al, Std.BoolNodeBlock** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyBoolSetNodes(BoolSetNodeAllocator* _Al, Std.BoolSetNode** _Ptr, Std.AllocTag tag)
 	{
 	}
 
@@ -1063,7 +1063,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void DestroyIndexPlusElementIdMapNodes(IndexPlusElementIdMapNodeAllocator* _Al, Std.NodeBox** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyIndexPlusElementIdMapNodes(IndexPlusElementIdMapNodeAllocator* _Al, Std.IndexPlusElementIdMapNode** _Ptr, Std.AllocTag tag)
 	{
 	}
 
@@ -1075,7 +1075,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void DestroyElementIdSetNodes(ElementIdSetNodeAllocator* _Al, Std.FloatNodeBox** _Ptr, Std.AllocTag tag)
+	internal static unsafe void DestroyElementIdSetNodes(ElementIdSetNodeAllocator* _Al, Std.ElementIdSetNode** _Ptr, Std.AllocTag tag)
 	{
 	}
 
@@ -1227,12 +1227,12 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe Std.NodeBox** IdentityBeaRef(Std.NodeBox** _Arg)
+	internal static unsafe Std.IndexPlusElementIdMapNode** IdentityIndexPlusElementIdMapNodeRef(Std.IndexPlusElementIdMapNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe void CopyIndexPlusElementIdMapNodeRefFromAllocator(IndexPlusElementIdMapNodeAllocator* _Al, Std.NodeBox** _Ptr, Std.NodeBox** h)
+	internal static unsafe void CopyIndexPlusElementIdMapNodeRefFromAllocator(IndexPlusElementIdMapNodeAllocator* _Al, Std.IndexPlusElementIdMapNode** _Ptr, Std.IndexPlusElementIdMapNode** h)
 	{
 		if (_Ptr != null)
 		{
@@ -1240,12 +1240,12 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe Std.FloatNodeBox** IdentityBfoRefAlt(Std.FloatNodeBox** _Arg)
+	internal static unsafe Std.ElementIdSetNode** IdentityElementIdSetNodeRefAlt(Std.ElementIdSetNode** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe void CopyElementIdSetNodeRefFromAllocator(ElementIdSetNodeAllocator* _Al, Std.FloatNodeBox** _Ptr, Std.FloatNodeBox** h)
+	internal static unsafe void CopyElementIdSetNodeRefFromAllocator(ElementIdSetNodeAllocator* _Al, Std.ElementIdSetNode** _Ptr, Std.ElementIdSetNode** h)
 	{
 		if (_Ptr != null)
 		{
@@ -1316,9 +1316,9 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe Std.AnyHandleTree* CastCadToCtx(Std.CadBase* h)
+	internal static unsafe Std.AnyHandleSetCompare* CastCadToCtx(Std.CadBase* h)
 	{
-		return (Std.AnyHandleTree*)h;
+		return (Std.AnyHandleSetCompare*)h;
 	}
 
 	internal static unsafe IFCAnyHandle* CastCsbToAnyHandle(Std.AnyHandleKeyMapBase* h, Std.NodeKeyBox* _Val)
@@ -1336,9 +1336,9 @@ internal partial class Module1
 		return (Std.RuntimeClassTreeAllocatorView*)h;
 	}
 
-	internal static unsafe Std.AnyHandleTree* CastCcfToCtx(Std.CcfBase* h)
+	internal static unsafe Std.AnyHandleSetCompare* CastCcfToCtx(Std.CcfBase* h)
 	{
-		return (Std.AnyHandleTree*)h;
+		return (Std.AnyHandleSetCompare*)h;
 	}
 
 	internal static unsafe Std.Block8_041* ClearXsTree(Std.Block8_041* h)
@@ -1392,7 +1392,7 @@ internal partial class Module1
 		return AllocateDoubleSetNodes((DoubleSetNodeAllocator*)h, _Count, null);
 	}
 
-	internal static unsafe Std.BoolNodeBlock* AllocateClqNodes(Std.BoolCursor* h, uint _Count)
+	internal static unsafe Std.BoolSetNode* AllocateBoolSetNodesFromView(Std.BoolSetAllocatorView* h, uint _Count)
 	{
 		return AllocateBoolSetNodes((BoolSetNodeAllocator*)h, _Count, null);
 	}
@@ -1428,7 +1428,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void DeallocateBoolSetNodes(BoolSetNodeAllocator* h, Std.BoolNodeBlock** p)
+	internal static unsafe void DeallocateBoolSetNodes(BoolSetNodeAllocator* h, Std.BoolSetNode** p)
 	{
 	}
 
@@ -1452,7 +1452,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void DeallocateIndexPlusElementIdMapNodes(IndexPlusElementIdMapNodeAllocator* h, Std.NodeBox** p)
+	internal static unsafe void DeallocateIndexPlusElementIdMapNodes(IndexPlusElementIdMapNodeAllocator* h, Std.IndexPlusElementIdMapNode** p)
 	{
 	}
 

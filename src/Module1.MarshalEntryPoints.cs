@@ -116,14 +116,14 @@ unsafe internal partial class Module1
 	static internal Std.ElementIdPlusIndexMapNode** ElementIdPlusIndexMapNodeLeftSlot(Std.ElementIdPlusIndexMapNode* _Pnode) { return (Std.ElementIdPlusIndexMapNode**)_Pnode; }
 	static internal void ReleaseBinBuffer(NativeCore.IntAllocatorAltLink* h, void* p, uint count) { FreeNativeMemory(p); }
 	/// <summary>
-	/// Same offset-0 read, here yielding a NodeBox pointer. IndexPlusElementIdMapNodeLeftSlot below is its
+	/// Same offset-0 read, here yielding a IndexPlusElementIdMapNode pointer. IndexPlusElementIdMapNodeLeftSlot below is its
 	/// node-side partner.
 	/// </summary>
-	static internal Std.NodeBox* ReadIndexPlusElementIdNodeRefPointer(Std.IndexPlusElementIdNodeRef* h) { return *(Std.NodeBox**)((byte*)h); }
+	static internal Std.IndexPlusElementIdMapNode* ReadIndexPlusElementIdNodeRefPointer(Std.IndexPlusElementIdNodeRef* h) { return *(Std.IndexPlusElementIdMapNode**)((byte*)h); }
 	static internal Std.IndexPlusElementIdMapAllocPair* IndexPlusElementIdComparePairToAllocPair(Std.IndexPlusElementIdMapComparePair* h) { return (Std.IndexPlusElementIdMapAllocPair*)h; }
 	static internal Std.IndexPlusElementIdMapHeadAndSize* IndexPlusElementIdAllocPairToHeadAndSize(Std.IndexPlusElementIdMapAllocPair* h) { return (Std.IndexPlusElementIdMapHeadAndSize*)h; }
 	static internal Std.IndexPlusElementIdMapNodeAllocView* IndexPlusElementIdAllocPairToNodeAlloc(Std.IndexPlusElementIdMapAllocPair* h) { return (Std.IndexPlusElementIdMapNodeAllocView*)h; }
-	static internal Std.NodeBox** IndexPlusElementIdMapNodeLeftSlot(Std.NodeBox* _Pnode) { return (Std.NodeBox**)_Pnode; }
+	static internal Std.IndexPlusElementIdMapNode** IndexPlusElementIdMapNodeLeftSlot(Std.IndexPlusElementIdMapNode* _Pnode) { return (Std.IndexPlusElementIdMapNode**)_Pnode; }
 	static internal void ReleaseBilBuffer(NativeCore.IntAllocatorBaseLink* h, void* p, uint count) { FreeNativeMemory(p); }
 	static internal Std.AxiNodeHandle** AxiHandleToBhuPointer(NativeCore.AxiHandleBox* h) { return (Std.AxiNodeHandle**)h; }
 	static internal void ReleaseBhtBuffer(NativeCore.LongAllocatorLink* h, void* p, uint count) { FreeNativeMemory(p); }
@@ -136,7 +136,7 @@ unsafe internal partial class Module1
 	static internal Std.ElementIdSetAllocPair* ElementIdSetComparePairToAllocPair(Std.ElementIdSetComparePair* h) { return (Std.ElementIdSetAllocPair*)h; }
 	static internal Std.ElementIdSetHeadAndSize* ElementIdSetAllocPairToHeadAndSize(Std.ElementIdSetAllocPair* h) { return (Std.ElementIdSetHeadAndSize*)h; }
 	static internal Std.ElementIdSetNodeAllocView* ElementIdSetAllocPairToNodeAlloc(Std.ElementIdSetAllocPair* h) { return (Std.ElementIdSetNodeAllocView*)h; }
-	static internal Std.FloatNodeBox** ElementIdSetNodeLeftSlot(Std.FloatNodeBox* _Pnode) { return (Std.FloatNodeBox**)_Pnode; }
+	static internal Std.ElementIdSetNode** ElementIdSetNodeLeftSlot(Std.ElementIdSetNode* _Pnode) { return (Std.ElementIdSetNode**)_Pnode; }
 	/// <summary>
 	/// A second route into ElementIdSetHeadAndSize from ElementIdSetTree, parallel to ElementIdSetAllocPairToHeadAndSize.
 	/// </summary>

@@ -470,7 +470,7 @@ internal partial class Module1
         return (IFCAggregate*)(*((long*)handle));
     }
 
-    internal unsafe static Std.Block8_003* InitializeNodeHandle(Std.Block8_003* handle, Std.FloatNodeBox* _Pnode, Std.ListOwner* _Plist)
+    internal unsafe static Std.Block8_003* InitializeNodeHandle(Std.Block8_003* handle, Std.ElementIdSetNode* _Pnode, Std.ListOwner* _Plist)
     {
         *((long*)handle) = (long)_Pnode;
         return handle;
@@ -486,7 +486,7 @@ internal partial class Module1
         return (Std.NodeBase*)(*((long*)handle));
     }
 
-    internal unsafe static Std.ListAllocatorBase* InitializeListHandle(Std.ListAllocatorBase* handle, Std.FloatNodeBox* _Pnode, Std.ListOwner* _Plist)
+    internal unsafe static Std.ListAllocatorBase* InitializeListHandle(Std.ListAllocatorBase* handle, Std.ElementIdSetNode* _Pnode, Std.ListOwner* _Plist)
     {
         *((long*)handle) = (long)_Pnode;
         return handle;

@@ -265,12 +265,12 @@ internal unsafe partial class Module1
     internal static Std.IndexPlusPickMapNode* AllocateIndexPlusPickMapNodes(IndexPlusPickMapNodeAllocator* allocator, uint count, void* hint) => (Std.IndexPlusPickMapNode*)AllocateBlocks(count, PairTreeNodeSize, hint);
     internal static Std.PickPlusIndexMapNode* AllocatePickPlusIndexMapNodes(PickPlusIndexMapNodeAllocator* allocator, uint count, void* hint) => (Std.PickPlusIndexMapNode*)AllocateBlocks(count, PairTreeNodeSize, hint);
     internal static Std.ElementIdPlusIndexMapNode* AllocateElementIdPlusIndexMapNodes(ElementIdPlusIndexMapNodeAllocator* allocator, uint count, void* hint) => (Std.ElementIdPlusIndexMapNode*)AllocateBlocks(count, TreeNodeSize, hint);
-    internal static Std.NodeBox* AllocateIndexPlusElementIdMapNodes(IndexPlusElementIdMapNodeAllocator* allocator, uint count, void* hint) => (Std.NodeBox*)AllocateBlocks(count, TreeNodeSize, hint);
-    internal static Std.FloatNodeBox* AllocateElementIdSetNodes(ElementIdSetNodeAllocator* allocator, uint count, void* hint) => (Std.FloatNodeBox*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.IndexPlusElementIdMapNode* AllocateIndexPlusElementIdMapNodes(IndexPlusElementIdMapNodeAllocator* allocator, uint count, void* hint) => (Std.IndexPlusElementIdMapNode*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.ElementIdSetNode* AllocateElementIdSetNodes(ElementIdSetNodeAllocator* allocator, uint count, void* hint) => (Std.ElementIdSetNode*)AllocateBlocks(count, TreeNodeSize, hint);
     internal static Std.NodeHandle* AllocateRuntimeClassTreeNodes(RuntimeClassTreeNodeAllocator* allocator, uint count, void* hint) => (Std.NodeHandle*)AllocateBlocks(count, TreeNodeSize, hint);
     internal static Std.AnyHandleKeyMapNode* AllocateAnyHandleKeyMapNodes(AnyHandleKeyMapNodeAllocator* allocator, uint count, void* hint) => (Std.AnyHandleKeyMapNode*)AllocateBlocks(count, TreeNodeSize, hint);
     internal static Std.DoubleSetNode* AllocateDoubleSetNodes(DoubleSetNodeAllocator* allocator, uint count, void* hint) => (Std.DoubleSetNode*)AllocateBlocks(count, TreeNodeSize, hint);
-    internal static Std.BoolNodeBlock* AllocateBoolSetNodes(BoolSetNodeAllocator* allocator, uint count, void* hint) => (Std.BoolNodeBlock*)AllocateBlocks(count, TreeNodeSize, hint);
+    internal static Std.BoolSetNode* AllocateBoolSetNodes(BoolSetNodeAllocator* allocator, uint count, void* hint) => (Std.BoolSetNode*)AllocateBlocks(count, TreeNodeSize, hint);
     internal static Std.IntSetNode* AllocateIntSetNodes(IntSetNodeAllocator* allocator, uint count, void* hint) => (Std.IntSetNode*)AllocateBlocks(count, TreeNodeSize, hint);
     internal static Std.AnyHandleSetNode* AllocateAnyHandleSetNodes(AnyHandleSetNodeAllocator* allocator, uint count, void* hint) => (Std.AnyHandleSetNode*)AllocateBlocks(count, TreeNodeSize, hint);
     internal static Std.AStringSetNode* AllocateAStringSetNodes(AStringSetNodeAllocator* allocator, uint count, void* hint) => (Std.AStringSetNode*)AllocateBlocks(count, TreeNodeSize, hint);
@@ -282,7 +282,7 @@ internal unsafe partial class Module1
     internal static uint MaxAStringSetNodes(AStringSetNodeAllocator* allocator) => MaxNodes();
     internal static uint MaxRuntimeClassTreeNodes(RuntimeClassTreeNodeAllocator* allocator) => MaxNodes();
 
-    internal static Std.BoolNodeBlock* AllocateBoolSetNode(Std.BoolSetTree* tree, bool* value) { byte* node = AllocateTreeNode(tree); *(bool*)(node + StdTreeKeyOffset) = *value; return (Std.BoolNodeBlock*)node; }
+    internal static Std.BoolSetNode* AllocateBoolSetNode(Std.BoolSetTree* tree, bool* value) { byte* node = AllocateTreeNode(tree); *(bool*)(node + StdTreeKeyOffset) = *value; return (Std.BoolSetNode*)node; }
     internal static Std.IntSetNode* AllocateIntSetNode(Std.IntSetTree* tree, int* value) { byte* node = AllocateTreeNode(tree); *(int*)(node + StdTreeKeyOffset) = *value; return (Std.IntSetNode*)node; }
     internal static Std.DoubleSetNode* AllocateDoubleSetNode(Std.DoubleSetTree* tree, double* value) { byte* node = AllocateTreeNode(tree); *(double*)(node + StdTreeKeyOffset) = *value; return (Std.DoubleSetNode*)node; }
     internal static Std.AnyHandleSetNode* AllocateAnyHandleSetNode(Std.AnyHandleSetTree* tree, IFCAnyHandle* value) { byte* node = AllocateTreeNode(tree); *(void**)(node + StdTreeKeyOffset) = *(void**)value; return (Std.AnyHandleSetNode*)node; }

@@ -18,7 +18,7 @@ namespace Std
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct AnyHandleTree
+    internal struct AnyHandleSetCompare
     {
     }
 
@@ -474,13 +474,13 @@ namespace Std
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BoolCursor
+    internal struct BoolSetAllocatorView
     {
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BoolNodeBlock
+    internal struct BoolSetNode
     {
     }
 
@@ -492,7 +492,7 @@ namespace Std
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct BoolTree
+    internal struct BoolSetCompare
     {
     }
 
@@ -804,7 +804,7 @@ namespace Std
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct DoubleTree
+    internal struct DoubleSetCompare
     {
     }
 
@@ -822,7 +822,7 @@ namespace Std
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct FloatNodeBox
+    internal struct ElementIdSetNode
     {
     }
 
@@ -934,7 +934,7 @@ namespace Std
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct NodeBox
+    internal struct IndexPlusElementIdMapNode
     {
     }
 
@@ -1060,7 +1060,7 @@ namespace Std
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct StringTree
+    internal struct AStringSetCompare
     {
     }
 

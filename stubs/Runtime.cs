@@ -79,10 +79,6 @@ internal unsafe partial class Module1
     internal static void DeallocateElements(void* memory, ulong count, ulong size) => delete(memory);
 
     /// <summary>
-    /// Allocates count objects of size bytes each; the hint is not used.
-    /// </summary>
-
-    /// <summary>
     /// Destroys count elements of size bytes from the last to the first, as the runtime's vector
     /// destructor does.
     /// </summary>

@@ -157,39 +157,39 @@ unsafe internal partial class Module1
 	/// to at least eight readable bytes.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	static internal bool IsNullAan(EdmSelectHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
+	static internal bool IsNullEdmSelect(EdmSelectHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
 	[return: MarshalAs(UnmanagedType.U1)]
-	static internal bool IsNullAar(NativeCurveLoopHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
+	static internal bool IsNullCurveLoop(NativeCurveLoopHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
 	[return: MarshalAs(UnmanagedType.U1)]
-	static internal bool IsNullAas(TrfHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
+	static internal bool IsNullTrf(TrfHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
 	[return: MarshalAs(UnmanagedType.U1)]
-	static internal bool IsNullAaq(CurveHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
+	static internal bool IsNullCurve(CurveHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
 	[return: MarshalAs(UnmanagedType.U1)]
-	static internal bool IsNullAca(HostObjectSubcomponentHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
+	static internal bool IsNullHostObjectSubcomponent(HostObjectSubcomponentHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
 	[return: MarshalAs(UnmanagedType.U1)]
-	static internal bool IsNullAcl(NativeGeometryInfoHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
+	static internal bool IsNullGeometryInfo(NativeGeometryInfoHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
 	[return: MarshalAs(UnmanagedType.U1)]
-	static internal bool IsNullAcm(NativeProductWrapperHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
+	static internal bool IsNullProductWrapper(NativeProductWrapperHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
 	/// <summary>
-	/// Same offset-0 test as IsNullAan. The parameter type only fixes which native wrapper is being
+	/// Same offset-0 test as IsNullEdmSelect. The parameter type only fixes which native wrapper is being
 	/// inspected.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	static internal bool IsNullAcn(NativeTransformSetterHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
+	static internal bool IsNullTransformSetter(NativeTransformSetterHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
 	[return: MarshalAs(UnmanagedType.U1)]
-	static internal bool IsNullAcr(IfcLegacyStairOrRampHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
+	static internal bool IsNullLegacyStairOrRamp(IfcLegacyStairOrRampHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
 	[return: MarshalAs(UnmanagedType.U1)]
-	static internal bool IsNullAcs(IfcLevelInfoHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
+	static internal bool IsNullLevelInfo(IfcLevelInfoHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
 	[return: MarshalAs(UnmanagedType.U1)]
-	static internal bool IsNullAct(IfcOpeningDataHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
+	static internal bool IsNullOpeningData(IfcOpeningDataHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
 	[return: MarshalAs(UnmanagedType.U1)]
-	static internal bool IsNullAbc(PlaneHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
+	static internal bool IsNullPlane(PlaneHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
 	/// <summary>
 	/// Same test again. MarshalRoofComponentsFromNative takes this handle type but does no null
 	/// check of its own.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	static internal bool IsNullAde(RoofComponentsHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
+	static internal bool IsNullRoofComponents(RoofComponentsHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0;}
 	/// <summary>
 	/// Scalar to-native copies write straight into caller-provided storage and ignore convParam.
 	/// </summary>
@@ -254,11 +254,11 @@ unsafe internal partial class Module1
 	/// <summary>
 	/// Unlike most from-native helpers, this checks the handle's first eight bytes and sets the
 	/// proxy to null when they are zero, instead of wrapping an empty handle. It applies the same
-	/// test as IsNullAbc.
+	/// test as IsNullPlane.
 	/// </summary>
 	static internal void MarshalPlaneFromNative(PlaneHandle* nativeObj, ref PlaneProxy managedObj) { if (*(long*)nativeObj == 0) managedObj = null; else ReadPlaneFromNative(nativeObj, ref managedObj); }
 	/// <summary>
-	/// Same null-first rule as the plane, using the layout IsNullAar tests.
+	/// Same null-first rule as the plane, using the layout IsNullCurveLoop tests.
 	/// </summary>
 	static internal void MarshalCurveLoopFromNative(NativeCurveLoopHandle* nativeObj, ref CurveLoopProxy managedObj) { if (*(long*)nativeObj == 0) managedObj = null; else ReadCurveLoopFromNative(nativeObj, ref managedObj); }
 	static internal void MarshalXyzListFromNative(NativeXyzListHandle* nativeObj, ref IList<XYZProxy> managedObj) { _api_proxytype_tag_arr h; MarshalXyzListToManaged(nativeObj, ref managedObj, h); }
@@ -310,7 +310,7 @@ unsafe internal partial class Module1
 	static internal void MarshalFamilySymbolToNative(ref FamilySymbolProxy managedObj, FamilySymbol** nativeObj, ManagedProxyToNativeParameter convParam) { ConvertFamilySymbolToNative(managedObj, nativeObj, convParam); }
 	static internal void MarshalSolidToNative(ref SolidProxy managedObj, Geometry** nativeObj, ManagedProxyToNativeParameter convParam) { SolidToNative(managedObj, nativeObj, convParam); }
 	/// <summary>
-	/// Follows the plane's null rule, using the layout IsNullAaq tests. A zero first slot yields a
+	/// Follows the plane's null rule, using the layout IsNullCurve tests. A zero first slot yields a
 	/// null curve rather than a wrapper.
 	/// </summary>
 	static internal void MarshalCurveFromNative(CurveHandle* nativeObj, ref CurveProxy managedObj) { if (*(long*)nativeObj == 0) managedObj = null; else CurveFromNative(nativeObj, ref managedObj); }
@@ -369,7 +369,7 @@ unsafe internal partial class Module1
 	/// Same eight-byte zero test as the other IsNull helpers, applied to a file handle.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	static internal bool IsNullAef(IFCFileHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0; }
+	static internal bool IsNullIfcFile(IFCFileHandle* x, void* unused) { return *(long*)(((byte*)x) + 0) == 0; }
 	/// <summary>
 	/// Reads the native enum as an int and casts it to the proxy enum. A value with no named proxy
 	/// member still converts, because C# enum casts do not validate.

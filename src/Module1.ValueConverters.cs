@@ -629,12 +629,12 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsNotEqualStd70BufIterator(Layouts70.FamilyInstanceIterator* h, Layouts70.FamilyInstanceIterator* _Right)
+    internal unsafe static bool IsNotEqualFamilyInstanceIterator(Layouts70.FamilyInstanceIterator* h, Layouts70.FamilyInstanceIterator* _Right)
     {
         return *(long*)h != *(long*)_Right;
     }
 
-    internal unsafe static Layouts70.FamilyInstanceIterator* AdvanceStd70BufIterator(Layouts70.FamilyInstanceIterator* h)
+    internal unsafe static Layouts70.FamilyInstanceIterator* AdvanceFamilyInstanceIterator(Layouts70.FamilyInstanceIterator* h)
     {
         *(long*)h += 8L;
         return h;
@@ -646,12 +646,12 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsNotEqualStd70BueIterator(Layouts70.IfcConnectedWallDataIterator* h, Layouts70.IfcConnectedWallDataIterator* _Right)
+    internal unsafe static bool IsNotEqualIfcConnectedWallDataIterator(Layouts70.IfcConnectedWallDataIterator* h, Layouts70.IfcConnectedWallDataIterator* _Right)
     {
         return *(long*)h != *(long*)_Right;
     }
 
-    internal unsafe static Layouts70.IfcConnectedWallDataIterator* AdvanceStd70BueIterator(Layouts70.IfcConnectedWallDataIterator* h)
+    internal unsafe static Layouts70.IfcConnectedWallDataIterator* AdvanceIfcConnectedWallDataIterator(Layouts70.IfcConnectedWallDataIterator* h)
     {
         *(long*)h += 8L;
         return h;
@@ -663,12 +663,12 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsNotEqualStd70BudIterator(Layouts70.IfcExportBodyParamsIterator* h, Layouts70.IfcExportBodyParamsIterator* _Right)
+    internal unsafe static bool IsNotEqualIfcExportBodyParamsIterator(Layouts70.IfcExportBodyParamsIterator* h, Layouts70.IfcExportBodyParamsIterator* _Right)
     {
         return *(long*)h != *(long*)_Right;
     }
 
-    internal unsafe static Layouts70.IfcExportBodyParamsIterator* AdvanceStd70BudIterator(Layouts70.IfcExportBodyParamsIterator* h)
+    internal unsafe static Layouts70.IfcExportBodyParamsIterator* AdvanceIfcExportBodyParamsIterator(Layouts70.IfcExportBodyParamsIterator* h)
     {
         *(long*)h += 160L;
         return h;
@@ -680,12 +680,12 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsNotEqualStd70BucIterator(Layouts70.CurveLoopOwnerArrayIterator* h, Layouts70.CurveLoopOwnerArrayIterator* _Right)
+    internal unsafe static bool IsNotEqualCurveLoopOwnerArrayIterator(Layouts70.CurveLoopOwnerArrayIterator* h, Layouts70.CurveLoopOwnerArrayIterator* _Right)
     {
         return *(long*)h != *(long*)_Right;
     }
 
-    internal unsafe static Layouts70.CurveLoopOwnerArrayIterator* AdvanceStd70BucIterator(Layouts70.CurveLoopOwnerArrayIterator* h)
+    internal unsafe static Layouts70.CurveLoopOwnerArrayIterator* AdvanceCurveLoopOwnerArrayIterator(Layouts70.CurveLoopOwnerArrayIterator* h)
     {
         *(long*)h += 8L;
         return h;
@@ -697,12 +697,12 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsNotEqualStd70BuaIterator(Layouts70.IfcOpeningDataIterator* h, Layouts70.IfcOpeningDataIterator* _Right)
+    internal unsafe static bool IsNotEqualIfcOpeningDataIterator(Layouts70.IfcOpeningDataIterator* h, Layouts70.IfcOpeningDataIterator* _Right)
     {
         return *(long*)h != *(long*)_Right;
     }
 
-    internal unsafe static Layouts70.IfcOpeningDataIterator* AdvanceStd70BuaIterator(Layouts70.IfcOpeningDataIterator* h)
+    internal unsafe static Layouts70.IfcOpeningDataIterator* AdvanceIfcOpeningDataIterator(Layouts70.IfcOpeningDataIterator* h)
     {
         *(long*)h += 8L;
         return h;
@@ -719,19 +719,19 @@ internal partial class Module1
         return n;
     }
 
-    internal unsafe static Layouts70.IfcOpeningDataIterator* CopyStd70BuaIterator(AipHandle* h, Layouts70.IfcOpeningDataIterator* n)
+    internal unsafe static Layouts70.IfcOpeningDataIterator* CopyIfcOpeningDataIterator(AipHandle* h, Layouts70.IfcOpeningDataIterator* n)
     {
         *(long*)n = *(long*)h;
         return n;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsNotEqualStd70BtyIterator(Layouts70.CurveLoopListIterator* h, Layouts70.CurveLoopListIterator* _Right)
+    internal unsafe static bool IsNotEqualCurveLoopListIterator(Layouts70.CurveLoopListIterator* h, Layouts70.CurveLoopListIterator* _Right)
     {
         return *(long*)h != *(long*)_Right;
     }
 
-    internal unsafe static Layouts70.CurveLoopListIterator* AdvanceStd70BtyIterator(Layouts70.CurveLoopListIterator* h)
+    internal unsafe static Layouts70.CurveLoopListIterator* AdvanceCurveLoopListIterator(Layouts70.CurveLoopListIterator* h)
     {
         *(long*)h += 8L;
         return h;
@@ -743,12 +743,12 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsNotEqualStd70BtxIterator(Layouts70.GArcIterator* h, Layouts70.GArcIterator* _Right)
+    internal unsafe static bool IsNotEqualGArcIterator(Layouts70.GArcIterator* h, Layouts70.GArcIterator* _Right)
     {
         return *(long*)h != *(long*)_Right;
     }
 
-    internal unsafe static Layouts70.GArcIterator* AdvanceStd70BtxIterator(Layouts70.GArcIterator* h)
+    internal unsafe static Layouts70.GArcIterator* AdvanceGArcIterator(Layouts70.GArcIterator* h)
     {
         *(long*)h += 8L;
         return h;
@@ -760,12 +760,12 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsNotEqualStd70BtwIterator(Layouts70.HostObjectSubcomponentIterator* h, Layouts70.HostObjectSubcomponentIterator* _Right)
+    internal unsafe static bool IsNotEqualHostObjectSubcomponentIterator(Layouts70.HostObjectSubcomponentIterator* h, Layouts70.HostObjectSubcomponentIterator* _Right)
     {
         return *(long*)h != *(long*)_Right;
     }
 
-    internal unsafe static Layouts70.HostObjectSubcomponentIterator* AdvanceStd70BtwIterator(Layouts70.HostObjectSubcomponentIterator* h)
+    internal unsafe static Layouts70.HostObjectSubcomponentIterator* AdvanceHostObjectSubcomponentIterator(Layouts70.HostObjectSubcomponentIterator* h)
     {
         *(long*)h += 8L;
         return h;

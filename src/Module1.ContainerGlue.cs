@@ -694,7 +694,7 @@ internal partial class Module1
 
 	internal static unsafe Std.Block8_021* ResetXpTree(Std.Block8_021* h)
 	{
-		ResetArrayHandleIterator((Std.ArrayHandle*)h);
+		ClearArrayHandleIterator((Std.ArrayHandle*)h);
 		return h;
 	}
 

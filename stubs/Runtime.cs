@@ -293,7 +293,6 @@ internal unsafe partial class Module1
     internal static void ClearBwhIterator(Std.BwhBase* iterator) => *(void**)iterator = null;
     internal static void ClearCrwIterator(Std.CrwNode* iterator) => *(void**)iterator = null;
     internal static void ClearArrayHandleIterator(Std.ArrayHandle* iterator) => *(void**)iterator = null;
-    internal static void ResetArrayHandleIterator(Std.ArrayHandle* iterator) => *(void**)iterator = null;
     internal static void ClearStdWyIterator(Std.Block8_010Base* iterator) => *(void**)iterator = null;
     internal static void ClearStdWzIterator(Std.Block8_011Base* iterator) => *(void**)iterator = null;
     internal static void ClearStdXaIterator(Std.Block8_004Base* iterator) => *(void**)iterator = null;
